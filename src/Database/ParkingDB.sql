@@ -1,0 +1,378 @@
+-- ParkingDB for MariaDB: tables, one stored procedure per DAL call, and the seed rows the code
+-- needs. Loaded fresh by setup.sh. Persian dates are text yyyy/mm/dd, times HH:mm. Every value
+-- arrives as text, as SQL Server takes it: flags as "True"/"False" (ToBit), numbers as text, ""
+-- as 0 (the procedures are made with a non-strict sql_mode). Insert/Update/Delete procedures end
+-- with their statement, so the caller receives the affected-row count.
+SET NAMES utf8mb4;
+SET sql_mode = '';
+
+DELIMITER ;;
+
+CREATE FUNCTION ToBit(v VARCHAR(10)) RETURNS BOOLEAN DETERMINISTIC
+RETURN v IN ('True', 'true', '1');;
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------- tables
+CREATE TABLE tblSetting (
+  idSetting INT AUTO_INCREMENT PRIMARY KEY,
+  ParkingName VARCHAR(200) NOT NULL DEFAULT '', Address VARCHAR(500) NOT NULL DEFAULT '',
+  Tel VARCHAR(200) NOT NULL DEFAULT '', ArmPath VARCHAR(500) NOT NULL DEFAULT '',
+  CardPort VARCHAR(10) NOT NULL DEFAULT '', ValidPort VARCHAR(10) NOT NULL DEFAULT '',
+  VolumePort VARCHAR(10) NOT NULL DEFAULT '', PricePort VARCHAR(10) NOT NULL DEFAULT '',
+  BarrierPort VARCHAR(10) NOT NULL DEFAULT '', PathCaptureCard VARCHAR(500) NOT NULL DEFAULT '',
+  PathSavePics VARCHAR(500) NOT NULL DEFAULT '', TariffType VARCHAR(50) NOT NULL DEFAULT '',
+  FootNotes VARCHAR(500) NOT NULL DEFAULT '', ParkingVolume INT NOT NULL DEFAULT 0,
+  InputPricePersian INT NOT NULL DEFAULT 0, InputPriceOther INT NOT NULL DEFAULT 0,
+  SmsSendTime VARCHAR(10) NOT NULL DEFAULT '', SimCardPort VARCHAR(10) NOT NULL DEFAULT '',
+  ActiveSms BOOLEAN NOT NULL DEFAULT 0, PathBackUp VARCHAR(500) NOT NULL DEFAULT '',
+  RecallExpire INT NOT NULL DEFAULT 0, AutoType BOOLEAN NOT NULL DEFAULT 0,
+  EnterTag BOOLEAN NOT NULL DEFAULT 0, UserSoft VARCHAR(50) NOT NULL DEFAULT '',
+  FullScreenView BOOLEAN NOT NULL DEFAULT 0, FullScreenTime VARCHAR(10) NOT NULL DEFAULT '',
+  FullScreenFontSize VARCHAR(10) NOT NULL DEFAULT '', SizePrintReceipt VARCHAR(10) NOT NULL DEFAULT '',
+  MonyUnit VARCHAR(20) NOT NULL DEFAULT '', TagReader BOOLEAN NOT NULL DEFAULT 0,
+  AutoTag BOOLEAN NOT NULL DEFAULT 0, AutoTagTime VARCHAR(10) NOT NULL DEFAULT '',
+  AutoTagPic VARCHAR(500) NOT NULL DEFAULT '', AutoTagType VARCHAR(50) NOT NULL DEFAULT '',
+  CamNo VARCHAR(10) NOT NULL DEFAULT '', PrintAuto BOOLEAN NOT NULL DEFAULT 0,
+  Olaviat VARCHAR(50) NOT NULL DEFAULT '', PriceDigitCount VARCHAR(10) NOT NULL DEFAULT '',
+  ipAddress VARCHAR(100) NOT NULL DEFAULT '', EscAuto BOOLEAN NOT NULL DEFAULT 0,
+  Matching VARCHAR(10) NOT NULL DEFAULT '', ipAddressOut VARCHAR(100) NOT NULL DEFAULT '',
+  getFlagOk BOOLEAN NOT NULL DEFAULT 0, TypeIpCam VARCHAR(20) NOT NULL DEFAULT '',
+  PrePayment BOOLEAN NOT NULL DEFAULT 0, FreeTag BOOLEAN NOT NULL DEFAULT 0,
+  ActiveTax BOOLEAN NOT NULL DEFAULT 0, Tax VARCHAR(10) NOT NULL DEFAULT '',
+  OneSide BOOLEAN NOT NULL DEFAULT 0, DisplayFunction VARCHAR(50) NOT NULL DEFAULT '',
+  FrameRate VARCHAR(10) NOT NULL DEFAULT '', SkipProcess VARCHAR(10) NOT NULL DEFAULT '',
+  Censitive VARCHAR(10) NOT NULL DEFAULT '', ReaderMifre2 VARCHAR(10) NOT NULL DEFAULT '',
+  ReaderMifre3 VARCHAR(10) NOT NULL DEFAULT '', ReaderMifre4 VARCHAR(10) NOT NULL DEFAULT '',
+  ipBarrEnter VARCHAR(100) NOT NULL DEFAULT '', ipBarrExit VARCHAR(100) NOT NULL DEFAULT '',
+  CensitiveRead VARCHAR(100) NOT NULL DEFAULT '', FileCam BOOLEAN NOT NULL DEFAULT 0,
+  Quality VARCHAR(10) NOT NULL DEFAULT '', isRound BOOLEAN NOT NULL DEFAULT 0
+);
+
+CREATE TABLE tblUser (
+  idUser INT AUTO_INCREMENT PRIMARY KEY,
+  UserName VARCHAR(100) NOT NULL, Pass VARCHAR(100) NOT NULL DEFAULT '',
+  UserType VARCHAR(50) NOT NULL DEFAULT '',
+  AReport BOOLEAN NOT NULL DEFAULT 0, ASetting BOOLEAN NOT NULL DEFAULT 0,
+  ADriver BOOLEAN NOT NULL DEFAULT 0, AEditReceipt BOOLEAN NOT NULL DEFAULT 0,
+  ADeleteReceipt BOOLEAN NOT NULL DEFAULT 0, AChangePass BOOLEAN NOT NULL DEFAULT 0,
+  AEditCard BOOLEAN NOT NULL DEFAULT 0, AShifting BOOLEAN NOT NULL DEFAULT 0,
+  ATemp1 BOOLEAN NOT NULL DEFAULT 0, ATemp2 BOOLEAN NOT NULL DEFAULT 0,
+  IsActive BOOLEAN NOT NULL DEFAULT 1
+);
+
+CREATE TABLE tblCard (
+  idCard INT AUTO_INCREMENT PRIMARY KEY,
+  CardNo BIGINT NOT NULL DEFAULT 0, CardSerial VARCHAR(50) NOT NULL DEFAULT '',
+  Valid BOOLEAN NOT NULL DEFAULT 1, Details VARCHAR(500) NOT NULL DEFAULT '',
+  idCarType INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE tblDriver (
+  idDriver INT AUTO_INCREMENT PRIMARY KEY,
+  DriverCode INT NOT NULL DEFAULT 0, DriverName VARCHAR(200) NOT NULL DEFAULT '',
+  Moblie VARCHAR(50) NOT NULL DEFAULT '', CompanyName VARCHAR(200) NOT NULL DEFAULT '',
+  CompanyTel VARCHAR(100) NOT NULL DEFAULT '', idCard INT NOT NULL DEFAULT 0,
+  Nationality VARCHAR(100) NOT NULL DEFAULT '', Details VARCHAR(500) NOT NULL DEFAULT '',
+  TypeSharing VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE tblPayDriver (
+  idPay INT AUTO_INCREMENT PRIMARY KEY,
+  idDriver INT NOT NULL DEFAULT 0, PricePay INT NOT NULL DEFAULT 0,
+  AzDate VARCHAR(10) NOT NULL DEFAULT '', TaDate VARCHAR(10) NOT NULL DEFAULT '',
+  PayDate VARCHAR(10) NOT NULL DEFAULT '', Detailes VARCHAR(500) NOT NULL DEFAULT '',
+  idUser INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE tblReportSms (
+  idReportSms INT AUTO_INCREMENT PRIMARY KEY,
+  Mobile VARCHAR(20) NOT NULL DEFAULT '', Name VARCHAR(200) NOT NULL DEFAULT '',
+  Details VARCHAR(500) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE tblStopTag (
+  idStopTag INT AUTO_INCREMENT PRIMARY KEY,
+  TagNo VARCHAR(50) NOT NULL DEFAULT '', reason VARCHAR(500) NOT NULL DEFAULT '',
+  Organ VARCHAR(200) NOT NULL DEFAULT '', Details VARCHAR(500) NOT NULL DEFAULT '',
+  idReceipt INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE tblTag (
+  idTag INT AUTO_INCREMENT PRIMARY KEY,
+  TagNo VARCHAR(50) NOT NULL DEFAULT '', DateEnter VARCHAR(10) NOT NULL DEFAULT '',
+  TimeEnter VARCHAR(10) NOT NULL DEFAULT '', idUser INT NOT NULL DEFAULT 0,
+  Details VARCHAR(500) NOT NULL DEFAULT ''
+);
+
+-- ---------------------------------------------------------------------------- seed
+INSERT INTO tblSetting (ParkingName, Address, Tel, CardPort, ValidPort, VolumePort, PricePort,
+  BarrierPort, PathSavePics, TariffType, FootNotes, ParkingVolume, SmsSendTime, SimCardPort,
+  PathBackUp, RecallExpire, AutoType, EnterTag, UserSoft, FullScreenTime, FullScreenFontSize,
+  SizePrintReceipt, MonyUnit, AutoTagTime, AutoTagType, CamNo, Olaviat, PriceDigitCount, Matching,
+  TypeIpCam, Tax, DisplayFunction, FrameRate, SkipProcess, Censitive, ReaderMifre2, ReaderMifre3,
+  ReaderMifre4, ipBarrEnter, ipBarrExit, CensitiveRead, Quality)
+VALUES ('پارکینگ', '', '', '0', '0', '0', '0', '0', '/var/tmp', 'ساعتی', '', 100, '__:__', '0',
+  '/var/tmp/ParkingBackUp', 3, 0, 0, 'RFID', '3', '2', 'A5', 'ریال', '1', 'تشخیص خودکار', '1',
+  'دقت', '5', '0', 'MJPEG', '9', 'بی تفاوت', '25', '10', '10', '0', '0', '0', '', '',
+  'بدون واکنش', '80');
+
+INSERT INTO tblUser (UserName, Pass, UserType, AReport, ASetting, ADriver, AEditReceipt,
+  ADeleteReceipt, AChangePass, AEditCard, AShifting, ATemp1, ATemp2, IsActive)
+VALUES ('admin', 'admin', 'مدیر', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1);
+
+-- ---------------------------------------------------------------------------- procedures
+DELIMITER ;;
+
+-- tblCard ---------------------------------------------------------------------
+CREATE PROCEDURE tblCard_SelectAll()
+SELECT * FROM tblCard ORDER BY CardNo;;
+
+CREATE PROCEDURE tblCard_PrintAuto()
+SELECT * FROM tblCard WHERE Valid = 1 ORDER BY CardNo;;
+
+CREATE PROCEDURE tblCard_SelectRowByCardNo(IN CardNo VARCHAR(50))
+SELECT * FROM tblCard c WHERE c.CardNo = CardNo;;
+
+CREATE PROCEDURE tblCard_SelectRowByCardSerial(IN CardSerial VARCHAR(50))
+SELECT * FROM tblCard c WHERE c.CardSerial = CardSerial;;
+
+CREATE PROCEDURE tblCard_SelectRow(IN IdCard INT)
+SELECT * FROM tblCard c WHERE c.idCard = IdCard;;
+
+CREATE PROCEDURE tblCard_DeleteRow(IN IdCard INT)
+DELETE FROM tblCard WHERE tblCard.idCard = IdCard;;
+
+CREATE PROCEDURE tblCard_Insert(IN CardNo VARCHAR(50), IN CardSerial VARCHAR(50), IN Valid VARCHAR(10), IN Details VARCHAR(500))
+INSERT INTO tblCard (CardNo, CardSerial, Valid, Details) VALUES (CardNo, CardSerial, ToBit(Valid), Details);;
+
+CREATE PROCEDURE tblCard_Update(IN IdCard INT, IN CardNo VARCHAR(50), IN CardSerial VARCHAR(50), IN Valid VARCHAR(10), IN Details VARCHAR(500))
+UPDATE tblCard c SET c.CardNo = CardNo, c.CardSerial = CardSerial, c.Valid = ToBit(Valid), c.Details = Details WHERE c.idCard = IdCard;;
+
+CREATE PROCEDURE tblCard_DisableEnable(IN IdCard INT, IN Valid VARCHAR(10), IN Details VARCHAR(500))
+UPDATE tblCard c SET c.Valid = ToBit(Valid), c.Details = Details WHERE c.idCard = IdCard;;
+
+CREATE PROCEDURE tblcard_UpdateCarType(IN IdCard INT, IN idCarType INT)
+UPDATE tblCard c SET c.idCarType = idCarType WHERE c.idCard = IdCard;;
+
+-- tblDriver -------------------------------------------------------------------
+CREATE PROCEDURE tblDriver_SelectAll()
+SELECT d.*, c.CardNo FROM tblDriver d LEFT JOIN tblCard c ON c.idCard = d.idCard ORDER BY d.DriverCode;;
+
+CREATE PROCEDURE tblDriver_ValidCard()
+SELECT c.* FROM tblCard c WHERE c.Valid = 1 AND c.idCard NOT IN (SELECT idCard FROM tblDriver) ORDER BY c.CardNo;;
+
+CREATE PROCEDURE tblDriver_SelectEtebari()
+SELECT d.*, c.CardNo FROM tblDriver d LEFT JOIN tblCard c ON c.idCard = d.idCard WHERE d.TypeSharing LIKE '%اعتبار%' ORDER BY d.DriverCode;;
+
+CREATE PROCEDURE tblDriver_ListNationality()
+SELECT DISTINCT Nationality FROM tblDriver WHERE Nationality <> '' ORDER BY Nationality;;
+
+CREATE PROCEDURE tblDriver_ListCompanyName()
+SELECT DISTINCT CompanyName FROM tblDriver WHERE CompanyName <> '' ORDER BY CompanyName;;
+
+CREATE PROCEDURE tblDriver_LastId()
+SELECT MAX(idDriver) FROM tblDriver;;
+
+CREATE PROCEDURE tblDriver_SelectRowByIdCard(IN idCard INT)
+SELECT d.*, c.CardNo FROM tblDriver d LEFT JOIN tblCard c ON c.idCard = d.idCard WHERE d.idCard = idCard;;
+
+CREATE PROCEDURE tblDriver_SelectRowByDriverCode(IN DriverCode VARCHAR(20))
+SELECT d.*, c.CardNo FROM tblDriver d LEFT JOIN tblCard c ON c.idCard = d.idCard WHERE d.DriverCode = DriverCode AND DriverCode <> '';;
+
+CREATE PROCEDURE tblDriver_SelectRow(IN IdDriver INT)
+SELECT d.*, c.CardNo FROM tblDriver d LEFT JOIN tblCard c ON c.idCard = d.idCard WHERE d.idDriver = IdDriver;;
+
+CREATE PROCEDURE tblDriver_LastDriverCode()
+SELECT MAX(DriverCode) FROM tblDriver;;
+
+CREATE PROCEDURE tblDriver_DeleteRow(IN IdDriver INT)
+DELETE FROM tblDriver WHERE tblDriver.idDriver = IdDriver;;
+
+CREATE PROCEDURE tblDriver_Insert(IN DriverCode INT, IN DriverName VARCHAR(200), IN Moblie VARCHAR(50), IN CompanyName VARCHAR(200), IN CompanyTel VARCHAR(100), IN idCard INT, IN Nationality VARCHAR(100), IN Details VARCHAR(500), IN TypeSharing VARCHAR(100))
+INSERT INTO tblDriver (DriverCode, DriverName, Moblie, CompanyName, CompanyTel, idCard, Nationality, Details, TypeSharing)
+VALUES (DriverCode, DriverName, Moblie, CompanyName, CompanyTel, idCard, Nationality, Details, TypeSharing);;
+
+CREATE PROCEDURE tblDriver_Update(IN IdDriver INT, IN DriverCode INT, IN DriverName VARCHAR(200), IN Moblie VARCHAR(50), IN CompanyName VARCHAR(200), IN CompanyTel VARCHAR(100), IN idCard INT, IN Nationality VARCHAR(100), IN Details VARCHAR(500), IN TypeSharing VARCHAR(100))
+UPDATE tblDriver d SET d.DriverCode = DriverCode, d.DriverName = DriverName, d.Moblie = Moblie, d.CompanyName = CompanyName,
+  d.CompanyTel = CompanyTel, d.idCard = idCard, d.Nationality = Nationality, d.Details = Details, d.TypeSharing = TypeSharing
+WHERE d.idDriver = IdDriver;;
+
+-- tblPayDriver ----------------------------------------------------------------
+CREATE PROCEDURE tblPayDriver_SelectAll()
+SELECT p.*, d.DriverCode, d.DriverName FROM tblPayDriver p LEFT JOIN tblDriver d ON d.idDriver = p.idDriver ORDER BY p.idPay;;
+
+CREATE PROCEDURE tblPayDriver_SelectRow(IN idPay INT)
+SELECT * FROM tblPayDriver p WHERE p.idPay = idPay;;
+
+CREATE PROCEDURE tblPayDriver_SelectRows(IN idDriver INT)
+SELECT * FROM tblPayDriver p WHERE p.idDriver = idDriver ORDER BY p.AzDate;;
+
+CREATE PROCEDURE tblPayDriver_DeleteRow(IN idPay INT)
+DELETE FROM tblPayDriver WHERE tblPayDriver.idPay = idPay;;
+
+CREATE PROCEDURE tblPayDriver_Insert(IN IdDriver INT, IN PricePay INT, IN AzDate VARCHAR(10), IN TaDate VARCHAR(10), IN PayDate VARCHAR(10), IN Detailes VARCHAR(500), IN idUser INT)
+INSERT INTO tblPayDriver (idDriver, PricePay, AzDate, TaDate, PayDate, Detailes, idUser)
+VALUES (IdDriver, PricePay, AzDate, TaDate, PayDate, Detailes, idUser);;
+
+CREATE PROCEDURE tblPayDriver_Update(IN idPay INT, IN IdDriver INT, IN PricePay INT, IN AzDate VARCHAR(10), IN TaDate VARCHAR(10), IN PayDate VARCHAR(10), IN Detailes VARCHAR(500), IN idUser INT)
+UPDATE tblPayDriver p SET p.idDriver = IdDriver, p.PricePay = PricePay, p.AzDate = AzDate, p.TaDate = TaDate,
+  p.PayDate = PayDate, p.Detailes = Detailes, p.idUser = idUser
+WHERE p.idPay = idPay;;
+
+-- the payment whose paid period holds the date, the latest period first
+CREATE PROCEDURE tblPayDriver_Validate(IN NowDate VARCHAR(10), IN idDriver INT)
+SELECT * FROM tblPayDriver p WHERE p.idDriver = idDriver AND p.AzDate <= NowDate AND p.TaDate >= NowDate ORDER BY p.TaDate DESC;;
+
+-- tblReportSms ----------------------------------------------------------------
+CREATE PROCEDURE tblReportSms_SelectAll()
+SELECT idReportSms, Mobile, Name, Details FROM tblReportSms ORDER BY idReportSms;;
+
+CREATE PROCEDURE tblReportSms_SelectRow(IN IdReportSms INT)
+SELECT * FROM tblReportSms r WHERE r.idReportSms = IdReportSms;;
+
+CREATE PROCEDURE tblReportSms_DeleteRow(IN IdReportSms INT)
+DELETE FROM tblReportSms WHERE tblReportSms.idReportSms = IdReportSms;;
+
+CREATE PROCEDURE tblReportSms_Insert(IN Mobile VARCHAR(20), IN Name VARCHAR(200), IN Details VARCHAR(500))
+INSERT INTO tblReportSms (Mobile, Name, Details) VALUES (Mobile, Name, Details);;
+
+CREATE PROCEDURE tblReportSms_Update(IN IdReportSms INT, IN Mobile VARCHAR(20), IN Name VARCHAR(200), IN Details VARCHAR(500))
+UPDATE tblReportSms r SET r.Mobile = Mobile, r.Name = Name, r.Details = Details WHERE r.idReportSms = IdReportSms;;
+
+-- tblSetting ------------------------------------------------------------------
+CREATE PROCEDURE tblSetting_SelectAll()
+SELECT * FROM tblSetting ORDER BY idSetting;;
+
+CREATE PROCEDURE tblSetting_SelectRow(IN IdSetting INT)
+SELECT * FROM tblSetting s WHERE s.idSetting = IdSetting;;
+
+CREATE PROCEDURE tblSetting_DeleteRow(IN IdSetting INT)
+DELETE FROM tblSetting WHERE tblSetting.idSetting = IdSetting;;
+
+CREATE PROCEDURE tblSetting_Insert(IN ParkingName VARCHAR(200), IN Address VARCHAR(500), IN Tel VARCHAR(200), IN ArmPath VARCHAR(500),
+  IN CardPort VARCHAR(10), IN VolumePort VARCHAR(10), IN PricePort VARCHAR(10), IN BarrierPort VARCHAR(10),
+  IN PathCaptureCard VARCHAR(500), IN PathSavePics VARCHAR(500), IN TariffType VARCHAR(50), IN FootNotes VARCHAR(500),
+  IN ParkingVolume INT, IN InputPricePersian INT, IN InputPriceOther INT, IN SmsSendTime VARCHAR(10),
+  IN SimCardPort VARCHAR(10), IN ActiveSms VARCHAR(10), IN PathBackUp VARCHAR(500), IN RecallExpire INT)
+INSERT INTO tblSetting (ParkingName, Address, Tel, ArmPath, CardPort, VolumePort, PricePort, BarrierPort, PathCaptureCard,
+  PathSavePics, TariffType, FootNotes, ParkingVolume, InputPricePersian, InputPriceOther, SmsSendTime, SimCardPort,
+  ActiveSms, PathBackUp, RecallExpire)
+VALUES (ParkingName, Address, Tel, ArmPath, CardPort, VolumePort, PricePort, BarrierPort, PathCaptureCard,
+  PathSavePics, TariffType, FootNotes, ParkingVolume, InputPricePersian, InputPriceOther, SmsSendTime, SimCardPort,
+  ToBit(ActiveSms), PathBackUp, RecallExpire);;
+
+CREATE PROCEDURE tblSetting_Update(IN IdSetting INT, IN ParkingName VARCHAR(200), IN Address VARCHAR(500), IN Tel VARCHAR(200),
+  IN ArmPath VARCHAR(500), IN CardPort VARCHAR(10), IN ValidPort VARCHAR(10), IN VolumePort VARCHAR(10), IN PricePort VARCHAR(10),
+  IN BarrierPort VARCHAR(10), IN PathCaptureCard VARCHAR(500), IN PathSavePics VARCHAR(500), IN TariffType VARCHAR(50),
+  IN FootNotes VARCHAR(500), IN ParkingVolume INT, IN InputPricePersian INT, IN InputPriceOther INT, IN SmsSendTime VARCHAR(10),
+  IN SimCardPort VARCHAR(10), IN ActiveSms VARCHAR(10), IN PathBackUp VARCHAR(500), IN RecallExpire INT, IN AutoType VARCHAR(10),
+  IN EnterTag VARCHAR(10), IN UserSoft VARCHAR(50), IN FullScreenView VARCHAR(10), IN FullScreenTime VARCHAR(10),
+  IN FullScreenFontSize VARCHAR(10), IN SizePrintReceipt VARCHAR(10), IN MonyUnit VARCHAR(20), IN TagReader VARCHAR(10),
+  IN AutoTag VARCHAR(10), IN AutoTagTime VARCHAR(10), IN AutoTagPic VARCHAR(500), IN AutoTagType VARCHAR(50), IN CamNo VARCHAR(10),
+  IN PrintAuto VARCHAR(10), IN Olaviat VARCHAR(50), IN PriceDigitCount VARCHAR(10), IN ipAddress VARCHAR(100), IN EscAuto VARCHAR(10),
+  IN Matching VARCHAR(10), IN ipAddressOut VARCHAR(100), IN getFlagOk VARCHAR(10), IN TypeIpCam VARCHAR(20), IN PrePayment VARCHAR(10),
+  IN FreeTag VARCHAR(10), IN ActiveTax VARCHAR(10), IN Tax VARCHAR(10), IN OneSide VARCHAR(10), IN DisplayFunction VARCHAR(50),
+  IN FrameRate VARCHAR(10), IN SkipProcess VARCHAR(10), IN Censitive VARCHAR(10), IN ReaderMifre2 VARCHAR(10),
+  IN ReaderMifre3 VARCHAR(10), IN ReaderMifre4 VARCHAR(10), IN ipBarrEnter VARCHAR(100), IN ipBarrExit VARCHAR(100),
+  IN CensitiveRead VARCHAR(100), IN FileCam VARCHAR(10), IN Quality VARCHAR(10), IN isRound VARCHAR(10))
+UPDATE tblSetting s SET s.ParkingName = ParkingName, s.Address = Address, s.Tel = Tel, s.ArmPath = ArmPath, s.CardPort = CardPort,
+  s.ValidPort = ValidPort, s.VolumePort = VolumePort, s.PricePort = PricePort, s.BarrierPort = BarrierPort,
+  s.PathCaptureCard = PathCaptureCard, s.PathSavePics = PathSavePics, s.TariffType = TariffType, s.FootNotes = FootNotes,
+  s.ParkingVolume = ParkingVolume, s.InputPricePersian = InputPricePersian, s.InputPriceOther = InputPriceOther,
+  s.SmsSendTime = SmsSendTime, s.SimCardPort = SimCardPort, s.ActiveSms = ToBit(ActiveSms), s.PathBackUp = PathBackUp,
+  s.RecallExpire = RecallExpire, s.AutoType = ToBit(AutoType), s.EnterTag = ToBit(EnterTag), s.UserSoft = UserSoft,
+  s.FullScreenView = ToBit(FullScreenView), s.FullScreenTime = FullScreenTime, s.FullScreenFontSize = FullScreenFontSize,
+  s.SizePrintReceipt = SizePrintReceipt, s.MonyUnit = MonyUnit, s.TagReader = ToBit(TagReader), s.AutoTag = ToBit(AutoTag),
+  s.AutoTagTime = AutoTagTime, s.AutoTagPic = AutoTagPic, s.AutoTagType = AutoTagType, s.CamNo = CamNo,
+  s.PrintAuto = ToBit(PrintAuto), s.Olaviat = Olaviat, s.PriceDigitCount = PriceDigitCount, s.ipAddress = ipAddress,
+  s.EscAuto = ToBit(EscAuto), s.Matching = Matching, s.ipAddressOut = ipAddressOut, s.getFlagOk = ToBit(getFlagOk),
+  s.TypeIpCam = TypeIpCam, s.PrePayment = ToBit(PrePayment), s.FreeTag = ToBit(FreeTag), s.ActiveTax = ToBit(ActiveTax),
+  s.Tax = Tax, s.OneSide = ToBit(OneSide), s.DisplayFunction = DisplayFunction, s.FrameRate = FrameRate,
+  s.SkipProcess = SkipProcess, s.Censitive = Censitive, s.ReaderMifre2 = ReaderMifre2, s.ReaderMifre3 = ReaderMifre3,
+  s.ReaderMifre4 = ReaderMifre4, s.ipBarrEnter = ipBarrEnter, s.ipBarrExit = ipBarrExit, s.CensitiveRead = CensitiveRead,
+  s.FileCam = ToBit(FileCam), s.Quality = Quality, s.isRound = ToBit(isRound)
+WHERE s.idSetting = IdSetting;;
+
+CREATE PROCEDURE tblSetting_UpdateBackup(IN IdSetting INT, IN PathBackUp VARCHAR(500))
+UPDATE tblSetting s SET s.PathBackUp = PathBackUp WHERE s.idSetting = IdSetting;;
+
+-- AutoBackUp(@FileName) and ReStoreBackUp(@PathFile) are carried out by the SQL Server
+-- replacement (stubs/SqlServer), which dumps and loads the database with the MariaDB client.
+
+-- tblStopTag ------------------------------------------------------------------
+CREATE PROCEDURE tblStopTag_SelectAll()
+SELECT * FROM tblStopTag ORDER BY idStopTag;;
+
+CREATE PROCEDURE tblStopTag_SelectRow(IN IdStopTag INT)
+SELECT * FROM tblStopTag s WHERE s.idStopTag = IdStopTag;;
+
+CREATE PROCEDURE tblStopTag_Found(IN TagNo VARCHAR(50))
+SELECT * FROM tblStopTag s WHERE s.TagNo = TagNo;;
+
+CREATE PROCEDURE tblStopTag_DeleteRow(IN IdStopTag INT)
+DELETE FROM tblStopTag WHERE tblStopTag.idStopTag = IdStopTag;;
+
+CREATE PROCEDURE tblStopTag_Insert(IN TagNo VARCHAR(50), IN reason VARCHAR(500), IN Organ VARCHAR(200), IN Details VARCHAR(500), IN idReceipt INT)
+INSERT INTO tblStopTag (TagNo, reason, Organ, Details, idReceipt) VALUES (TagNo, reason, Organ, Details, idReceipt);;
+
+CREATE PROCEDURE tblStopTag_Update(IN idStopTag INT, IN TagNo VARCHAR(50), IN reason VARCHAR(500), IN Organ VARCHAR(200), IN Details VARCHAR(500))
+UPDATE tblStopTag s SET s.TagNo = TagNo, s.reason = reason, s.Organ = Organ, s.Details = Details WHERE s.idStopTag = idStopTag;;
+
+-- tblTag ----------------------------------------------------------------------
+CREATE PROCEDURE tblTag_SelectAll()
+SELECT * FROM tblTag ORDER BY idTag;;
+
+CREATE PROCEDURE tblTag_SelectRow(IN IdTag INT)
+SELECT * FROM tblTag t WHERE t.idTag = IdTag;;
+
+CREATE PROCEDURE tblTagSearch(IN Tag VARCHAR(50), IN `Date` VARCHAR(10))
+SELECT * FROM tblTag t WHERE t.TagNo LIKE CONCAT('%', Tag, '%') AND (`Date` = '' OR t.DateEnter = `Date`) ORDER BY t.DateEnter, t.TimeEnter;;
+
+CREATE PROCEDURE tblTag_DeleteRow(IN IdTag INT)
+DELETE FROM tblTag WHERE tblTag.idTag = IdTag;;
+
+CREATE PROCEDURE tblTag_LastTag()
+SELECT * FROM tblTag ORDER BY idTag DESC LIMIT 1;;
+
+CREATE PROCEDURE tblTag_Insert(IN TagNo VARCHAR(50), IN DateEnter VARCHAR(10), IN TimeEnter VARCHAR(10), IN idUser INT, IN Details VARCHAR(500))
+INSERT INTO tblTag (TagNo, DateEnter, TimeEnter, idUser, Details) VALUES (TagNo, DateEnter, TimeEnter, idUser, Details);;
+
+CREATE PROCEDURE tblTag_Update(IN IdTag INT, IN TagNo VARCHAR(50), IN DateEnter VARCHAR(10), IN TimeEnter VARCHAR(10), IN idUser INT, IN Details VARCHAR(500))
+UPDATE tblTag t SET t.TagNo = TagNo, t.DateEnter = DateEnter, t.TimeEnter = TimeEnter, t.idUser = idUser, t.Details = Details WHERE t.idTag = IdTag;;
+
+-- tblUser ---------------------------------------------------------------------
+CREATE PROCEDURE tblUser_SelectAll()
+SELECT * FROM tblUser ORDER BY idUser;;
+
+CREATE PROCEDURE tblUser_SelectRow(IN IdUser INT)
+SELECT * FROM tblUser u WHERE u.idUser = IdUser;;
+
+CREATE PROCEDURE tblUser_CountReceiptByIdUser(IN IdUser INT)
+SELECT COUNT(*) FROM tblReceipt r WHERE r.idUser = IdUser OR r.idUserEnter = IdUser OR r.idUserExit = IdUser;;
+
+CREATE PROCEDURE tblUser_DeleteRow(IN IdUser INT)
+DELETE FROM tblUser WHERE tblUser.idUser = IdUser;;
+
+CREATE PROCEDURE tblUser_UpdatePass(IN IdUser INT, IN Pass VARCHAR(100))
+UPDATE tblUser u SET u.Pass = Pass WHERE u.idUser = IdUser;;
+
+CREATE PROCEDURE tblUser_Insert(IN UserName VARCHAR(100), IN UserType VARCHAR(50), IN AReport VARCHAR(10), IN ASetting VARCHAR(10),
+  IN ADriver VARCHAR(10), IN AEditReceipt VARCHAR(10), IN ADeleteReceipt VARCHAR(10), IN AChangePass VARCHAR(10),
+  IN AEditCard VARCHAR(10), IN AShifting VARCHAR(10), IN ATemp1 VARCHAR(10), IN ATemp2 VARCHAR(10), IN IsActive VARCHAR(10))
+INSERT INTO tblUser (UserName, UserType, AReport, ASetting, ADriver, AEditReceipt, ADeleteReceipt, AChangePass, AEditCard,
+  AShifting, ATemp1, ATemp2, IsActive)
+VALUES (UserName, UserType, ToBit(AReport), ToBit(ASetting), ToBit(ADriver), ToBit(AEditReceipt), ToBit(ADeleteReceipt),
+  ToBit(AChangePass), ToBit(AEditCard), ToBit(AShifting), ToBit(ATemp1), ToBit(ATemp2), ToBit(IsActive));;
+
+CREATE PROCEDURE tblUser_Update(IN IdUser INT, IN UserName VARCHAR(100), IN UserType VARCHAR(50), IN AReport VARCHAR(10),
+  IN ASetting VARCHAR(10), IN ADriver VARCHAR(10), IN AEditReceipt VARCHAR(10), IN ADeleteReceipt VARCHAR(10),
+  IN AChangePass VARCHAR(10), IN AEditCard VARCHAR(10), IN AShifting VARCHAR(10), IN ATemp1 VARCHAR(10), IN ATemp2 VARCHAR(10),
+  IN IsActive VARCHAR(10))
+UPDATE tblUser u SET u.UserName = UserName, u.UserType = UserType, u.AReport = ToBit(AReport), u.ASetting = ToBit(ASetting),
+  u.ADriver = ToBit(ADriver), u.AEditReceipt = ToBit(AEditReceipt), u.ADeleteReceipt = ToBit(ADeleteReceipt),
+  u.AChangePass = ToBit(AChangePass), u.AEditCard = ToBit(AEditCard), u.AShifting = ToBit(AShifting),
+  u.ATemp1 = ToBit(ATemp1), u.ATemp2 = ToBit(ATemp2), u.IsActive = ToBit(IsActive)
+WHERE u.idUser = IdUser;;
+
+DELIMITER ;
