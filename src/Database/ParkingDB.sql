@@ -376,3 +376,319 @@ UPDATE tblUser u SET u.UserName = UserName, u.UserType = UserType, u.AReport = T
 WHERE u.idUser = IdUser;;
 
 DELIMITER ;
+
+-- ============================================================================ data classes (wip-dal)
+-- Receipts, car types, tariffs, free cards, organisations, subscriber credit, rounding, the security
+-- log, version, register codes and the outgoing SMS queue. A receipt with ExitTime '__:__' and no
+-- ESC flag is open: its car is inside and it holds its card.
+CREATE TABLE tblReceipt (
+  idReceipt INT AUTO_INCREMENT PRIMARY KEY,
+  SerialReceipt INT NOT NULL DEFAULT 0, idCard INT NOT NULL DEFAULT 0,
+  EnterDate VARCHAR(10) NOT NULL DEFAULT '', EnterTime VARCHAR(10) NOT NULL DEFAULT '',
+  idDriver INT NOT NULL DEFAULT 0, TagNo VARCHAR(50) NOT NULL DEFAULT '',
+  idCarType INT NOT NULL DEFAULT 0, CarName VARCHAR(100) NOT NULL DEFAULT '',
+  CarColor VARCHAR(50) NOT NULL DEFAULT '', ExitDate VARCHAR(10) NOT NULL DEFAULT '13__/__/__',
+  ExitTime VARCHAR(10) NOT NULL DEFAULT '__:__', StopMinute INT NOT NULL DEFAULT 0,
+  PauseDay INT NOT NULL DEFAULT 0, PauseHour INT NOT NULL DEFAULT 0, PauseMinute INT NOT NULL DEFAULT 0,
+  Price INT NOT NULL DEFAULT 0, EnterPic VARCHAR(500) NOT NULL DEFAULT '',
+  ExitPic VARCHAR(500) NOT NULL DEFAULT '', PricePayment INT NOT NULL DEFAULT 0,
+  idUser INT NOT NULL DEFAULT 0, Details VARCHAR(1000) NOT NULL DEFAULT '',
+  ESC BOOLEAN NOT NULL DEFAULT 0, TagExit VARCHAR(50) NOT NULL DEFAULT '',
+  PrePayment INT NOT NULL DEFAULT 0, ReturnPayment INT NOT NULL DEFAULT 0,
+  idUserEnter INT NOT NULL DEFAULT 0, idUserExit INT NOT NULL DEFAULT 0,
+  tax INT NOT NULL DEFAULT 0, taxPrice INT NOT NULL DEFAULT 0,
+  idOrgan INT NOT NULL DEFAULT 0, RealPrice INT NOT NULL DEFAULT 0, OffPrice INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE tblCarType (
+  idCarType INT AUTO_INCREMENT PRIMARY KEY,
+  CarType VARCHAR(100) NOT NULL DEFAULT '', TariffType VARCHAR(100) NOT NULL DEFAULT '',
+  HourStay1 INT NOT NULL DEFAULT 0, HourStayMore1 INT NOT NULL DEFAULT 0,
+  HourStayDay INT NOT NULL DEFAULT 0, HourStayEqualDay INT NOT NULL DEFAULT 0,
+  OffTime INT NOT NULL DEFAULT 0, MinuteOff INT NOT NULL DEFAULT 0, Offer24Hour INT NOT NULL DEFAULT 0,
+  PriceEnter INT NOT NULL DEFAULT 0, UntilEnter INT NOT NULL DEFAULT 0,
+  azSat1 INT NOT NULL DEFAULT 0, taSat1 INT NOT NULL DEFAULT 0, Price1 INT NOT NULL DEFAULT 0,
+  azSat2 INT NOT NULL DEFAULT 0, taSat2 INT NOT NULL DEFAULT 0, Price2 INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE tblTariffDay (
+  idTariffDay INT AUTO_INCREMENT PRIMARY KEY, idCarType INT NOT NULL DEFAULT 0,
+  FromDay INT NOT NULL DEFAULT 0, ToDay INT NOT NULL DEFAULT 0,
+  Price INT NOT NULL DEFAULT 0, PrePrice INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE tblFreeCard (
+  idFreeCard INT AUTO_INCREMENT PRIMARY KEY, idCard INT NOT NULL DEFAULT 0,
+  Owner VARCHAR(200) NOT NULL DEFAULT '', OwnetMobile VARCHAR(50) NOT NULL DEFAULT '',
+  PathPicOwner VARCHAR(500) NOT NULL DEFAULT '', ValidateState BOOLEAN NOT NULL DEFAULT 0,
+  FromValidDate VARCHAR(10) NOT NULL DEFAULT '', ToValidDate VARCHAR(10) NOT NULL DEFAULT '',
+  Detailes VARCHAR(500) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE tblOrgan (
+  idOrgan INT AUTO_INCREMENT PRIMARY KEY, NameOrgan VARCHAR(200) NOT NULL DEFAULT '',
+  Offer INT NOT NULL DEFAULT 0, ShortCutKey VARCHAR(50) NOT NULL DEFAULT '',
+  EnterDetails BOOLEAN NOT NULL DEFAULT 0
+);
+
+-- credit bought by a subscriber (TypeSharing containing اعتبار); receipts use it up
+CREATE TABLE tblTrans (
+  idTrans INT AUTO_INCREMENT PRIMARY KEY, idDriver INT NOT NULL DEFAULT 0,
+  TransDate VARCHAR(10) NOT NULL DEFAULT '', Price INT NOT NULL DEFAULT 0,
+  Details VARCHAR(500) NOT NULL DEFAULT '', idUser INT NOT NULL DEFAULT 0
+);
+
+-- one row per price range: a price from FromPrice to ToPrice is rounded to PriceRound
+CREATE TABLE tblRound (
+  idRound INT AUTO_INCREMENT PRIMARY KEY,
+  FromPrice INT NOT NULL DEFAULT 0, ToPrice INT NOT NULL DEFAULT 0, PriceRound INT NOT NULL DEFAULT 0
+);
+
+-- idMadule: 1 receipt changes, 2 log-in/out, 3 invalid log-ins
+CREATE TABLE tblSecure (
+  idSecure INT AUTO_INCREMENT PRIMARY KEY, idUser INT NOT NULL DEFAULT 0,
+  SecureDate VARCHAR(10) NOT NULL DEFAULT '', SecureTime VARCHAR(10) NOT NULL DEFAULT '',
+  Content TEXT NOT NULL, idMadule VARCHAR(10) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE tblVersion (
+  idVersion INT AUTO_INCREMENT PRIMARY KEY, VersionNo INT NOT NULL,
+  LastUpdate VARCHAR(50) NULL, Temp VARCHAR(50) NULL
+);
+
+CREATE TABLE tblRegister (
+  idRegister INT AUTO_INCREMENT PRIMARY KEY, RegisterCode VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+-- outgoing SMS queue; Status stays '' until a send is tried
+CREATE TABLE tblShiftingChar (
+  idShiftingChar INT AUTO_INCREMENT PRIMARY KEY, Moblie VARCHAR(50) NOT NULL DEFAULT '',
+  Text VARCHAR(1000) NOT NULL DEFAULT '', Status VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+INSERT INTO tblVersion (VersionNo, LastUpdate, Temp) VALUES (514, '1396/11/30', '');
+
+-- the receipt with the names its grids and forms read
+CREATE VIEW vwReceipt AS
+SELECT r.idReceipt, r.SerialReceipt, c.CardNo, r.EnterDate, r.EnterTime, d.DriverCode, d.DriverName, r.TagNo,
+  t.CarType, r.CarName, r.CarColor, r.ExitDate, r.ExitTime,
+  CONCAT(r.PauseDay, 'روز و', r.PauseHour, 'ساعت و', r.PauseMinute, 'دقيقه') AS Pause,
+  r.Price, r.PricePayment, u.UserName, r.Details, r.idCard, r.idDriver, r.idCarType, r.idUser, r.EnterPic, r.ExitPic,
+  d.Moblie, d.CompanyName, d.CompanyTel, d.Nationality, d.Details AS DetailsDriver, r.PauseDay, r.PauseHour,
+  r.PauseMinute, r.StopMinute, CONCAT(r.CarName, ' ', r.CarColor) AS NameAndColor, r.TagExit, r.ESC, r.tax,
+  r.taxPrice, r.idUserEnter, r.idUserExit, r.PrePayment, r.ReturnPayment, r.idOrgan, r.RealPrice, r.OffPrice
+FROM tblReceipt r
+LEFT JOIN tblCard c ON c.idCard = r.idCard
+LEFT JOIN tblDriver d ON d.idDriver = r.idDriver
+LEFT JOIN tblCarType t ON t.idCarType = r.idCarType
+LEFT JOIN tblUser u ON u.idUser = r.idUser;
+
+DELIMITER ;;
+
+-- tblReceipt ------------------------------------------------------------------
+CREATE PROCEDURE tblReceipt_SelectAll(IN `Type` VARCHAR(10))
+SELECT * FROM vwReceipt v
+WHERE `Type` NOT IN ('Enter', 'Exit', 'ESC')
+  OR (`Type` = 'Enter' AND v.ExitTime = '__:__' AND v.ESC = 0)
+  OR (`Type` = 'Exit' AND v.ExitTime <> '__:__')
+  OR (`Type` = 'ESC' AND v.ESC = 1)
+ORDER BY v.idReceipt;;
+
+CREATE PROCEDURE tblReceipt_SelectThisDayExit(IN ExitDate VARCHAR(10))
+SELECT * FROM vwReceipt v WHERE v.ExitDate = ExitDate ORDER BY v.idReceipt;;
+
+CREATE PROCEDURE tblReceipt_SelectRow(IN idReceipt INT)
+SELECT * FROM vwReceipt v WHERE v.idReceipt = idReceipt;;
+
+CREATE PROCEDURE tblReceipt_SelectRowByIdCard(IN idCard INT)
+SELECT * FROM vwReceipt v WHERE v.idCard = idCard AND v.ExitTime = '__:__' AND v.ESC = 0 ORDER BY v.idReceipt DESC;;
+
+CREATE PROCEDURE tblReceipt_SelectRowBySerialReceipt(IN SerialReceipt INT, IN idCarType INT)
+SELECT * FROM vwReceipt v WHERE v.SerialReceipt = SerialReceipt AND v.idCarType = idCarType;;
+
+CREATE PROCEDURE tblReceipt_LastId()
+SELECT MAX(idReceipt) FROM tblReceipt;;
+
+CREATE PROCEDURE tblReceipt_LastSerialReceipt(IN idCarType INT)
+SELECT IFNULL(MAX(r.SerialReceipt), 0) FROM tblReceipt r WHERE r.idCarType = idCarType;;
+
+CREATE PROCEDURE tblReceipt_ListCarName()
+SELECT DISTINCT CarName FROM tblReceipt WHERE CarName <> '' ORDER BY CarName;;
+
+CREATE PROCEDURE tblReceipt_ListCarColor()
+SELECT DISTINCT CarColor FROM tblReceipt WHERE CarColor <> '' ORDER BY CarColor;;
+
+-- the plate's other receipts, latest first; Column1 is the details text
+CREATE PROCEDURE tblReceipt_FoundTagNo(IN TagNo VARCHAR(50), IN idReceipt INT)
+SELECT r.Details AS Column1, r.EnterDate, r.EnterTime, r.ExitDate, r.ExitTime FROM tblReceipt r
+WHERE r.TagNo = TagNo AND r.idReceipt <> idReceipt ORDER BY r.idReceipt DESC;;
+
+CREATE PROCEDURE tblReceipt_TagEsc(IN TagNo VARCHAR(50))
+SELECT * FROM tblReceipt r WHERE r.TagNo = TagNo AND r.ESC = 1;;
+
+-- rows 0-5 counts by kind, row 6 the free places
+CREATE PROCEDURE tblReceipt_Mojodi3()
+SELECT 'ظرفیت' AS det, (SELECT ParkingVolume FROM tblSetting ORDER BY idSetting LIMIT 1) AS CNT
+UNION ALL SELECT 'موجود', COUNT(*) FROM tblReceipt r WHERE r.ExitTime = '__:__' AND r.ESC = 0
+UNION ALL SELECT 'مشترک', COUNT(*) FROM tblReceipt r JOIN tblDriver d ON d.idDriver = r.idDriver
+  WHERE r.ExitTime = '__:__' AND r.ESC = 0 AND d.DriverCode <> 1
+UNION ALL SELECT 'با کارت', COUNT(*) FROM tblReceipt r WHERE r.ExitTime = '__:__' AND r.ESC = 0 AND r.idCard <> 0
+UNION ALL SELECT 'بدون کارت', COUNT(*) FROM tblReceipt r WHERE r.ExitTime = '__:__' AND r.ESC = 0 AND r.idCard = 0
+UNION ALL SELECT 'فراری', COUNT(*) FROM tblReceipt r WHERE r.ESC = 1
+UNION ALL SELECT 'خالی', (SELECT ParkingVolume FROM tblSetting ORDER BY idSetting LIMIT 1)
+  - (SELECT COUNT(*) FROM tblReceipt r WHERE r.ExitTime = '__:__' AND r.ESC = 0);;
+
+-- Exit: count and takings of the day; Enter: entries of the day; Empty: free places
+CREATE PROCEDURE tblReceipt_SMSRep(IN `Type` VARCHAR(10), IN `Date` VARCHAR(10))
+BEGIN
+  IF `Type` = 'Exit' THEN
+    SELECT COUNT(*), IFNULL(SUM(r.PricePayment), 0) FROM tblReceipt r WHERE r.ExitDate = `Date`;
+  ELSEIF `Type` = 'Enter' THEN
+    SELECT COUNT(*) FROM tblReceipt r WHERE r.EnterDate = `Date`;
+  ELSE
+    SELECT (SELECT ParkingVolume FROM tblSetting ORDER BY idSetting LIMIT 1)
+      - (SELECT COUNT(*) FROM tblReceipt r WHERE r.ExitTime = '__:__' AND r.ESC = 0);
+  END IF;
+END;;
+
+CREATE PROCEDURE tblReceipt_Insert(IN SerialReceipt INT, IN idCard INT, IN EnterDate VARCHAR(10), IN EnterTime VARCHAR(10),
+  IN idDriver INT, IN TagNo VARCHAR(50), IN idCarType INT, IN CarName VARCHAR(100), IN CarColor VARCHAR(50),
+  IN ExitDate VARCHAR(10), IN ExitTime VARCHAR(10), IN StopMinute INT, IN PauseDay INT, IN PauseHour INT, IN PauseMinute INT,
+  IN Price INT, IN EnterPic VARCHAR(500), IN ExitPic VARCHAR(500), IN PricePayment INT, IN idUser INT, IN Details VARCHAR(1000),
+  IN ESC VARCHAR(10), IN PrePayment INT, IN ReturnPayment INT, IN idUserEnter INT, IN idUserExit INT, IN tax INT, IN taxPrice INT)
+INSERT INTO tblReceipt (SerialReceipt, idCard, EnterDate, EnterTime, idDriver, TagNo, idCarType, CarName, CarColor, ExitDate,
+  ExitTime, StopMinute, PauseDay, PauseHour, PauseMinute, Price, EnterPic, ExitPic, PricePayment, idUser, Details, ESC,
+  PrePayment, ReturnPayment, idUserEnter, idUserExit, tax, taxPrice)
+VALUES (SerialReceipt, idCard, EnterDate, EnterTime, idDriver, TagNo, idCarType, CarName, CarColor, ExitDate,
+  ExitTime, StopMinute, PauseDay, PauseHour, PauseMinute, Price, EnterPic, ExitPic, PricePayment, idUser, Details, ToBit(ESC),
+  PrePayment, ReturnPayment, idUserEnter, idUserExit, tax, taxPrice);;
+
+CREATE PROCEDURE tblReceipt_Update(IN idReceipt INT, IN SerialReceipt INT, IN idCard INT, IN EnterDate VARCHAR(10),
+  IN EnterTime VARCHAR(10), IN idDriver INT, IN TagNo VARCHAR(50), IN idCarType INT, IN CarName VARCHAR(100),
+  IN CarColor VARCHAR(50), IN ExitDate VARCHAR(10), IN ExitTime VARCHAR(10), IN StopMinute INT, IN PauseDay INT,
+  IN PauseHour INT, IN PauseMinute INT, IN Price INT, IN EnterPic VARCHAR(500), IN ExitPic VARCHAR(500), IN PricePayment INT,
+  IN idUser INT, IN Details VARCHAR(1000), IN ESC VARCHAR(10), IN TagExit VARCHAR(50), IN PrePayment INT, IN ReturnPayment INT,
+  IN idUserEnter INT, IN idUserExit INT, IN tax INT, IN taxPrice INT)
+UPDATE tblReceipt r SET r.SerialReceipt = SerialReceipt, r.idCard = idCard, r.EnterDate = EnterDate, r.EnterTime = EnterTime,
+  r.idDriver = idDriver, r.TagNo = TagNo, r.idCarType = idCarType, r.CarName = CarName, r.CarColor = CarColor,
+  r.ExitDate = ExitDate, r.ExitTime = ExitTime, r.StopMinute = StopMinute, r.PauseDay = PauseDay, r.PauseHour = PauseHour,
+  r.PauseMinute = PauseMinute, r.Price = Price, r.EnterPic = EnterPic, r.ExitPic = ExitPic, r.PricePayment = PricePayment,
+  r.idUser = idUser, r.Details = Details, r.ESC = ToBit(ESC), r.TagExit = TagExit, r.PrePayment = PrePayment,
+  r.ReturnPayment = ReturnPayment, r.idUserEnter = idUserEnter, r.idUserExit = idUserExit, r.tax = tax, r.taxPrice = taxPrice
+WHERE r.idReceipt = idReceipt;;
+
+CREATE PROCEDURE tblReceipt_DeleteRow(IN idReceipt INT)
+DELETE FROM tblReceipt WHERE tblReceipt.idReceipt = idReceipt;;
+
+CREATE PROCEDURE tblReceipt_ESCEnableDisable(IN idReceipt INT, IN ESC VARCHAR(10), IN idUser INT)
+UPDATE tblReceipt r SET r.ESC = ToBit(ESC), r.idUser = idUser WHERE r.idReceipt = idReceipt;;
+
+-- the nightly purge: removes the receipts closed on that day
+CREATE PROCEDURE tblReceipt_Deleter(IN ExitDate VARCHAR(10))
+DELETE FROM tblReceipt WHERE tblReceipt.ExitDate = ExitDate AND tblReceipt.ExitTime <> '__:__';;
+
+-- the date lock: every user becomes inactive, as Setting.Lock does
+CREATE PROCEDURE tblReceipt_Locker()
+UPDATE tblUser SET IsActive = 0;;
+
+-- tblCarType / tblTariffDay ---------------------------------------------------
+CREATE PROCEDURE tblCarType_SelectAll()
+SELECT * FROM tblCarType ORDER BY idCarType;;
+
+CREATE PROCEDURE tblCarType_SelectRow(IN idCarType INT)
+SELECT * FROM tblCarType t WHERE t.idCarType = idCarType;;
+
+CREATE PROCEDURE tblCarType_DeleteRow(IN idCarType INT)
+DELETE FROM tblCarType WHERE tblCarType.idCarType = idCarType;;
+
+CREATE PROCEDURE tblTariffDay_SelectRowsByIdCarType(IN idCarType INT)
+SELECT * FROM tblTariffDay t WHERE t.idCarType = idCarType ORDER BY t.FromDay;;
+
+-- tblFreeCard -----------------------------------------------------------------
+CREATE PROCEDURE tblFreeCard_SelectAll()
+SELECT c.CardNo, f.Owner, f.OwnetMobile, f.PathPicOwner, f.ValidateState, f.FromValidDate, f.ToValidDate, f.Detailes,
+  f.idCard, f.idFreeCard, c.CardSerial, c.Valid
+FROM tblFreeCard f LEFT JOIN tblCard c ON c.idCard = f.idCard ORDER BY c.CardNo;;
+
+CREATE PROCEDURE tblFreeCard_SelectRowByIdCard(IN idCard INT)
+SELECT * FROM tblFreeCard f WHERE f.idCard = idCard;;
+
+-- valid cards that are neither free cards nor a subscriber's, by number
+CREATE PROCEDURE tblFreeCard_ValidFreeCardCount()
+SELECT c.* FROM tblCard c WHERE c.Valid = 1 AND c.idCard NOT IN (SELECT idCard FROM tblFreeCard)
+  AND c.idCard NOT IN (SELECT idCard FROM tblDriver) ORDER BY c.CardNo;;
+
+CREATE PROCEDURE tblFreeCard_Insert(IN idCard INT, IN Owner VARCHAR(200), IN OwnetMobile VARCHAR(50), IN PathPicOwner VARCHAR(500),
+  IN ValidateState VARCHAR(10), IN FromValidDate VARCHAR(10), IN ToValidDate VARCHAR(10), IN Detailes VARCHAR(500))
+INSERT INTO tblFreeCard (idCard, Owner, OwnetMobile, PathPicOwner, ValidateState, FromValidDate, ToValidDate, Detailes)
+VALUES (idCard, Owner, OwnetMobile, PathPicOwner, ToBit(ValidateState), FromValidDate, ToValidDate, Detailes);;
+
+CREATE PROCEDURE tblFreeCard_Update(IN idFreeCard INT, IN idCard INT, IN Owner VARCHAR(200), IN OwnetMobile VARCHAR(50),
+  IN PathPicOwner VARCHAR(500), IN ValidateState VARCHAR(10), IN FromValidDate VARCHAR(10), IN ToValidDate VARCHAR(10),
+  IN Detailes VARCHAR(500))
+UPDATE tblFreeCard f SET f.idCard = idCard, f.Owner = Owner, f.OwnetMobile = OwnetMobile, f.PathPicOwner = PathPicOwner,
+  f.ValidateState = ToBit(ValidateState), f.FromValidDate = FromValidDate, f.ToValidDate = ToValidDate, f.Detailes = Detailes
+WHERE f.idFreeCard = idFreeCard;;
+
+CREATE PROCEDURE tblFreeCard_DeleteRow(IN idFreeCard INT)
+DELETE FROM tblFreeCard WHERE tblFreeCard.idFreeCard = idFreeCard;;
+
+-- tblOrgan / reports ----------------------------------------------------------
+CREATE PROCEDURE tblOrgan_SelectAll()
+SELECT idOrgan, NameOrgan, Offer, ShortCutKey, EnterDetails FROM tblOrgan ORDER BY idOrgan;;
+
+-- RealPrice keeps the receipt's price, OffPrice the price after the organisation's discount
+CREATE PROCEDURE tblOrgan_UpdateOrgan(IN idReceipt INT, IN Details VARCHAR(1000), IN idOrgan INT, IN OffPrice INT)
+UPDATE tblReceipt r SET r.Details = Details, r.idOrgan = idOrgan, r.RealPrice = r.Price, r.OffPrice = OffPrice
+WHERE r.idReceipt = idReceipt;;
+
+-- idOrgan 0 means every organisation; dates are entry dates
+CREATE PROCEDURE tblReports_ReportOrgan(IN idOrgan INT, IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+SELECT r.*, o.NameOrgan FROM tblReceipt r JOIN tblOrgan o ON o.idOrgan = r.idOrgan
+WHERE (idOrgan = 0 OR r.idOrgan = idOrgan) AND r.EnterDate BETWEEN FromDate AND ToDate ORDER BY r.idReceipt;;
+
+CREATE PROCEDURE tblReports_Print8Cm(IN idReceipt INT)
+SELECT v.*, s.ParkingName, s.Address, s.Tel, s.FootNotes, s.MonyUnit
+FROM vwReceipt v, (SELECT * FROM tblSetting ORDER BY idSetting LIMIT 1) s WHERE v.idReceipt = idReceipt;;
+
+CREATE PROCEDURE tblReports_Print8CmPrintAuto(IN idReceipt INT)
+CALL tblReports_Print8Cm(idReceipt);;
+
+-- tblTrans / tblRound ---------------------------------------------------------
+-- Valid: the subscriber's credit less the prices of its receipts
+CREATE PROCEDURE tblTrans_ValidDriver(IN idDriver INT)
+SELECT CAST((SELECT IFNULL(SUM(t.Price), 0) FROM tblTrans t WHERE t.idDriver = idDriver)
+  - (SELECT IFNULL(SUM(r.Price), 0) FROM tblReceipt r WHERE r.idDriver = idDriver) AS SIGNED) AS Valid;;
+
+CREATE PROCEDURE tblRound_SelectAll()
+SELECT * FROM tblRound ORDER BY FromPrice;;
+
+CREATE PROCEDURE tblRound_isPriceRound(IN Price INT)
+SELECT IFNULL((SELECT r.PriceRound FROM tblRound r WHERE Price BETWEEN r.FromPrice AND r.ToPrice ORDER BY r.FromPrice LIMIT 1), Price) AS PriceRound;;
+
+-- tblSecure / tblVersion / tblRegister / tblShiftingChar -------------------------
+CREATE PROCEDURE tblSecure_Insert(IN idUser INT, IN SecureDate VARCHAR(10), IN SecureTime VARCHAR(10), IN Content TEXT, IN idMadule VARCHAR(10))
+INSERT INTO tblSecure (idUser, SecureDate, SecureTime, Content, idMadule) VALUES (idUser, SecureDate, SecureTime, Content, idMadule);;
+
+CREATE PROCEDURE tblVersion_SelectAll()
+SELECT idVersion, VersionNo, LastUpdate, Temp FROM tblVersion ORDER BY idVersion;;
+
+CREATE PROCEDURE tblVersion_Insert(IN VersionNo INT, IN LastUpdate VARCHAR(50), IN Temp VARCHAR(50))
+INSERT INTO tblVersion (VersionNo, LastUpdate, Temp) VALUES (VersionNo, LastUpdate, Temp);;
+
+CREATE PROCEDURE tblVersion_Update(IN idVersion INT, IN VersionNo INT, IN LastUpdate VARCHAR(50), IN Temp VARCHAR(50))
+UPDATE tblVersion v SET v.VersionNo = VersionNo, v.LastUpdate = LastUpdate, v.Temp = Temp WHERE v.idVersion = idVersion;;
+
+CREATE PROCEDURE tblRegister_SelectAll()
+SELECT * FROM tblRegister ORDER BY idRegister;;
+
+CREATE PROCEDURE tblRegister_Insert(IN RegisterCode VARCHAR(100))
+INSERT INTO tblRegister (RegisterCode) VALUES (RegisterCode);;
+
+CREATE PROCEDURE tblShiftingChar_ShiftSMS()
+SELECT idShiftingChar, Moblie, Text, Status FROM tblShiftingChar WHERE Status = '' ORDER BY idShiftingChar;;
+
+CREATE PROCEDURE tblShiftingChar_UpdateSms(IN idShiftingChar INT, IN Status VARCHAR(50))
+UPDATE tblShiftingChar s SET s.Status = Status WHERE s.idShiftingChar = idShiftingChar;;
+
+DELIMITER ;
