@@ -61,7 +61,7 @@ namespace ParkingPrj.Tests
             DataTable inside = r.SelectAll("Enter");
             inside.DefaultView.RowFilter = "CardNo =" + no;
             Assert.Equal(1, inside.DefaultView.Count);
-            Assert.Equal(no, new Reports().Print8Cm(id).Rows[0]["CardNo"].ToString());
+            Assert.Equal(no, new DataAccessLayer.Reports().Print8Cm(id).Rows[0]["CardNo"].ToString());
 
             Assert.Equal(1, r.Update(id, "1", idCard, "1403/05/01", "10:00", "0", "T" + no, "1", "پراید", "سفید", "1403/05/01", "12:30",
                 "150", "0", "2", "30", "5000", "", "", "5000", "1", "", "False", "", "0", "-5000", "1", "1", "0", "0"));
@@ -154,13 +154,13 @@ namespace ParkingPrj.Tests
             long idOrgan = Sql("INSERT INTO tblOrgan (NameOrgan, Offer, ShortCutKey, EnterDetails) VALUES (@p0, 10, 'F9', 0)", name);
             string id = Enter("0", "0", "O" + name, "12345");
             new Organ().UpdateOrgan(id, "10%تخفیف", idOrgan.ToString(), "11111");
-            DataTable report = new Reports().ReportOrgan(idOrgan.ToString(), "1403/05/01", "1403/05/01");
+            DataTable report = new DataAccessLayer.Reports().ReportOrgan(idOrgan.ToString(), "1403/05/01", "1403/05/01");
             Assert.Single(report.Rows);
             Assert.Equal("12345", report.Rows[0]["RealPrice"].ToString());
             Assert.Equal("11111", report.Rows[0]["OffPrice"].ToString());
             Assert.Equal(name, report.Rows[0]["NameOrgan"].ToString());
-            Assert.Contains(new Reports().ReportOrgan("0", "1403/05/01", "1403/05/01").Rows.Cast<DataRow>(), r => r["idReceipt"].ToString() == id);
-            Assert.Empty(new Reports().ReportOrgan(idOrgan.ToString(), "1403/05/02", "1403/05/09").Rows);
+            Assert.Contains(new DataAccessLayer.Reports().ReportOrgan("0", "1403/05/01", "1403/05/01").Rows.Cast<DataRow>(), r => r["idReceipt"].ToString() == id);
+            Assert.Empty(new DataAccessLayer.Reports().ReportOrgan(idOrgan.ToString(), "1403/05/02", "1403/05/09").Rows);
         }
 
         [Fact]
