@@ -138,5 +138,17 @@ namespace ParkingPrj.UserInterFace
             if (dtVersion.Rows[0]["VersionNo"].ToString() != ExeVersion)
                 this.UpdateVersion(dtVersion.Rows[0]["VersionNo"].ToString());
         }
+
+        /// <summary>
+        /// Brings the stored version row, now at VersionNo, to this program's ExeVersion and
+        /// ExeLastUpdate, and shows them.
+        /// </summary>
+        private void UpdateVersion(string VersionNo)
+        {
+            refVersion.Update(dtVersion.Rows[0]["idVersion"].ToString(), ExeVersion, ExeLastUpdate, dtVersion.Rows[0]["Temp"].ToString());
+            dtVersion = refVersion.SelectAll();
+            lblVersion.Text = ExeVersion.Substring(0, 1) + "," + ExeVersion.Substring(1, 1) + "," + ExeVersion.Substring(2, 1);
+            lblLastUpdate.Text = ExeLastUpdate;
+        }
     }
 }

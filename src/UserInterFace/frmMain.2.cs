@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using ParkingPrj.BaseInfo;
-using ParkingPrj.UserInterFace.ReportForms;
 using System.Diagnostics;
 using System.Threading;
 using ParkingPrj.DataAccessLayer;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Threading;
 using ParkingPrj.DataAccessLayer;
 using ParkingPrj.Class;
-using Com.WsnTest.Device;
 using TextBoxtest;
 using System.IO.Ports;
 

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using ParkingPrj.DataAccessLayer;
 using ParkingPrj.Reports;
-using ParkingPrj.ClassLayer;
-using ParkingPrj.ParkingMessages;
-using ParkingPrj.PortController;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Data.SqlClient;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using ParkingPrj.DataLayer;
 using System.IO;
 using System.IO.Ports;
 using System.Data;
