@@ -28,5 +28,44 @@ namespace ParkingPrj.DataAccessLayer
                 new SqlParameter("@FromDate", FromDate),
                 new SqlParameter("@ToDate", ToDate));
         }
+
+        // charts and security reports
+        /// <summary>
+        /// TypeChart "FullEmpty", "TimeCount", "EnterExit", "Day" or "Mounth": the first column labels
+        /// the points, each further column is a series.
+        /// </summary>
+        public DataTable Chart(string TypeChart, string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_Chart",
+                new SqlParameter("@TypeChart", TypeChart),
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
+        public DataTable Secure(string idMadule, string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_Secure",
+                new SqlParameter("@idMadule", idMadule),
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
+        public DataTable TagNotEnter(string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_TagNotEnter",
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
+        public DataTable TagEQ(string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_TagEQ",
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
+        public DataTable TagTrafic(string TagNo, string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_TagTrafic",
+                new SqlParameter("@TagNo", TagNo),
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
     }
 }

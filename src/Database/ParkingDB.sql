@@ -695,3 +695,58 @@ CREATE PROCEDURE tblShiftingChar_UpdateSms(IN idShiftingChar INT, IN Status VARC
 UPDATE tblShiftingChar s SET s.Status = Status WHERE s.idShiftingChar = idShiftingChar;;
 
 DELIMITER ;
+
+-- ============================================================================ charts and security reports (wip-charts)
+DELIMITER ;;
+
+-- the first column labels the points, each further column is one series named by it; takings
+-- and counts are of receipts closed between the dates, FullEmpty gives for each entry day the
+-- cars inside at the day's end and the places left
+CREATE PROCEDURE tblReports_Chart(IN TypeChart VARCHAR(20), IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+BEGIN
+  IF TypeChart = 'FullEmpty' THEN
+    SELECT d.Day, d.Full AS `پر`, (SELECT ParkingVolume FROM tblSetting ORDER BY idSetting LIMIT 1) - d.Full AS `خالی`
+    FROM (SELECT e.Day, (SELECT COUNT(*) FROM tblReceipt r WHERE r.ESC = 0 AND r.EnterDate <= e.Day
+        AND (r.ExitTime = '__:__' OR r.ExitDate > e.Day)) AS Full
+      FROM (SELECT DISTINCT r.EnterDate AS Day FROM tblReceipt r WHERE r.EnterDate BETWEEN FromDate AND ToDate) e) d
+    ORDER BY d.Day;
+  ELSEIF TypeChart = 'EnterExit' THEN
+    SELECT h.Hour, SUM(h.E) AS `ورود`, SUM(h.X) AS `خروج` FROM (
+      SELECT LEFT(r.EnterTime, 2) AS Hour, 1 AS E, 0 AS X FROM tblReceipt r WHERE r.EnterDate BETWEEN FromDate AND ToDate
+      UNION ALL SELECT LEFT(r.ExitTime, 2), 0, 1 FROM tblReceipt r
+      WHERE r.ExitTime <> '__:__' AND r.ExitDate BETWEEN FromDate AND ToDate) h
+    GROUP BY h.Hour ORDER BY h.Hour;
+  ELSEIF TypeChart = 'TimeCount' THEN
+    SELECT LEFT(r.ExitTime, 2) AS Hour, SUM(r.Price) AS `مبلغ` FROM tblReceipt r
+    WHERE r.ExitTime <> '__:__' AND r.ExitDate BETWEEN FromDate AND ToDate GROUP BY Hour ORDER BY Hour;
+  ELSE
+    SELECT IF(TypeChart = 'Mounth', LEFT(r.ExitDate, 7), r.ExitDate) AS Period, COUNT(*) AS `تعداد`, SUM(r.Price) AS `مبلغ`
+    FROM tblReceipt r WHERE r.ExitTime <> '__:__' AND r.ExitDate BETWEEN FromDate AND ToDate
+    GROUP BY Period ORDER BY Period;
+  END IF;
+END;;
+
+CREATE PROCEDURE tblReports_Secure(IN idMadule VARCHAR(10), IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+SELECT s.SecureDate, s.SecureTime, u.UserName, s.Content FROM tblSecure s LEFT JOIN tblUser u ON u.idUser = s.idUser
+WHERE s.idMadule = idMadule AND s.SecureDate BETWEEN FromDate AND ToDate ORDER BY s.idSecure;;
+
+-- plates read on a day with no receipt of that plate entered that day
+CREATE PROCEDURE tblReports_TagNotEnter(IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+SELECT t.TagNo, t.DateEnter, t.TimeEnter, u.UserName, t.Details FROM tblTag t LEFT JOIN tblUser u ON u.idUser = t.idUser
+WHERE t.DateEnter BETWEEN FromDate AND ToDate
+  AND NOT EXISTS (SELECT 1 FROM tblReceipt r WHERE r.TagNo = t.TagNo AND r.EnterDate = t.DateEnter)
+ORDER BY t.DateEnter, t.TimeEnter;;
+
+-- closed receipts whose plate read at the exit differs from the entry plate, by exit date
+CREATE PROCEDURE tblReports_TagEQ(IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+SELECT v.SerialReceipt, v.CardNo, v.TagNo, v.TagExit, v.EnterDate, v.EnterTime, v.ExitDate, v.ExitTime, v.Price, v.UserName
+FROM vwReceipt v WHERE v.ExitTime <> '__:__' AND v.TagExit <> '' AND v.TagExit <> v.TagNo
+  AND v.ExitDate BETWEEN FromDate AND ToDate ORDER BY v.idReceipt;;
+
+-- receipts whose entry or exit plate holds the text, by entry date
+CREATE PROCEDURE tblReports_TagTrafic(IN TagNo VARCHAR(50), IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+SELECT v.SerialReceipt, v.CardNo, v.TagNo, v.TagExit, v.EnterDate, v.EnterTime, v.ExitDate, v.ExitTime, v.Price, v.UserName
+FROM vwReceipt v WHERE (v.TagNo LIKE CONCAT('%', TagNo, '%') OR v.TagExit LIKE CONCAT('%', TagNo, '%'))
+  AND v.EnterDate BETWEEN FromDate AND ToDate ORDER BY v.idReceipt;;
+
+DELIMITER ;

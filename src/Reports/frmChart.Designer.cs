@@ -1,0 +1,138 @@
+namespace ParkingPrj.Reports
+{
+    partial class frmChart
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataVisualization.Charting.Legend legend1 = new System.Windows.Forms.DataVisualization.Charting.Legend();
+            this.chart1 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.txtStartDate = new TextBoxtest.TxtProNet();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txtEndDate = new TextBoxtest.TxtProNet();
+            this.label2 = new System.Windows.Forms.Label();
+            this.btnView = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // chart1
+            // 
+            this.chart1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            legend1.Name = "Legend1";
+            this.chart1.Legends.Add(legend1);
+            this.chart1.Location = new System.Drawing.Point(2, 52);
+            this.chart1.Name = "chart1";
+            this.chart1.Size = new System.Drawing.Size(780, 257);
+            this.chart1.TabIndex = 3;
+            // 
+            // txtStartDate
+            // 
+            this.txtStartDate.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.txtStartDate.EnterToTab = true;
+            this.txtStartDate.EscToClose = true;
+            this.txtStartDate.Location = new System.Drawing.Point(589, 11);
+            this.txtStartDate.MaxLength = 10;
+            this.txtStartDate.Name = "txtStartDate";
+            this.txtStartDate.Size = new System.Drawing.Size(126, 32);
+            this.txtStartDate.TabIndex = 1;
+            this.txtStartDate.Text = "13__/__/__";
+            this.txtStartDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtStartDate.TypeDateShamsi = true;
+            // 
+            // label1
+            // 
+            this.label1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(721, 14);
+            this.label1.Name = "label1";
+            this.label1.Text = "از تاريخ:";
+            // 
+            // txtEndDate
+            // 
+            this.txtEndDate.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.txtEndDate.EnterToTab = true;
+            this.txtEndDate.EscToClose = true;
+            this.txtEndDate.Location = new System.Drawing.Point(396, 11);
+            this.txtEndDate.MaxLength = 10;
+            this.txtEndDate.Name = "txtEndDate";
+            this.txtEndDate.Size = new System.Drawing.Size(126, 32);
+            this.txtEndDate.TabIndex = 2;
+            this.txtEndDate.Text = "13__/__/__";
+            this.txtEndDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtEndDate.TypeDateShamsi = true;
+            // 
+            // label2
+            // 
+            this.label2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(528, 14);
+            this.label2.Name = "label2";
+            this.label2.Text = "تا تاريخ:";
+            // 
+            // btnView
+            // 
+            this.btnView.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.btnView.Location = new System.Drawing.Point(138, 315);
+            this.btnView.Name = "btnView";
+            this.btnView.Size = new System.Drawing.Size(130, 36);
+            this.btnView.TabIndex = 4;
+            this.btnView.Text = "نمايش اطلاعات";
+            this.btnView.UseVisualStyleBackColor = true;
+            this.btnView.Click += new System.EventHandler(this.btnView_Click);
+            // 
+            // btnClose
+            // 
+            this.btnClose.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.btnClose.Location = new System.Drawing.Point(2, 315);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(130, 36);
+            this.btnClose.TabIndex = 6;
+            this.btnClose.Text = "خروج";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // frmChart
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(794, 361);
+            this.Controls.Add(this.chart1);
+            this.Controls.Add(this.txtStartDate);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.txtEndDate);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.btnView);
+            this.Controls.Add(this.btnClose);
+            this.Font = new System.Drawing.Font("B Roya", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.Name = "frmChart";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "نمودار";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.frmChart_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        public System.Windows.Forms.DataVisualization.Charting.Chart chart1;
+        public TextBoxtest.TxtProNet txtStartDate;
+        private System.Windows.Forms.Label label1;
+        public TextBoxtest.TxtProNet txtEndDate;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Button btnView;
+        private System.Windows.Forms.Button btnClose;
+    }
+}
