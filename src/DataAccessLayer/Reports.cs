@@ -28,5 +28,63 @@ namespace ParkingPrj.DataAccessLayer
                 new SqlParameter("@FromDate", FromDate),
                 new SqlParameter("@ToDate", ToDate));
         }
+        // work reports: FromDate / ToDate are Persian dates, an id "0" means all
+        public DataTable UserReport(string ReportType, string idUser, string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_UserReport",
+                new SqlParameter("@ReportType", ReportType),
+                new SqlParameter("@idUser", idUser),
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
+        public DataTable EnterExitReport(string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_EnterExitReport",
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
+        public DataTable AvailableReport(string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_AvailableReport",
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
+        public DataTable SummaryPrice(string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_SummaryPrice",
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
+        public DataTable SummaryCount(string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_SummaryCount",
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
+        public DataTable ReportMoshtarek(string TypeReport, string idDriver, string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_ReportMoshtarek",
+                new SqlParameter("@TypeReport", TypeReport),
+                new SqlParameter("@idDriver", idDriver),
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
+        public DataTable ReportPrePayment(string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_ReportPrePayment",
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
+        public DataTable ReportPayDrivers(string idUser, string FromDate, string ToDate)
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_ReportPayDrivers",
+                new SqlParameter("@idUser", idUser),
+                new SqlParameter("@FromDate", FromDate),
+                new SqlParameter("@ToDate", ToDate));
+        }
+        public DataTable ReportPersonelLable()
+        {
+            return ExecuteDataTable(CommandType.StoredProcedure, "tblReports_ReportPersonelLable", null);
+        }
     }
 }

@@ -647,7 +647,10 @@ WHERE r.idReceipt = idReceipt;;
 
 -- idOrgan 0 means every organisation; dates are entry dates
 CREATE PROCEDURE tblReports_ReportOrgan(IN idOrgan INT, IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
-SELECT r.*, o.NameOrgan FROM tblReceipt r JOIN tblOrgan o ON o.idOrgan = r.idOrgan
+SELECT r.idReceipt AS idreceipt, r.SerialReceipt AS Serialreceipt, r.idCard, r.EnterDate, r.EnterTime, r.idDriver, r.TagNo, r.idCarType,
+  r.CarName, r.CarColor AS carColor, r.ExitDate, r.ExitTime, r.StopMinute, r.PauseDay, r.PauseHour, r.PauseMinute, r.Price, r.EnterPic,
+  r.ExitPic, r.PricePayment, r.idUser, r.Details, r.ESC AS esc, r.idOrgan, r.RealPrice, r.OffPrice, o.NameOrgan
+FROM tblReceipt r JOIN tblOrgan o ON o.idOrgan = r.idOrgan
 WHERE (idOrgan = 0 OR r.idOrgan = idOrgan) AND r.EnterDate BETWEEN FromDate AND ToDate ORDER BY r.idReceipt;;
 
 CREATE PROCEDURE tblReports_Print8Cm(IN idReceipt INT)
@@ -693,5 +696,94 @@ SELECT idShiftingChar, Moblie, Text, Status FROM tblShiftingChar WHERE Status = 
 
 CREATE PROCEDURE tblShiftingChar_UpdateSms(IN idShiftingChar INT, IN Status VARCHAR(50))
 UPDATE tblShiftingChar s SET s.Status = Status WHERE s.idShiftingChar = idShiftingChar;;
+
+DELIMITER ;
+
+-- ============================================================================ work reports (issue 8)
+-- Takings are the Price of receipts closed (ExitTime set, not ESC) on their exit date, credited to
+-- the exit user. idUser / idDriver 0 mean all.
+CREATE TABLE IF NOT EXISTS tblPersonel (
+  idPersonel INT AUTO_INCREMENT PRIMARY KEY, PersonelName VARCHAR(200) NOT NULL DEFAULT '',
+  Job VARCHAR(200) NOT NULL DEFAULT '', Lable VARCHAR(100) NOT NULL DEFAULT '',
+  Mobile VARCHAR(50) NOT NULL DEFAULT '', Details VARCHAR(500) NOT NULL DEFAULT ''
+);
+
+DELIMITER ;;
+
+-- User: the user's closed receipts; Group: per user, entries, exits and takings
+CREATE PROCEDURE tblReports_UserReport(IN ReportType VARCHAR(10), IN idUser INT, IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+BEGIN
+  IF ReportType = 'Group' THEN
+    SELECT u.idUser, u.UserName,
+      (SELECT COUNT(*) FROM tblReceipt r WHERE r.idUserEnter = u.idUser AND r.EnterDate BETWEEN FromDate AND ToDate) AS EnterCount,
+      (SELECT COUNT(*) FROM tblReceipt r WHERE r.idUserExit = u.idUser AND r.ExitTime <> '__:__' AND r.ExitDate BETWEEN FromDate AND ToDate) AS ExitCount,
+      (SELECT IFNULL(SUM(r.Price), 0) FROM tblReceipt r WHERE r.idUserExit = u.idUser AND r.ExitTime <> '__:__' AND r.ESC = 0
+        AND r.ExitDate BETWEEN FromDate AND ToDate) AS SumPrice
+    FROM tblUser u WHERE idUser = 0 OR u.idUser = idUser HAVING EnterCount > 0 OR ExitCount > 0 ORDER BY u.UserName;
+  ELSE
+    SELECT v.idReceipt, u.UserName, v.SerialReceipt, v.CardNo, v.TagNo, v.CarType, v.EnterDate, v.EnterTime, v.ExitDate, v.ExitTime, v.Price
+    FROM vwReceipt v LEFT JOIN tblUser u ON u.idUser = v.idUserExit
+    WHERE (idUser = 0 OR v.idUserExit = idUser) AND v.ExitTime <> '__:__' AND v.ESC = 0 AND v.ExitDate BETWEEN FromDate AND ToDate
+    ORDER BY u.UserName, v.ExitDate, v.ExitTime, v.idReceipt;
+  END IF;
+END;;
+
+-- receipts entered or closed between the dates; EnterCount / ExitCount say which
+CREATE PROCEDURE tblReports_EnterExitReport(IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+SELECT * FROM (SELECT v.idReceipt, v.SerialReceipt, v.CardNo, v.TagNo, v.CarType, v.DriverName, v.EnterDate, v.EnterTime,
+    v.ExitDate, v.ExitTime, v.Price, v.UserName, v.EnterDate BETWEEN FromDate AND ToDate AS EnterCount,
+    v.ExitTime <> '__:__' AND v.ExitDate BETWEEN FromDate AND ToDate AS ExitCount FROM vwReceipt v) a
+WHERE a.EnterCount = 1 OR a.ExitCount = 1 ORDER BY a.EnterDate, a.EnterTime, a.idReceipt;;
+
+-- the cars inside now, by entry date
+CREATE PROCEDURE tblReports_AvailableReport(IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+SELECT v.idReceipt, v.SerialReceipt, v.CardNo, v.TagNo, v.CarType, v.DriverName, v.EnterDate, v.EnterTime, v.PrePayment, v.UserName
+FROM vwReceipt v WHERE v.ExitTime = '__:__' AND v.ESC = 0 AND v.EnterDate BETWEEN FromDate AND ToDate
+ORDER BY v.EnterDate, v.EnterTime;;
+
+-- each exit user's takings per day
+CREATE PROCEDURE tblReports_SummaryPrice(IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+SELECT r.ExitDate AS ReportDate, u.UserName, COUNT(*) AS ExitCount, SUM(r.Price) AS SumPrice
+FROM tblReceipt r LEFT JOIN tblUser u ON u.idUser = r.idUserExit
+WHERE r.ExitTime <> '__:__' AND r.ESC = 0 AND r.ExitDate BETWEEN FromDate AND ToDate
+GROUP BY r.ExitDate, r.idUserExit, u.UserName ORDER BY r.ExitDate, u.UserName;;
+
+-- the parking's entries, exits and takings per day
+CREATE PROCEDURE tblReports_SummaryCount(IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+SELECT d.ReportDate,
+  (SELECT COUNT(*) FROM tblReceipt r WHERE r.EnterDate = d.ReportDate) AS EnterCount,
+  (SELECT COUNT(*) FROM tblReceipt r WHERE r.ExitTime <> '__:__' AND r.ExitDate = d.ReportDate) AS ExitCount,
+  (SELECT IFNULL(SUM(r.Price), 0) FROM tblReceipt r WHERE r.ExitTime <> '__:__' AND r.ESC = 0 AND r.ExitDate = d.ReportDate) AS SumPrice
+FROM (SELECT EnterDate AS ReportDate FROM tblReceipt UNION SELECT ExitDate FROM tblReceipt WHERE ExitTime <> '__:__') d
+WHERE d.ReportDate BETWEEN FromDate AND ToDate ORDER BY d.ReportDate;;
+
+-- KarKard: subscribers' receipts by entry date; HesabKol: per subscriber, payments (by pay date) against use
+CREATE PROCEDURE tblReports_ReportMoshtarek(IN TypeReport VARCHAR(10), IN idDriver INT, IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+BEGIN
+  IF TypeReport = 'HesabKol' THEN
+    SELECT a.*, a.SumPay - a.SumPrice AS Remain FROM (SELECT d.idDriver, d.DriverCode, d.DriverName,
+      (SELECT IFNULL(SUM(p.PricePay), 0) FROM tblPayDriver p WHERE p.idDriver = d.idDriver AND p.PayDate BETWEEN FromDate AND ToDate) AS SumPay,
+      (SELECT IFNULL(SUM(r.Price), 0) FROM tblReceipt r WHERE r.idDriver = d.idDriver AND r.EnterDate BETWEEN FromDate AND ToDate) AS SumPrice
+      FROM tblDriver d WHERE d.DriverCode <> 1 AND (idDriver = 0 OR d.idDriver = idDriver)) a ORDER BY a.DriverCode;
+  ELSE
+    SELECT v.idReceipt, v.DriverCode, v.DriverName, v.TagNo, v.CarType, v.EnterDate, v.EnterTime, v.ExitDate, v.ExitTime, v.Price
+    FROM vwReceipt v WHERE v.DriverCode <> 1 AND (idDriver = 0 OR v.idDriver = idDriver) AND v.EnterDate BETWEEN FromDate AND ToDate
+    ORDER BY v.DriverCode, v.EnterDate, v.EnterTime;
+  END IF;
+END;;
+
+CREATE PROCEDURE tblReports_ReportPersonelLable()
+SELECT p.idPersonel, p.PersonelName, p.Job, p.Lable, p.Mobile, p.Details FROM tblPersonel p ORDER BY p.Lable, p.PersonelName;;
+
+-- receipts entered with a prepayment, and what was returned at exit
+CREATE PROCEDURE tblReports_ReportPrePayment(IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+SELECT v.idReceipt, v.SerialReceipt, v.TagNo, v.EnterDate, v.EnterTime, v.ExitDate, v.ExitTime, v.Price, v.PrePayment, v.ReturnPayment, v.UserName
+FROM vwReceipt v WHERE v.PrePayment > 0 AND v.EnterDate BETWEEN FromDate AND ToDate ORDER BY v.EnterDate, v.EnterTime;;
+
+-- subscribers' payments by the user who took them
+CREATE PROCEDURE tblReports_ReportPayDrivers(IN idUser INT, IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
+SELECT p.idPay, u.UserName, d.DriverCode, d.DriverName, p.PayDate, p.AzDate, p.TaDate, p.PricePay, p.Detailes
+FROM tblPayDriver p LEFT JOIN tblDriver d ON d.idDriver = p.idDriver LEFT JOIN tblUser u ON u.idUser = p.idUser
+WHERE (idUser = 0 OR p.idUser = idUser) AND p.PayDate BETWEEN FromDate AND ToDate ORDER BY u.UserName, p.PayDate;;
 
 DELIMITER ;
