@@ -154,6 +154,13 @@ namespace System.Data.SqlClient
         private bool Dump(string file)
         {
             if (string.IsNullOrEmpty(file)) throw new ArgumentException("No backup file was given.");
+            // A bare file name (AutoBackUp) goes to the backup folder of the settings.
+            if (!Path.IsPathRooted(file))
+                using (MySqlCommand cmd = Connection.Inner.CreateCommand())
+                {
+                    cmd.CommandText = "SELECT PathBackUp FROM tblSetting ORDER BY idSetting LIMIT 1";
+                    file = Path.Combine(Convert.ToString(cmd.ExecuteScalar()), file);
+                }
             string output = Client("mariadb-dump", "--routines --single-transaction", null);
             File.WriteAllText(file, output);
             return true;
