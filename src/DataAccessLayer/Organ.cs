@@ -26,5 +26,26 @@ namespace ParkingPrj.DataAccessLayer
                 new SqlParameter("idOrgan", idOrgan),
                 new SqlParameter("OffPrice", OffPrice));
         }
+        public int Insert(string NameOrgan, string Offer, string ShortCutKey, string EnterDetails)
+        {
+            return ExecuteNoneQuery(CommandType.StoredProcedure, "tblOrgan_Insert",
+                new SqlParameter("NameOrgan", NameOrgan),
+                new SqlParameter("Offer", Offer),
+                new SqlParameter("ShortCutKey", ShortCutKey),
+                new SqlParameter("EnterDetails", EnterDetails));
+        }
+        public int Update(string idOrgan, string NameOrgan, string Offer, string ShortCutKey, string EnterDetails)
+        {
+            return ExecuteNoneQuery(CommandType.StoredProcedure, "tblOrgan_Update",
+                new SqlParameter("idOrgan", idOrgan),
+                new SqlParameter("NameOrgan", NameOrgan),
+                new SqlParameter("Offer", Offer),
+                new SqlParameter("ShortCutKey", ShortCutKey),
+                new SqlParameter("EnterDetails", EnterDetails));
+        }
+        public int Delete(string idOrgan)
+        {
+            return ExecuteNoneQuery(CommandType.StoredProcedure, "tblOrgan_DeleteRow", new SqlParameter("@idOrgan", idOrgan));
+        }
     }
 }

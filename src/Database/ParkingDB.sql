@@ -695,3 +695,47 @@ CREATE PROCEDURE tblShiftingChar_UpdateSms(IN idShiftingChar INT, IN Status VARC
 UPDATE tblShiftingChar s SET s.Status = Status WHERE s.idShiftingChar = idShiftingChar;;
 
 DELIMITER ;
+
+-- ============================================================================ cards, subscribers, organisations, personnel (wip-cards)
+-- the parking's personnel and the labels (stickers) given to them
+CREATE TABLE tblPersonel (
+  idPersonel INT AUTO_INCREMENT PRIMARY KEY, PersonelName VARCHAR(200) NOT NULL DEFAULT '',
+  Job VARCHAR(200) NOT NULL DEFAULT '', Lable VARCHAR(200) NOT NULL DEFAULT '',
+  Mobile VARCHAR(50) NOT NULL DEFAULT '', Details VARCHAR(500) NOT NULL DEFAULT ''
+);
+
+DELIMITER ;;
+
+CREATE PROCEDURE tblOrgan_Insert(IN NameOrgan VARCHAR(200), IN Offer INT, IN ShortCutKey VARCHAR(50), IN EnterDetails VARCHAR(10))
+INSERT INTO tblOrgan (NameOrgan, Offer, ShortCutKey, EnterDetails) VALUES (NameOrgan, Offer, ShortCutKey, ToBit(EnterDetails));;
+
+CREATE PROCEDURE tblOrgan_Update(IN idOrgan INT, IN NameOrgan VARCHAR(200), IN Offer INT, IN ShortCutKey VARCHAR(50), IN EnterDetails VARCHAR(10))
+UPDATE tblOrgan o SET o.NameOrgan = NameOrgan, o.Offer = Offer, o.ShortCutKey = ShortCutKey, o.EnterDetails = ToBit(EnterDetails)
+WHERE o.idOrgan = idOrgan;;
+
+CREATE PROCEDURE tblOrgan_DeleteRow(IN idOrgan INT)
+DELETE FROM tblOrgan WHERE tblOrgan.idOrgan = idOrgan;;
+
+CREATE PROCEDURE tblTrans_SelectRows(IN idDriver INT)
+SELECT * FROM tblTrans t WHERE t.idDriver = idDriver ORDER BY t.idTrans;;
+
+CREATE PROCEDURE tblTrans_Insert(IN idDriver INT, IN TransDate VARCHAR(10), IN Price INT, IN Details VARCHAR(500), IN idUser INT)
+INSERT INTO tblTrans (idDriver, TransDate, Price, Details, idUser) VALUES (idDriver, TransDate, Price, Details, idUser);;
+
+CREATE PROCEDURE tblTrans_DeleteRow(IN idTrans INT)
+DELETE FROM tblTrans WHERE tblTrans.idTrans = idTrans;;
+
+CREATE PROCEDURE tblPersonel_SelectAll()
+SELECT * FROM tblPersonel ORDER BY PersonelName;;
+
+CREATE PROCEDURE tblPersonel_Insert(IN PersonelName VARCHAR(200), IN Job VARCHAR(200), IN Lable VARCHAR(200), IN Mobile VARCHAR(50), IN Details VARCHAR(500))
+INSERT INTO tblPersonel (PersonelName, Job, Lable, Mobile, Details) VALUES (PersonelName, Job, Lable, Mobile, Details);;
+
+CREATE PROCEDURE tblPersonel_Update(IN idPersonel INT, IN PersonelName VARCHAR(200), IN Job VARCHAR(200), IN Lable VARCHAR(200), IN Mobile VARCHAR(50), IN Details VARCHAR(500))
+UPDATE tblPersonel p SET p.PersonelName = PersonelName, p.Job = Job, p.Lable = Lable, p.Mobile = Mobile, p.Details = Details
+WHERE p.idPersonel = idPersonel;;
+
+CREATE PROCEDURE tblPersonel_DeleteRow(IN idPersonel INT)
+DELETE FROM tblPersonel WHERE tblPersonel.idPersonel = idPersonel;;
+
+DELIMITER ;

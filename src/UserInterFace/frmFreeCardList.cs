@@ -72,7 +72,7 @@ namespace ParkingPrj.UserInterFace
             dgv.Columns["FromValidDate"].HeaderText = "از تاريخ";
             dgv.Columns["ToValidDate"].HeaderText = "تا تاريخ";
             dgv.Columns["Detailes"].HeaderText = "توضيحات";
-            dgv.Columns["IdCard"].Visible = false;
+            dgv.Columns["idCard"].Visible = false;
             dgv.Columns["idFreeCard"].Visible = false;
             dgv.Columns["CardSerial"].Visible = false;
             dgv.Columns["Valid"].Visible = false;
