@@ -182,5 +182,18 @@ namespace ParkingPrj.DataAccessLayer
         {
             return ExecuteNoneQuery(CommandType.StoredProcedure, "tblReceipt_Locker", null);
         }
+        /// <summary>
+        /// frmReceiptDelete: removes every receipt; returns how many went.
+        /// </summary>
+        public int DeleteAll()
+        {
+            return ExecuteNoneQuery(CommandType.StoredProcedure, "tblReceipt_DeleteAll", null);
+        }
+        public int UpdateTagNo(string idReceipt, string TagNo)
+        {
+            return ExecuteNoneQuery(CommandType.StoredProcedure, "tblReceipt_UpdateTagNo",
+                new SqlParameter("idReceipt", idReceipt),
+                new SqlParameter("TagNo", TagNo));
+        }
     }
 }

@@ -554,6 +554,7 @@ BEGIN
   END IF;
 END;;
 
+-- a new receipt from frmReceiptEdit may come without idCard and StopMinute (NULL)
 CREATE PROCEDURE tblReceipt_Insert(IN SerialReceipt INT, IN idCard INT, IN EnterDate VARCHAR(10), IN EnterTime VARCHAR(10),
   IN idDriver INT, IN TagNo VARCHAR(50), IN idCarType INT, IN CarName VARCHAR(100), IN CarColor VARCHAR(50),
   IN ExitDate VARCHAR(10), IN ExitTime VARCHAR(10), IN StopMinute INT, IN PauseDay INT, IN PauseHour INT, IN PauseMinute INT,
@@ -562,8 +563,8 @@ CREATE PROCEDURE tblReceipt_Insert(IN SerialReceipt INT, IN idCard INT, IN Enter
 INSERT INTO tblReceipt (SerialReceipt, idCard, EnterDate, EnterTime, idDriver, TagNo, idCarType, CarName, CarColor, ExitDate,
   ExitTime, StopMinute, PauseDay, PauseHour, PauseMinute, Price, EnterPic, ExitPic, PricePayment, idUser, Details, ESC,
   PrePayment, ReturnPayment, idUserEnter, idUserExit, tax, taxPrice)
-VALUES (SerialReceipt, idCard, EnterDate, EnterTime, idDriver, TagNo, idCarType, CarName, CarColor, ExitDate,
-  ExitTime, StopMinute, PauseDay, PauseHour, PauseMinute, Price, EnterPic, ExitPic, PricePayment, idUser, Details, ToBit(ESC),
+VALUES (SerialReceipt, IFNULL(idCard, 0), EnterDate, EnterTime, idDriver, TagNo, idCarType, CarName, CarColor, ExitDate,
+  ExitTime, IFNULL(StopMinute, 0), PauseDay, PauseHour, PauseMinute, Price, EnterPic, ExitPic, PricePayment, idUser, Details, ToBit(ESC),
   PrePayment, ReturnPayment, idUserEnter, idUserExit, tax, taxPrice);;
 
 CREATE PROCEDURE tblReceipt_Update(IN idReceipt INT, IN SerialReceipt INT, IN idCard INT, IN EnterDate VARCHAR(10),
@@ -737,5 +738,16 @@ WHERE p.idPersonel = idPersonel;;
 
 CREATE PROCEDURE tblPersonel_DeleteRow(IN idPersonel INT)
 DELETE FROM tblPersonel WHERE tblPersonel.idPersonel = idPersonel;;
+
+DELIMITER ;
+
+-- ============================================================================ receipts (wip-receipts)
+DELIMITER ;;
+
+CREATE PROCEDURE tblReceipt_DeleteAll()
+DELETE FROM tblReceipt;;
+
+CREATE PROCEDURE tblReceipt_UpdateTagNo(IN idReceipt INT, IN TagNo VARCHAR(50))
+UPDATE tblReceipt r SET r.TagNo = TagNo WHERE r.idReceipt = idReceipt;;
 
 DELIMITER ;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ParkingPrj.Classes;
+using ParkingPrj.Class;
 
 namespace ParkingPrj.UserInterFace
 {

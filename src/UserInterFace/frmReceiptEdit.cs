@@ -1011,7 +1011,7 @@ namespace ParkingPrj.UserInterFace
             // Drivers other than code "1" pay nothing here unless their TypeSharing is a credit
             // type ("اعتبار"). Credit drivers keep the price, which is later taken from their
             // balance.
-            if (txtDriverCode.Text != "1")
+            if (txtDriverCode.Text != "1" && txtDriverCode.Text != "")
             {
                 dtDriver = refDriver.SelectRowByDriverCode(txtDriverCode.Text);
                 if (!dtDriver.Rows[0]["TypeSharing"].ToString().Contains("اعتبار"))
@@ -1285,7 +1285,7 @@ namespace ParkingPrj.UserInterFace
                 // times.
                 if (!CalStop()) st += "مدت توقف مشخص نشد.لطفا زمانهاي ورود خروج را صحيح وارد نماييد\n";
             }
-            if (txtDriverCode.Text != "1")
+            if (txtDriverCode.Text != "1" && txtDriverCode.Text != "")
             {
                 dtDriver = refDriver.SelectRowByDriverCode(txtDriverCode.Text);
                 // A missing card is compared as "0" against the driver's stored idCard.
@@ -1525,7 +1525,7 @@ namespace ParkingPrj.UserInterFace
             ParkingPrj.UserInterFace.frmDriverList f = new ParkingPrj.UserInterFace.frmDriverList();
             f.btnSelect.Visible = true;
             f.AcceptButton = f.btnSelect;
-            f.CancelButton = btnClose;
+            f.CancelButton = f.btnClose;
             f.btnSelect.DialogResult = System.Windows.Forms.DialogResult.OK;
             f.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 
@@ -1738,9 +1738,9 @@ namespace ParkingPrj.UserInterFace
         private void frmReceiptEdit_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so these function keys work from any control.
-            if (e.KeyData == Keys.F2) btnSave_Click(sender, e);
-            if (e.KeyData == Keys.F3) btnSaveAndPrint_Click(sender, e);
-            if (e.KeyData == Keys.F4) btnAllAction_Click(sender, e);
+            if (e.KeyData == Keys.F2 && btnSave.Enabled) btnSave_Click(sender, e);
+            if (e.KeyData == Keys.F3 && btnSaveAndPrint.Enabled) btnSaveAndPrint_Click(sender, e);
+            if (e.KeyData == Keys.F4 && btnAllAction.Enabled) btnAllAction_Click(sender, e);
             if (e.KeyData == Keys.Escape) Close();
         }
 
@@ -1752,7 +1752,7 @@ namespace ParkingPrj.UserInterFace
 
         private void txtDetails_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData == Keys.Enter)
+            if (e.KeyData == Keys.Enter && btnSaveAndPrint.Enabled)
                 btnSaveAndPrint_Click(sender, e);
         }
 
@@ -2102,11 +2102,12 @@ namespace ParkingPrj.UserInterFace
                     txtEnterPic.Text = "";
                 }
             }
+            if (this.Tag.ToString() == "New")
             try
             {
-                // Plate text comes from the main form's lblNewCar Tag. Persian digits are changed
-                // to ASCII digits. Failures are ignored because the label may be missing or have
-                // no Tag.
+                // New receipts only: plate text comes from the main form's lblNewCar Tag. Persian
+                // digits are changed to ASCII digits. Failures are ignored because the label may be
+                // missing or have no Tag.
                 txtTagNo.Text = System.Windows.Forms.Application.OpenForms["frmMain"].Controls["lblNewCar"].Tag.ToString().Replace('۰', '0').Replace('۱', '1').Replace('۲', '2').Replace('۳', '3').Replace('۴', '4').Replace('۵', '5').Replace('۶', '6').Replace('۷', '7').Replace('۸', '8').Replace('۹', '9');
                 
                 
@@ -2149,6 +2150,7 @@ namespace ParkingPrj.UserInterFace
         /// </summary>
         private void lblValidateEnd_TextChanged(object sender, EventArgs e)
         {
+            if (txtDriverCode.Text == "") return;
             dtSetting = refSetting.SelectAll();
             if (txtDriverCode.Text == "1")
             {
@@ -2244,6 +2246,7 @@ namespace ParkingPrj.UserInterFace
         /// </summary>
         private void txtPrePayment_TextChanged(object sender, EventArgs e)
         {
+            dtSetting = refSetting.SelectAll();
             if ((bool)dtSetting.Rows[0]["PrintAuto"] && (bool)dtSetting.Rows[0]["PrePayment"])
                 RPey();
         }

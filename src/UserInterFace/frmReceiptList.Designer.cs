@@ -506,7 +506,7 @@ namespace ParkingPrj.UserInterFace
 			else
 				dtReceipt = refReceipt.SelectAll(TypeRecept);
 			dgv.DataSource = dtReceipt;
-			dgv.Columns["Serialreceipt"].HeaderText = "سريال قبض";
+			dgv.Columns["SerialReceipt"].HeaderText = "سريال قبض";
 			dgv.Columns["CardNo"].HeaderText = "شماره كارت";
 			dgv.Columns["EnterDate"].HeaderText = "تاريخ ورود";
 			dgv.Columns["EnterTime"].HeaderText = "ساعت ورود";
@@ -542,8 +542,8 @@ namespace ParkingPrj.UserInterFace
 			dgv.Columns["NameAndColor"].Visible = false;
             dgv.Columns["Price"].DefaultCellStyle.Format = "##,##";
             dgv.Columns["PricePayment"].DefaultCellStyle.Format = "##,##";
-			dgv.Columns["Serialreceipt"].Width = 60;
-			dgv.Columns["cardNo"].Width = 110;
+			dgv.Columns["SerialReceipt"].Width = 60;
+			dgv.Columns["CardNo"].Width = 110;
 			dgv.Columns["EnterDate"].Width = 100;
 			dgv.Columns["EnterTime"].Width = 60;
 			dgv.Columns["DriverCode"].Width = 60;
@@ -634,8 +634,8 @@ namespace ParkingPrj.UserInterFace
 			frm.txtExitTag.Text = dgv["TagExit",dgv.CurrentRow.Index].Value.ToString();
 			frm.cmbCarColor.Text = dgv["CarColor",dgv.CurrentRow.Index].Value.ToString();
 			frm.chkESC.Checked = (bool)dgv["ESC",dgv.CurrentRow.Index].Value;
-			frm.txtExitTag.Text = dgv["tax",dgv.CurrentRow.Index].Value.ToString();
-			frm.txtExitTag.Text = dgv["taxPrice",dgv.CurrentRow.Index].Value.ToString();
+			frm.txtTax.Text = dgv["tax",dgv.CurrentRow.Index].Value.ToString();
+			frm.txtTaxPrice.Text = dgv["taxPrice",dgv.CurrentRow.Index].Value.ToString();
 			frm.txtDetails.Tag = dgv["Details",dgv.CurrentRow.Index].Value.ToString();
 			frm.txtDriverCode.Tag = dgv["DriverCode",dgv.CurrentRow.Index].Value.ToString();
 			frm.txtEnterDate.Tag = dgv["EnterDate",dgv.CurrentRow.Index].Value.ToString();
@@ -658,7 +658,7 @@ namespace ParkingPrj.UserInterFace
 			frm.txtEnterPic.Tag = dgv["EnterPic",dgv.CurrentRow.Index].Value.ToString();
 			frm.idUserEnter = dgv["idUserEnter",dgv.CurrentRow.Index].Value.ToString();
 			frm.idUserExit = dgv["idUserExit",dgv.CurrentRow.Index].Value.ToString();
-			frm.txtPrePayment.Text = dgv["PrePayMent",dgv.CurrentRow.Index].Value.ToString();
+			frm.txtPrePayment.Text = dgv["PrePayment",dgv.CurrentRow.Index].Value.ToString();
 			frm.txtReturnPayment.Text = dgv["ReturnPayment",dgv.CurrentRow.Index].Value.ToString();
 			frm.Operation = "Edit";
 			SortItem = dtReceipt.DefaultView.Sort.ToString();
@@ -1036,7 +1036,7 @@ namespace ParkingPrj.UserInterFace
 					{
 						if(dgv["idCard",dgv.CurrentRow.Index].Value.ToString() != "0")
 						{
-							if(dtRowByIdCard.Rows[0]["idCard"].ToString() != dgv["idCard",dgv.CurrentRow.Index].Value.ToString())
+							if(dtRowByIdCard.Rows[0]["idReceipt"].ToString() != dgv["idReceipt",dgv.CurrentRow.Index].Value.ToString())
 							{
 								MessageBox.Show("اين شماره كارت هم اكنون در اختيار خودروي ديگري ميباشد . لطفا قبض شماره "
 									+ dtRowByIdCard.Rows[0]["SerialReceipt"].ToString() + " را از قبوض صادره ملاحظه نماييد",
@@ -1081,7 +1081,7 @@ namespace ParkingPrj.UserInterFace
 						dgv["CarColor",dgv.CurrentRow.Index].Value.ToString(),
 						dgv["ExitDate",dgv.CurrentRow.Index].Value.ToString(),dgv["ExitTime",dgv.CurrentRow.Index].Value.ToString(),
 						dgv["StopMinute",dgv.CurrentRow.Index].Value.ToString(),dgv["PauseDay",dgv.CurrentRow.Index].Value.ToString(),dgv["PauseHour", dgv.CurrentRow.Index].Value.ToString(),dgv["PauseMinute",dgv.CurrentRow.Index].Value.ToString(),
-						dgv["Price",dgv.CurrentRow.Index].Value.ToString(),dgv["EnterPic",dgv.CurrentRow.Index].Value.ToString(),"",dgv["PricePayMent",dgv.CurrentRow.Index].Value.ToString(),
+						dgv["Price",dgv.CurrentRow.Index].Value.ToString(),dgv["EnterPic",dgv.CurrentRow.Index].Value.ToString(),"",dgv["PricePayment",dgv.CurrentRow.Index].Value.ToString(),
 						dgv["idUser",dgv.CurrentRow.Index].Value.ToString(),dgv["Details",dgv.CurrentRow.Index].Value.ToString(),
 						false.ToString(),dgv["TagExit",dgv.CurrentRow.Index].Value.ToString(),dgv["PrePayment",dgv.CurrentRow.Index].Value.ToString(),
 						dgv["ReturnPayment",dgv.CurrentRow.Index].Value.ToString(),
@@ -1134,7 +1134,7 @@ namespace ParkingPrj.UserInterFace
 						dgv["CarColor",dgv.CurrentRow.Index].Value.ToString(),
 						dgv["ExitDate",dgv.CurrentRow.Index].Value.ToString(),dgv["ExitTime",dgv.CurrentRow.Index].Value.ToString(),
 						dgv["StopMinute",dgv.CurrentRow.Index].Value.ToString(),dgv["PauseDay",dgv.CurrentRow.Index].Value.ToString(),dgv["PauseHour", dgv.CurrentRow.Index].Value.ToString(),dgv["PauseMinute",dgv.CurrentRow.Index].Value.ToString(),
-						dgv["Price",dgv.CurrentRow.Index].Value.ToString(),dgv["EnterPic",dgv.CurrentRow.Index].Value.ToString(),"",dgv["PricePayMent",dgv.CurrentRow.Index].Value.ToString(),
+						dgv["Price",dgv.CurrentRow.Index].Value.ToString(),dgv["EnterPic",dgv.CurrentRow.Index].Value.ToString(),"",dgv["PricePayment",dgv.CurrentRow.Index].Value.ToString(),
 						dgv["idUser",dgv.CurrentRow.Index].Value.ToString(),dgv["Details",dgv.CurrentRow.Index].Value.ToString(),
 						true.ToString(),dgv["TagExit",dgv.CurrentRow.Index].Value.ToString(),dgv["PrePayment",dgv.CurrentRow.Index].Value.ToString(),
 						dgv["ReturnPayment",dgv.CurrentRow.Index].Value.ToString(),

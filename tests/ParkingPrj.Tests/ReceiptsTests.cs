@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MySqlConnector;
+using ParkingPrj.DataAccessLayer;
+using ParkingPrj.UserInterFace;
+using Xunit;
+
+namespace ParkingPrj.Tests
+{
+    /// <summary>
+    /// The receipt forms opened as frmMain opens them, behind a stand-in frmMain that carries the
+    /// manager's rights row in its Tag and the picture path box the camera writes to.
+    /// </summary>
+    [Collection("db")]
+    public class ReceiptsTests : IDisposable
+    {
+        List<Form> forms = new List<Form>();
+        List<Timer> timers = new List<Timer>();
+
+        public ReceiptsTests()
+        {
+            Form main = Open(new Form { Name = "frmMain", Tag = new User().SelectAll() });
+            main.Controls.Add(new TextBox { Name = "txtPathTakePic" });
+        }
+
+        public void Dispose()
+        {
+            timers.ForEach(t => t.Stop());
+            forms.ForEach(f => f.Close());
+        }
+
+        T Open<T>(T form) where T : Form
+        {
+            forms.Add(form);
+            form.Show();
+            return form;
+        }
+
+        /// <summary>Runs each step, in order, on the next modal form (dialog or message box) the code opens.</summary>
+        void Steps(params Action<Form>[] steps)
+        {
+            Queue<Action<Form>> queue = new Queue<Action<Form>>(steps);
+            Form done = null;
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (queue.Count == 0 || top == null || top == done) return;
+                done = top;
+                Action<Form> step = queue.Dequeue();
+                top.BeginInvoke((MethodInvoker)(() => step(top)));
+            };
+            timers.Add(t);
+            t.Start();
+        }
+
+        static Action<Form> Press(string button) { return f => Click(f, button); }
+
+        /// <summary>Clicks the button with that name, or with that text (message boxes).</summary>
+        static void Click(Control parent, string button)
+        {
+            Control[] named = parent.Controls.Find(button, true);
+            ((Button)(named.Length > 0 ? named[0] : parent.Controls.OfType<Button>().First(b => b.Text == button))).PerformClick();
+        }
+
+        static void Call(object form, string handler, EventArgs e)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e });
+        }
+
+        static object Sql(string text, params object[] values)
+        {
+            using (MySqlConnection c = new MySqlConnection(File.ReadAllLines(Path.Combine(Application.StartupPath, "Server.txt")).Last()))
+            {
+                c.Open();
+                MySqlCommand cmd = new MySqlCommand(text, c);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static string Unique() { return (DateTime.Now.Ticks % 100000000).ToString().PadLeft(8, '0'); }
+
+        static string LastSecure() { return Sql("SELECT Content FROM tblSecure WHERE idMadule = '1' ORDER BY idSecure DESC LIMIT 1").ToString(); }
+
+        static string Card(string no)
+        {
+            new Card().Insert(no, "S" + no, "True", "");
+            return new Card().SelectRowByCardNo(no).Rows[0]["idCard"].ToString();
+        }
+
+        /// <summary>An hourly tariff: 5000 the first hour, 3000 each further hour, 15 minutes' grace.</summary>
+        static string CarType(string name)
+        {
+            return Sql("INSERT INTO tblCarType (CarType, TariffType, HourStay1, HourStayMore1, HourStayDay, HourStayEqualDay, OffTime) " +
+                "VALUES (@p0, '1', 5000, 3000, 50000, 20, 15); SELECT LAST_INSERT_ID()", name).ToString();
+        }
+
+        /// <summary>An open receipt of the casual driver, serial 1, entered 1403/05/01 10:00.</summary>
+        static string Enter(string idCard, string tag, string idCarType)
+        {
+            Receipt r = new Receipt();
+            string idDriver = new Driver().SelectRowByDriverCode("1").Rows[0]["idDriver"].ToString();
+            r.Insert("1", idCard, "1403/05/01", "10:00", idDriver, tag, idCarType, "پراید", "سفید", "13__/__/__", "__:__",
+                "0", "0", "0", "0", "0", "", "", "0", "1", "", "False", "0", "0", "1", "0", "0", "0");
+            return r.LastId().ToString();
+        }
+
+        static bool Select(Form list, string idReceipt)
+        {
+            DataGridView dgv = (DataGridView)list.Controls["dgv"];
+            foreach (DataGridViewRow row in dgv.Rows)
+                if (row.Cells["idReceipt"].Value.ToString() == idReceipt)
+                {
+                    dgv.CurrentCell = row.Cells["SerialReceipt"];
+                    return true;
+                }
+            return false;
+        }
+
+        [Fact]
+        public void NewReceiptIsSavedOpenOnItsCard()
+        {
+            string no = Unique(), idCard = Card(no), type = "car" + no;
+            CarType(type);
+            frmReceiptEdit frm = new frmReceiptEdit { Tag = "New", Operation = "New", idUser = "1" };
+            Open(frm);
+            frm.cmbCarType.SelectedIndex = frm.cmbCarType.Items.IndexOf(type);
+            frm.txtCardNo.Text = no;
+            Call(frm, "txtCardNo_Validating", new CancelEventArgs());
+            frm.txtTagNo.Text = "N" + no;
+            Steps(Press("OK"));
+            Click(frm, "btnSave");
+            DataRow row = new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows[0];
+            Assert.Equal("N" + no, row["TagNo"].ToString());
+            Assert.Equal(type, row["CarType"].ToString());
+            Assert.Equal("1", row["SerialReceipt"].ToString());
+        }
+
+        [Fact]
+        public void ExitFromTheListIsPricedByTheTariff()
+        {
+            string no = Unique(), idCard = Card(no);
+            string id = Enter(idCard, "X" + no, CarType("car" + no));
+            frmReceiptList list = Open(new frmReceiptList { TypeRecept = "Enter" });
+            Select(list, id);
+            Steps(f =>
+            {
+                frmReceiptEdit exit = (frmReceiptEdit)f;
+                exit.txtExitDate.Text = "1403/05/01";
+                exit.txtExitTime.Text = "12:30";
+                Click(exit, "btnSave");
+            }, Press("OK"));
+            Click(list, "btnRecExit");
+            DataRow row = new Receipt().SelectRow(id).Rows[0];
+            Assert.Equal("12:30", row["ExitTime"].ToString());
+            Assert.Equal("11000", row["Price"].ToString()); // 5000 + 2 hours * 3000, 30 minutes past the grace
+            Assert.Equal("11000", row["PricePayment"].ToString());
+            Assert.Empty(new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows);
+            Assert.Contains("ثبت خروج قبض", LastSecure());
+        }
+
+        [Fact]
+        public void ListedAsIssuedThenDeletedWithALogRow()
+        {
+            string no = Unique();
+            string id = Enter("0", "D" + no, "1");
+            frmReceiptList list = Open(new frmReceiptList { TypeRecept = "Enter" });
+            Assert.True(Select(list, id));
+            Steps(Press("Yes"));
+            Click(list, "btnDelete");
+            Assert.Empty(new Receipt().SelectRow(id).Rows);
+            Assert.False(Select(list, id));
+            Assert.Contains("D" + no, LastSecure());
+        }
+
+        [Fact]
+        public void EscapeDisablesTheCardAndCancellingGivesItBack()
+        {
+            string no = Unique(), idCard = Card(no);
+            string id = Enter(idCard, "E" + no, "1");
+            frmReceiptList list = Open(new frmReceiptList());
+            Select(list, id);
+            Steps(Press("Yes"));
+            Click(list, "btnEsc");
+            Assert.True((bool)new Receipt().SelectRow(id).Rows[0]["ESC"]);
+            Assert.False((bool)new Card().SelectRow(idCard).Rows[0]["Valid"]);
+
+            Select(list, id);
+            Steps(Press("Yes"));
+            Click(list, "btnEsc");
+            Assert.False((bool)new Receipt().SelectRow(id).Rows[0]["ESC"]);
+            Assert.True((bool)new Card().SelectRow(idCard).Rows[0]["Valid"]);
+            Assert.Single(new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows);
+        }
+
+        [Fact]
+        public void DeleteAllRemovesTheReceipts()
+        {
+            string no = Unique();
+            string a = Enter("0", "A" + no, "1"), b = Enter("0", "B" + no, "1");
+            frmReceiptDelete frm = Open(new frmReceiptDelete { idUser = "1" });
+            Click(frm, "btnDelete");
+            Assert.Empty(new Receipt().SelectRow(a).Rows);
+            Assert.Empty(new Receipt().SelectRow(b).Rows);
+            Assert.StartsWith("حذف كلي قبوض", LastSecure());
+        }
+
+        [Fact]
+        public void EditTagChangesThePlateOfTheCardsOpenReceipt()
+        {
+            string no = Unique(), idCard = Card(no);
+            string id = Enter(idCard, "P" + no, "1");
+            frmEditTag frm = new frmEditTag();
+            frm.txtCardNo.Text = no;
+            Open(frm);
+            Assert.Equal("P" + no, frm.txtTagNo.Text);
+            frm.txtTagNo.Text = "Q" + no;
+            Click(frm, "btnSave");
+            Assert.Equal("Q" + no, new Receipt().SelectRow(id).Rows[0]["TagNo"].ToString());
+        }
+
+        [Fact]
+        public void GetDetailsReturnsItsText()
+        {
+            frmGetDetails frm = Open(new frmGetDetails { Lentxt = 50 });
+            frm.txtDetails.Text = "سند 1234";
+            Click(frm, "btnOk");
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            Assert.Equal("سند 1234", frm.txtDetails.Text);
+        }
+
+        [Fact]
+        public void GetFlagGivesTypePlateSerialAndPicture()
+        {
+            string no = Unique(), type = "car" + no, idCarType = CarType(type);
+            Enter("0", "F" + no, idCarType);
+            string pic = Path.Combine(Path.GetTempPath(), "flag" + no + ".jpg");
+            new Bitmap(64, 48).Save(pic, System.Drawing.Imaging.ImageFormat.Jpeg);
+            frmGetFlag frm = Open(new frmGetFlag { TakePic = true, idCard = "0" });
+            frm.cmbCarType.SelectedIndex = frm.cmbCarType.Items.IndexOf(type);
+            frm.txtEnterPic.Text = pic;
+            frm.txtTagNo.Text = "G" + no;
+            Click(frm, "btnSave");
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            Assert.Equal(idCarType, frm.idCarType);
+            Assert.Equal("2", frm.SerialReceipt);
+            Assert.NotNull(frm.pcbFrame.Image);
+        }
+
+        [Fact]
+        public void TagSeachListsThePlatesRecords()
+        {
+            string no = Unique();
+            new Tag().Insert(no.Substring(0, 2) + "ب" + no.Substring(2, 3) + "ایران" + no.Substring(5, 2), "1403/05/01", "10:00", "1", "");
+            frmTagSeach frm = new frmTagSeach();
+            frm.txtt1.Text = no.Substring(0, 2);
+            frm.txtt2.Text = "ب";
+            frm.txtt3.Text = no.Substring(2, 3);
+            frm.txtt4.Text = no.Substring(5, 2);
+            Open(frm);
+            Assert.Equal(1, ((DataGridView)frm.Controls["dgv"]).Rows.Count);
+        }
+    }
+}
