@@ -19,74 +19,13 @@ namespace ParkingPrj.Tests
     /// manager's rights row in its Tag and the picture path box the camera writes to.
     /// </summary>
     [Collection("db")]
-    public class ReceiptsTests : IDisposable
+    public class ReceiptsTests : FormTest
     {
-        List<Form> forms = new List<Form>();
-        List<Timer> timers = new List<Timer>();
-
         public ReceiptsTests()
         {
             Form main = Open(new Form { Name = "frmMain", Tag = new User().SelectAll() });
             main.Controls.Add(new TextBox { Name = "txtPathTakePic" });
         }
-
-        public void Dispose()
-        {
-            timers.ForEach(t => t.Stop());
-            forms.ForEach(f => f.Close());
-        }
-
-        T Open<T>(T form) where T : Form
-        {
-            forms.Add(form);
-            form.Show();
-            return form;
-        }
-
-        /// <summary>Runs each step, in order, on the next modal form (dialog or message box) the code opens.</summary>
-        void Steps(params Action<Form>[] steps)
-        {
-            Queue<Action<Form>> queue = new Queue<Action<Form>>(steps);
-            Form done = null;
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (queue.Count == 0 || top == null || top == done) return;
-                done = top;
-                Action<Form> step = queue.Dequeue();
-                top.BeginInvoke((MethodInvoker)(() => step(top)));
-            };
-            timers.Add(t);
-            t.Start();
-        }
-
-        static Action<Form> Press(string button) { return f => Click(f, button); }
-
-        /// <summary>Clicks the button with that name, or with that text (message boxes).</summary>
-        static void Click(Control parent, string button)
-        {
-            Control[] named = parent.Controls.Find(button, true);
-            ((Button)(named.Length > 0 ? named[0] : parent.Controls.OfType<Button>().First(b => b.Text == button))).PerformClick();
-        }
-
-        static void Call(object form, string handler, EventArgs e)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e });
-        }
-
-        static object Sql(string text, params object[] values)
-        {
-            using (MySqlConnection c = new MySqlConnection(File.ReadAllLines(Path.Combine(Application.StartupPath, "Server.txt")).Last()))
-            {
-                c.Open();
-                MySqlCommand cmd = new MySqlCommand(text, c);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static string Unique() { return (DateTime.Now.Ticks % 100000000).ToString().PadLeft(8, '0'); }
 
         static string LastSecure() { return Sql("SELECT Content FROM tblSecure WHERE idMadule = '1' ORDER BY idSecure DESC LIMIT 1").ToString(); }
 
