@@ -20,5 +20,19 @@ namespace ParkingPrj.DataAccessLayer
         {
             return ExecuteDataTable(CommandType.StoredProcedure, "tblRound_isPriceRound", new SqlParameter("@Price", Price));
         }
+        public int Insert(string FromPrice, string ToPrice, string PriceRound)
+        {
+            return ExecuteNoneQuery(CommandType.StoredProcedure, "tblRound_Insert", new SqlParameter("FromPrice", FromPrice),
+                new SqlParameter("ToPrice", ToPrice), new SqlParameter("PriceRound", PriceRound));
+        }
+        public int Update(string idRound, string FromPrice, string ToPrice, string PriceRound)
+        {
+            return ExecuteNoneQuery(CommandType.StoredProcedure, "tblRound_Update", new SqlParameter("idRound", idRound),
+                new SqlParameter("FromPrice", FromPrice), new SqlParameter("ToPrice", ToPrice), new SqlParameter("PriceRound", PriceRound));
+        }
+        public int Delete(string idRound)
+        {
+            return ExecuteNoneQuery(CommandType.StoredProcedure, "tblRound_DeleteRow", new SqlParameter("@idRound", idRound));
+        }
     }
 }

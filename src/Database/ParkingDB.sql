@@ -115,7 +115,7 @@ INSERT INTO tblSetting (ParkingName, Address, Tel, CardPort, ValidPort, VolumePo
 VALUES ('پارکینگ', '', '', '0', '0', '0', '0', '0', '/var/tmp', 'ساعتی', '', 100, '__:__', '0',
   '/var/tmp/ParkingBackUp', 3, 0, 0, 'RFID', '3', '2', 'A5', 'ریال', '1', 'تشخیص خودکار', '1',
   'دقت', '5', '0', 'MJPEG', '9', 'بی تفاوت', '25', '10', '10', '0', '0', '0', '', '',
-  'بدون واکنش', '80');
+  'بدون واکنش', '75');
 
 INSERT INTO tblUser (UserName, Pass, UserType, AReport, ASetting, ADriver, AEditReceipt,
   ADeleteReceipt, AChangePass, AEditCard, AShifting, ATemp1, ATemp2, IsActive)
@@ -693,5 +693,55 @@ SELECT idShiftingChar, Moblie, Text, Status FROM tblShiftingChar WHERE Status = 
 
 CREATE PROCEDURE tblShiftingChar_UpdateSms(IN idShiftingChar INT, IN Status VARCHAR(50))
 UPDATE tblShiftingChar s SET s.Status = Status WHERE s.idShiftingChar = idShiftingChar;;
+
+DELIMITER ;
+
+-- ============================================================================ tariffs (issue 6)
+-- Tariff, rounding and tariff-day editing. CalStop reads taSat1 as "HH:mm", so the hour bounds are text.
+-- Numbers come as text: a blank box or grid cell ('') is stored as 0 under the procedures' sql_mode.
+ALTER TABLE tblCarType MODIFY azSat1 VARCHAR(5) NOT NULL DEFAULT '', MODIFY taSat1 VARCHAR(5) NOT NULL DEFAULT '',
+  MODIFY azSat2 VARCHAR(5) NOT NULL DEFAULT '', MODIFY taSat2 VARCHAR(5) NOT NULL DEFAULT '';
+
+DELIMITER ;;
+
+CREATE PROCEDURE tblCarType_Insert(IN CarType VARCHAR(100), IN HourStay1 VARCHAR(20), IN HourStayMore1 VARCHAR(20), IN HourStayDay VARCHAR(20),
+  IN HourStayEqualDay VARCHAR(20), IN OffTime VARCHAR(20), IN MinuteOff VARCHAR(20), IN PriceEnter VARCHAR(20), IN UntilEnter VARCHAR(20), IN TariffType VARCHAR(100),
+  IN Offer24Hour VARCHAR(20), IN azSat1 VARCHAR(5), IN taSat1 VARCHAR(5), IN Price1 VARCHAR(20), IN azSat2 VARCHAR(5), IN taSat2 VARCHAR(5), IN Price2 VARCHAR(20))
+INSERT INTO tblCarType (CarType, HourStay1, HourStayMore1, HourStayDay, HourStayEqualDay, OffTime, MinuteOff, PriceEnter,
+  UntilEnter, TariffType, Offer24Hour, azSat1, taSat1, Price1, azSat2, taSat2, Price2)
+VALUES (CarType, HourStay1, HourStayMore1, HourStayDay, HourStayEqualDay, OffTime, MinuteOff, PriceEnter,
+  UntilEnter, TariffType, Offer24Hour, azSat1, taSat1, Price1, azSat2, taSat2, Price2);;
+
+CREATE PROCEDURE tblCarType_Update(IN idCarType VARCHAR(20), IN CarType VARCHAR(100), IN HourStay1 VARCHAR(20), IN HourStayMore1 VARCHAR(20),
+  IN HourStayDay VARCHAR(20), IN HourStayEqualDay VARCHAR(20), IN OffTime VARCHAR(20), IN MinuteOff VARCHAR(20), IN PriceEnter VARCHAR(20), IN UntilEnter VARCHAR(20),
+  IN TariffType VARCHAR(100), IN Offer24Hour VARCHAR(20), IN azSat1 VARCHAR(5), IN taSat1 VARCHAR(5), IN Price1 VARCHAR(20),
+  IN azSat2 VARCHAR(5), IN taSat2 VARCHAR(5), IN Price2 VARCHAR(20))
+UPDATE tblCarType c SET c.CarType = CarType, c.HourStay1 = HourStay1, c.HourStayMore1 = HourStayMore1,
+  c.HourStayDay = HourStayDay, c.HourStayEqualDay = HourStayEqualDay, c.OffTime = OffTime, c.MinuteOff = MinuteOff,
+  c.PriceEnter = PriceEnter, c.UntilEnter = UntilEnter, c.TariffType = TariffType, c.Offer24Hour = Offer24Hour,
+  c.azSat1 = azSat1, c.taSat1 = taSat1, c.Price1 = Price1, c.azSat2 = azSat2, c.taSat2 = taSat2, c.Price2 = Price2
+WHERE c.idCarType = idCarType;;
+
+CREATE PROCEDURE tblCarType_LastId()
+SELECT MAX(idCarType) FROM tblCarType;;
+
+CREATE PROCEDURE tblTariffDay_Insert(IN idCarType VARCHAR(20), IN FromDay VARCHAR(20), IN ToDay VARCHAR(20), IN Price VARCHAR(20), IN PrePrice VARCHAR(20))
+INSERT INTO tblTariffDay (idCarType, FromDay, ToDay, Price, PrePrice) VALUES (idCarType, FromDay, ToDay, Price, PrePrice);;
+
+CREATE PROCEDURE tblTariffDay_Update(IN idTariffDay VARCHAR(20), IN FromDay VARCHAR(20), IN ToDay VARCHAR(20), IN Price VARCHAR(20), IN PrePrice VARCHAR(20))
+UPDATE tblTariffDay t SET t.FromDay = FromDay, t.ToDay = ToDay, t.Price = Price, t.PrePrice = PrePrice
+WHERE t.idTariffDay = idTariffDay;;
+
+CREATE PROCEDURE tblTariffDay_DeleteRow(IN idTariffDay VARCHAR(20))
+DELETE FROM tblTariffDay WHERE tblTariffDay.idTariffDay = idTariffDay;;
+
+CREATE PROCEDURE tblRound_Insert(IN FromPrice VARCHAR(20), IN ToPrice VARCHAR(20), IN PriceRound VARCHAR(20))
+INSERT INTO tblRound (FromPrice, ToPrice, PriceRound) VALUES (FromPrice, ToPrice, PriceRound);;
+
+CREATE PROCEDURE tblRound_Update(IN idRound VARCHAR(20), IN FromPrice VARCHAR(20), IN ToPrice VARCHAR(20), IN PriceRound VARCHAR(20))
+UPDATE tblRound r SET r.FromPrice = FromPrice, r.ToPrice = ToPrice, r.PriceRound = PriceRound WHERE r.idRound = idRound;;
+
+CREATE PROCEDURE tblRound_DeleteRow(IN idRound VARCHAR(20))
+DELETE FROM tblRound WHERE tblRound.idRound = idRound;;
 
 DELIMITER ;

@@ -273,7 +273,7 @@ namespace ParkingPrj.UserInterFace
             this.chkActiveTax = new CheckBox();
             this.chkPrePayment = new CheckBox();
             this.chkIsRound = new CheckBox();
-            this.pbxPic.BeginInit();
+            ((ISupportInitialize)this.pbxPic).BeginInit();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.tabControl1.SuspendLayout();
@@ -1871,7 +1871,7 @@ namespace ParkingPrj.UserInterFace
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "تنظيمات";
             base.Load += new EventHandler(this.frmSetting_Load);
-            this.pbxPic.EndInit();
+            ((ISupportInitialize)this.pbxPic).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

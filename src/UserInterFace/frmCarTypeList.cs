@@ -65,7 +65,7 @@ namespace ParkingPrj.UserInterFace
             dgv.Columns["OffTime"].HeaderText = "تخفيف دقيقه";            
             dgv.Columns["HourStayEqualDay"].HeaderText = "معادل يكروز";
             // The key stays bound so Edit and Delete can read it, but it is hidden from staff.
-            dgv.Columns["IdCarType"].Visible = false;
+            dgv.Columns["idCarType"].Visible = false;
             dgv.Columns["HourStayEqualDay"].DefaultCellStyle.Format = "##,##";
             dgv.Columns["HourStay1"].DefaultCellStyle.Format = "##,##";
             dgv.Columns["HourStayMore1"].DefaultCellStyle.Format = "##,##";
@@ -187,7 +187,7 @@ namespace ParkingPrj.UserInterFace
                 {
                     // The database delete runs first and the row is then removed locally, so the
                     // table is not reloaded.
-                    refCarTypeList.Delete(dgv["IdCarType", dgv.CurrentRow.Index].Value.ToString());
+                    refCarTypeList.Delete(dgv["idCarType", dgv.CurrentRow.Index].Value.ToString());
                     dgv.Rows.RemoveAt(dgv.CurrentRow.Index);
                     CSI.GridViewColoring(this.dgv);
                 }
