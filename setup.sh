@@ -13,10 +13,12 @@ if [ -n "$need" ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y $need
 fi
 
-# SQL Server compares names without regard to case (the code writes tblUser and tbluser).
+# SQL Server compares names without regard to case (the code writes tblUser and tbluser), and
+# turns the text the code passes ("" for a number) into the parameter's type without an error.
 cat > /etc/mysql/mariadb.conf.d/60-parking.cnf <<'CNF'
 [mysqld]
 lower_case_table_names = 1
+sql_mode = NO_ENGINE_SUBSTITUTION
 bind-address = 127.0.0.1
 CNF
 
@@ -24,7 +26,7 @@ if ! mariadb-admin ping >/dev/null 2>&1; then
   (service mariadb start || service mysql start) >/dev/null 2>&1 || true
   for i in $(seq 1 30); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
-if [ "$(mariadb -N -e 'select @@lower_case_table_names')" != "1" ]; then
+if [ "$(mariadb -N -e 'select @@lower_case_table_names, @@global.sql_mode')" != "$(printf '1\tNO_ENGINE_SUBSTITUTION')" ]; then
   service mariadb restart >/dev/null 2>&1 || service mysql restart
   for i in $(seq 1 30); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
 fi

@@ -10,6 +10,7 @@ namespace ParkingPrj
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new UserInterFace.frmAbout());
         }
     }
 }

@@ -1,7 +1,7 @@
 -- ParkingDB for MariaDB: tables, one stored procedure per DAL call, and the seed rows the code
 -- needs. Loaded fresh by setup.sh. Persian dates are text yyyy/mm/dd, times HH:mm. Every value
 -- arrives as text, as SQL Server takes it: flags as "True"/"False" (ToBit), numbers as text, ""
--- as 0 (the procedures are made with a non-strict sql_mode). Insert/Update/Delete procedures end
+-- as 0 (setup.sh runs the server with a non-strict sql_mode). Insert/Update/Delete procedures end
 -- with their statement, so the caller receives the affected-row count.
 SET NAMES utf8mb4;
 SET sql_mode = '';
