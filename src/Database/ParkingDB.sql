@@ -410,8 +410,8 @@ CREATE TABLE tblCarType (
   HourStayDay INT NOT NULL DEFAULT 0, HourStayEqualDay INT NOT NULL DEFAULT 0,
   OffTime INT NOT NULL DEFAULT 0, MinuteOff INT NOT NULL DEFAULT 0, Offer24Hour INT NOT NULL DEFAULT 0,
   PriceEnter INT NOT NULL DEFAULT 0, UntilEnter INT NOT NULL DEFAULT 0,
-  azSat1 INT NOT NULL DEFAULT 0, taSat1 INT NOT NULL DEFAULT 0, Price1 INT NOT NULL DEFAULT 0,
-  azSat2 INT NOT NULL DEFAULT 0, taSat2 INT NOT NULL DEFAULT 0, Price2 INT NOT NULL DEFAULT 0
+  azSat1 VARCHAR(5) NOT NULL DEFAULT '', taSat1 VARCHAR(5) NOT NULL DEFAULT '', Price1 INT NOT NULL DEFAULT 0,
+  azSat2 VARCHAR(5) NOT NULL DEFAULT '', taSat2 VARCHAR(5) NOT NULL DEFAULT '', Price2 INT NOT NULL DEFAULT 0
 );
 
 CREATE TABLE tblTariffDay (
@@ -889,10 +889,8 @@ UPDATE tblReceipt r SET r.TagNo = TagNo WHERE r.idReceipt = idReceipt;;
 DELIMITER ;
 
 -- ============================================================================ tariffs (issue 6)
--- Tariff, rounding and tariff-day editing. CalStop reads taSat1 as "HH:mm", so the hour bounds are text.
+-- Tariff, rounding and tariff-day editing. CalStop reads taSat1 as "HH:mm", so the hour bounds are text (tblCarType).
 -- Numbers come as text: a blank box or grid cell ('') is stored as 0 under the procedures' sql_mode.
-ALTER TABLE tblCarType MODIFY azSat1 VARCHAR(5) NOT NULL DEFAULT '', MODIFY taSat1 VARCHAR(5) NOT NULL DEFAULT '',
-  MODIFY azSat2 VARCHAR(5) NOT NULL DEFAULT '', MODIFY taSat2 VARCHAR(5) NOT NULL DEFAULT '';
 
 DELIMITER ;;
 
@@ -937,3 +935,8 @@ CREATE PROCEDURE tblRound_DeleteRow(IN idRound VARCHAR(20))
 DELETE FROM tblRound WHERE tblRound.idRound = idRound;;
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------- seed: one tariff
+-- an hourly tariff: 5000 the first hour, 3000 each further hour, 15 minutes' grace
+INSERT INTO tblCarType (CarType, TariffType, HourStay1, HourStayMore1, HourStayDay, HourStayEqualDay, OffTime)
+VALUES ('سواری', 'ساعتی 1 ساعت اول', 5000, 3000, 50000, 20, 15);

@@ -44,7 +44,7 @@ namespace ParkingPrj.Tests
             Timer t = new Timer { Interval = 100 };
             t.Tick += (s, e) =>
             {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !f.IsDisposed);
                 if (queue.Count == 0 || top == null || top == done) return;
                 done = top;
                 Action<Form> step = queue.Dequeue();
@@ -61,6 +61,11 @@ namespace ParkingPrj.Tests
         {
             Control[] named = parent.Controls.Find(button, true);
             ((Button)(named.Length > 0 ? named[0] : parent.Controls.OfType<Button>().First(b => b.Text == button))).PerformClick();
+        }
+
+        protected static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
 
         protected static void Call(object form, string handler, EventArgs e)

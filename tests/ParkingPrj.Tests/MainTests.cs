@@ -1,0 +1,227 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Linq;
+using System.Windows.Forms;
+using ParkingPrj.DataAccessLayer;
+using ParkingPrj.UserInterFace;
+using TextBoxtest;
+using Xunit;
+
+namespace ParkingPrj.Tests
+{
+    /// <summary>
+    /// The log-in and the main window as frmLogin creates it. With no registration code,
+    /// frmMain_Load stops at its registration check (and Mono then drops the window), so the main
+    /// window's own jobs are tried from behind that point: the window is made as frmLogin makes it,
+    /// its Load runs up to the check, and the failed check's exception is caught.
+    /// </summary>
+    [Collection("db")]
+    public class MainTests : FormTest
+    {
+        static frmMain main;
+
+        frmLogin TryLogin(string user, string pass)
+        {
+            frmLogin login = Open(new frmLogin());
+            login.txtUserName.Text = user;
+            login.txtPass.Text = pass;
+            try { login.btnLogin.PerformClick(); }
+            catch (ObjectDisposedException) { }
+            return login;
+        }
+
+        static frmMain Main()
+        {
+            // A log-in that reaches the registration check closes every window (frmMain_FormClosed).
+            if (main != null && !main.IsDisposed) return main;
+            DataTable users = new User().SelectAll();
+            DataTable rights = users.Clone();
+            rights.ImportRow(users.Rows[0]);
+            main = new frmMain { Tag = rights, idUser = users.Rows[0]["idUser"].ToString() };
+            main.tsslUser.Text = users.Rows[0]["UserName"].ToString();
+            main.tssUserType.Text = users.Rows[0]["UserType"].ToString();
+            EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+            object key = typeof(Form).GetField("LoadEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Delegate load = events[key];
+            events.RemoveHandler(key, load);
+            events.AddHandler(key, (EventHandler)((s, e) =>
+            {
+                try { load.DynamicInvoke(s, e); }
+                catch (TargetInvocationException ex) when (ex.InnerException is IndexOutOfRangeException) { }
+            }));
+            new frmViewCam().Show();
+            main.Show();
+            return main;
+        }
+
+        /// <summary>A new valid card with a 7-digit number; its idCard.</summary>
+        static string NewCard(string no)
+        {
+            new Card().Insert(no, "S" + no, "True", "");
+            return new Card().SelectRowByCardNo(no).Rows[0]["idCard"].ToString();
+        }
+
+        /// <summary>The card number typed into the quick card box and Enter.</summary>
+        static void Swipe(string no)
+        {
+            Field<TxtProNet>(Main(), "txtCardNoFast").Text = no;
+            Call(Main(), "txtCardNoFast_KeyDown", new KeyEventArgs(Keys.Return));
+        }
+
+        /// <summary>The entry dialog answered with the seeded car type and a plate.</summary>
+        Action<Form> Flag(string plate)
+        {
+            return f =>
+            {
+                frmGetFlag flag = (frmGetFlag)f;
+                flag.cmbCarType.SelectedIndex = flag.cmbCarType.Items.IndexOf("سواری");
+                flag.txtTagNo.Text = plate;
+                Click(flag, "btnSave");
+            };
+        }
+
+        [Fact]
+        public void QuickCardBoxRegistersEntryThenExitWithTheSeededTariffFee()
+        {
+            string no = Unique().Substring(1), idCard = NewCard(no);
+            Main();
+            Steps(Flag("TG" + no + "0"));
+            Swipe(no);
+            DataTable open = new Receipt().tblReceipt_SelectRowByIdCard(idCard);
+            Assert.Equal("TG" + no + "0", open.Rows[0]["TagNo"].ToString());
+            string id = open.Rows[0]["idReceipt"].ToString();
+
+            Call(Main(), "tmrSerialCardChange_Tick", EventArgs.Empty);
+            Swipe(no);
+            Assert.Empty(new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows);
+            DataRow closed = new Receipt().SelectRow(id).Rows[0];
+            Assert.Equal("5000", closed["Price"].ToString());
+            Assert.Equal("پنج هزار", Field<Label>(Main(), "lblPrice").Text.Trim());
+        }
+
+        [Fact]
+        public void EscapeMarksTheReceiptAndDisablesTheCard()
+        {
+            string no = Unique().Substring(1), idCard = NewCard(no);
+            Main();
+            Steps(Flag("EG" + no + "0"), Press("Yes"), Press("OK"));
+            Swipe(no);
+            string id = new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows[0]["idReceipt"].ToString();
+            Call(Main(), "btnEsc_Click", EventArgs.Empty);
+            Assert.True((bool)new Receipt().SelectRow(id).Rows[0]["ESC"]);
+            Assert.False((bool)new Card().SelectRow(idCard).Rows[0]["Valid"]);
+        }
+
+        /// <summary>An entry by card and its exit, leaving the main window on the exit; the idReceipt.</summary>
+        string EnterAndExit(string plate)
+        {
+            string no = Unique().Substring(1), idCard = NewCard(no);
+            Main();
+            Steps(Flag(plate));
+            Swipe(no);
+            string id = new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows[0]["idReceipt"].ToString();
+            Call(Main(), "tmrSerialCardChange_Tick", EventArgs.Empty);
+            Swipe(no);
+            return id;
+        }
+
+        [Fact]
+        public void ShortcutKeyGivesTheOrganisationDiscountOnTheExit()
+        {
+            Sql("DELETE FROM tblOrgan WHERE ShortCutKey = 'F9'");
+            new Organ().Insert("ارگان" + Unique(), "10", "F9", "False");
+            string id = EnterAndExit("OG" + Unique());
+            Call(Main(), "frmMain_KeyDown", new KeyEventArgs(Keys.F9));
+            DataRow row = new Receipt().SelectRow(id).Rows[0];
+            Assert.Equal("4500", row["OffPrice"].ToString());
+            Assert.StartsWith("10%تخفیف از مبلغ5000", row["Details"].ToString());
+            Assert.Equal(4500, Field<TxtProNet>(Main(), "txtPrice").TextValue);
+        }
+
+        [Fact]
+        public void BarrierAtTheSettingsAddressThenBackupOfferedOnClose()
+        {
+            // Unless the door is read from Door.txt (Matching 2 with an IP camera), DoorEnter stays
+            // false and the main window drives the exit barrier.
+            Sql("UPDATE tblSetting SET ipBarrExit = '127.0.0.1'");
+            TcpListener listener = new TcpListener(IPAddress.Loopback, API.Port);
+            listener.Start();
+            int backups = System.IO.Directory.GetFiles("/var/tmp/ParkingBackUp").Length;
+            try
+            {
+                main = null;
+                foreach (string button in new[] { "btnBarrOpen", "btnBarrClose", "btnBarrPause" })
+                {
+                    Call(Main(), button + "_Click", EventArgs.Empty);
+                    Assert.True(listener.Pending());
+                    using (TcpClient client = listener.AcceptTcpClient())
+                    {
+                        byte[] command = new byte[2];
+                        client.GetStream().Read(command, 0, 2);
+                        Assert.Equal(button == "btnBarrOpen" ? 1 : button == "btnBarrClose" ? 0 : 2, command[1]);
+                    }
+                }
+                Assert.True(Field<Button>(main, "btnBarrOpen").Enabled);
+            }
+            finally
+            {
+                listener.Stop();
+                Sql("UPDATE tblSetting SET ipBarrExit = ''");
+                Steps(Press("Yes"), Press("OK"));
+                main.Close();
+                Application.DoEvents();
+                main = null;
+            }
+            Assert.Equal(backups + 1, System.IO.Directory.GetFiles("/var/tmp/ParkingBackUp").Length);
+            Assert.EndsWith("خروج از سیستم", LastSecure("2"));
+        }
+
+        [Fact]
+        public void StartScreenBringsAnOldVersionRowTo514()
+        {
+            Sql("UPDATE tblVersion SET VersionNo = 205, LastUpdate = '1391/06/01'");
+            frmAbout about = Open(new frmAbout());
+            DataRow row = new DataAccessLayer.Version().SelectAll().Rows[0];
+            Assert.Equal("514", row["VersionNo"].ToString());
+            Assert.Equal("1396/11/30", row["LastUpdate"].ToString());
+            Assert.Equal("5,1,4", Field<Label>(about, "lblVersion").Text);
+        }
+
+        static string LastSecure(string module) { return Sql("SELECT CONCAT(idUser, ' ', Content) FROM tblSecure WHERE idMadule = @p0 ORDER BY idSecure DESC LIMIT 1", module).ToString(); }
+
+        [Fact]
+        public void LoginRefusedForWrongPasswordAndInactiveUser()
+        {
+            frmLogin login = TryLogin("admin", "wrong" + Unique());
+            Assert.NotEqual("", login.lblError.Text);
+            Assert.Equal("0 ورود نامعتبر: admin", LastSecure("3"));
+
+            string name = "off" + Unique();
+            new User().Insert(name, "کاربر", "True", "False", "False", "False", "False", "True", "False", "False", "False", "False", "False");
+            login = TryLogin(name, "");
+            Assert.NotEqual("", login.lblError.Text);
+            Assert.EndsWith("ورود نامعتبر: " + name, LastSecure("3"));
+        }
+
+        [Fact]
+        public void LoginOpensMainWindowWithTheUsersRightsUpToTheRegistrationCheck()
+        {
+            TryLogin("admin", "admin");
+            // frmMain_FormClosed ends with Application.Exit; its quit message is taken here so
+            // that later dialogs still run.
+            for (int i = 0; i < 3; i++) Application.DoEvents();
+            Assert.EndsWith("ورود به سیستم", LastSecure("2"));
+            frmMain opened = (frmMain)Application.OpenForms["frmMain"];
+            Assert.Equal("admin", opened.tsslUser.Text);
+            Assert.Equal("مدیر", opened.tssUserType.Text);
+            Assert.Equal("شماره نسخه 5,1,4", Field<ToolStripStatusLabel>(opened, "toolStripStatusLabel1").Text);
+            Assert.True(Field<ToolStripMenuItem>(opened, "تنظیماتToolStripMenuItem").Enabled);
+            // Mono leaves the dropped window among the open forms; the other tests need the one made behind the check.
+            typeof(FormCollection).GetMethod("Remove", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Application.OpenForms, new object[] { opened });
+        }
+    }
+}
