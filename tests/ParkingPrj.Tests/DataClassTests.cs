@@ -60,7 +60,7 @@ namespace ParkingPrj.Tests
             Assert.False((bool)open.Rows[0]["ESC"]);
             DataTable inside = r.SelectAll("Enter");
             inside.DefaultView.RowFilter = "CardNo =" + no;
-            Assert.Equal(1, inside.DefaultView.Count);
+            Assert.Single(inside.DefaultView);
             Assert.Equal(no, new DataAccessLayer.Reports().Print8Cm(id).Rows[0]["CardNo"].ToString());
 
             Assert.Equal(1, r.Update(id, "1", idCard, "1403/05/01", "10:00", "0", "T" + no, "1", "پراید", "سفید", "1403/05/01", "12:30",
@@ -144,7 +144,7 @@ namespace ParkingPrj.Tests
             Assert.Equal("note", all.DefaultView[0]["Detailes"].ToString());
             valid = free.ValidFreeCardCount();
             valid.DefaultView.RowFilter = "CardNo =" + no;
-            Assert.Equal(0, valid.DefaultView.Count);
+            Assert.Empty(valid.DefaultView);
         }
 
         [Fact]

@@ -143,6 +143,18 @@ namespace ParkingPrj.Tests
         }
 
         [Fact]
+        public void PrintShowsTheReceiptInTheA5Preview()
+        {
+            string plate = "PG" + Unique();
+            EnterAndExit(plate);
+            string shown = null;
+            Steps(f => { shown = ((Reports.frmPrint)f).crystalReportViewer1.Controls[0].Text; f.Close(); });
+            Call(Main(), "btnPrint_Click", EventArgs.Empty);
+            Assert.Contains("PrintReceipt.rpt", shown);
+            Assert.Contains(plate, shown);
+        }
+
+        [Fact]
         public void BarrierAtTheSettingsAddressThenBackupOfferedOnClose()
         {
             // Unless the door is read from Door.txt (Matching 2 with an IP camera), DoorEnter stays
