@@ -28,7 +28,8 @@ namespace ParkingPrj.Reports
             { "SumPrice", "جمع دریافتی" }, { "SumPay", "جمع پرداخت" }, { "Remain", "مانده" }, { "ReportDate", "تاریخ" },
             { "PayDate", "تاریخ پرداخت" }, { "AzDate", "از تاریخ" }, { "TaDate", "تا تاریخ" }, { "PricePay", "مبلغ پرداختی" },
             { "Detailes", "توضیحات" }, { "Details", "توضیحات" }, { "PersonelName", "نام" }, { "Job", "سمت" },
-            { "Lable", "برچسب" }, { "Mobile", "موبایل" }
+            { "Lable", "برچسب" }, { "Mobile", "موبایل" }, { "SecureDate", "تاریخ" }, { "SecureTime", "ساعت" }, { "Content", "شرح" },
+            { "DateEnter", "تاریخ" }, { "TimeEnter", "ساعت" }, { "TagExit", "پلاک خروج" }
         };
 
         public frmReportBase()
@@ -78,6 +79,7 @@ namespace ParkingPrj.Reports
                 if (Array.IndexOf(money, column.Name) >= 0)
                     column.DefaultCellStyle.Format = "##,##";
             }
+            ShowColumns();
             lblSum.Text = "تعداد: " + dtReport.Rows.Count;
             foreach (string column in sumColumns)
             {
@@ -85,6 +87,11 @@ namespace ParkingPrj.Reports
                 lblSum.Text += "    " + headers[column] + ": " + Convert.ToDecimal(sum is DBNull ? 0 : sum).ToString("#,0");
             }
             CSI.GridViewColoring(dgv);
+        }
+
+        /// <summary>A form's own headers or widths, after the shared ones.</summary>
+        protected virtual void ShowColumns()
+        {
         }
 
         /// <summary>The layout file named after the form; a form with its own report class gives that.</summary>

@@ -1,49 +1,36 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace ParkingPrj.Reports
 {
     /// <summary>
     /// Receipts closed between the dates whose exit plate differs from the entry plate.
     /// </summary>
-    public partial class frmReportTagEQ : Form
+    public class frmReportTagEQ : frmReportBase
     {
-        private DataTable dtReport = new DataTable();
-        private DataAccessLayer.Reports refReports = new DataAccessLayer.Reports();
-        private ParkingPrj.Class.SetInterface CSI = new ParkingPrj.Class.SetInterface();
-
         public frmReportTagEQ()
         {
-            InitializeComponent();
+            Text = "تطبیق پلاک ورود و خروج";
         }
 
-        private void frmReportTagEQ_Load(object sender, EventArgs e)
+        protected override DataTable LoadData()
         {
-            CSI.LoadSkin(this);
-            ParkingPrj.Class.PersianDate persianDate = new ParkingPrj.Class.PersianDate();
-            txtStartDate.Text = persianDate.GetPersianNow();
-            txtEndDate.Text = persianDate.GetPersianNow();
+            return refReports.TagEQ(txtStartDate.Text, txtEndDate.Text);
         }
 
-        private void btnView_Click(object sender, EventArgs e)
+        protected override void ShowColumns()
         {
-            dtReport = refReports.TagEQ(txtStartDate.Text, txtEndDate.Text);
-            dgv.DataSource = dtReport;
-            ReportView.ReceiptHeaders(dgv);
-            CSI.GridViewColoring(dgv);
+            dgv.Columns["SerialReceipt"].HeaderText = "شماره قبض";
+            dgv.Columns["TagNo"].HeaderText = "پلاک ورود";
         }
 
-        private void btnPrint_Click(object sender, EventArgs e)
+        protected override ReportDocument Report()
         {
-            btnView_Click(sender, e);
-            ReportView.Print(new rptReceiptTagEQ(), dtReport, "FromExitDate", txtStartDate.Text, "ToExitDate", txtEndDate.Text,
-                "AzDate", txtStartDate.Text, "TaDate", txtEndDate.Text);
-        }
-
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            Close();
+            rptReceiptTagEQ report = new rptReceiptTagEQ();
+            report.SetParameterValue("FromExitDate", txtStartDate.Text);
+            report.SetParameterValue("ToExitDate", txtEndDate.Text);
+            return report;
         }
     }
 }

@@ -1,49 +1,56 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace ParkingPrj.Reports
 {
     /// <summary>
     /// The traffic of one plate: its receipts entered between the dates, by entry or exit plate.
     /// </summary>
-    public partial class frmReportTagTrafic : Form
+    public class frmReportTagTrafic : frmReportBase
     {
-        private DataTable dtReport = new DataTable();
-        private DataAccessLayer.Reports refReports = new DataAccessLayer.Reports();
-        private ParkingPrj.Class.SetInterface CSI = new ParkingPrj.Class.SetInterface();
+        public TextBoxtest.TxtProNet txtTagNo = new TextBoxtest.TxtProNet();
 
         public frmReportTagTrafic()
         {
-            InitializeComponent();
+            Text = "تردد نامحسوس";
+            txtTagNo.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            txtTagNo.EnterToTab = txtTagNo.EscToClose = true;
+            txtTagNo.Font = txtStartDate.Font;
+            txtTagNo.Location = new Point(175, 11);
+            txtTagNo.MaxLength = 13;
+            txtTagNo.Name = "txtTagNo";
+            txtTagNo.Size = new Size(148, 32);
+            txtTagNo.TabIndex = 2;
+            txtTagNo.TextAlign = HorizontalAlignment.Center;
+            txtTagNo.TypeFarsiOnly = txtTagNo.TypeNumricOnly = true;
+            txtTagNo.TypeOtherChar = "*";
+            Controls.Add(txtTagNo);
+            lblFilter.Text = "شماره پلاک:";
+            lblFilter.Visible = true;
         }
 
-        private void frmReportTagTrafic_Load(object sender, EventArgs e)
+        protected override DataTable LoadData()
         {
-            CSI.LoadSkin(this);
-            ParkingPrj.Class.PersianDate persianDate = new ParkingPrj.Class.PersianDate();
-            txtStartDate.Text = persianDate.GetPersianNow();
-            txtEndDate.Text = persianDate.GetPersianNow();
+            return refReports.TagTrafic(txtTagNo.Text, txtStartDate.Text, txtEndDate.Text);
         }
 
-        private void btnView_Click(object sender, EventArgs e)
+        protected override void ShowColumns()
         {
-            dtReport = refReports.TagTrafic(txtTagNo.Text, txtStartDate.Text, txtEndDate.Text);
-            dgv.DataSource = dtReport;
-            ReportView.ReceiptHeaders(dgv);
-            CSI.GridViewColoring(dgv);
+            dgv.Columns["SerialReceipt"].HeaderText = "شماره قبض";
+            dgv.Columns["TagNo"].HeaderText = "پلاک ورود";
         }
 
-        private void btnPrint_Click(object sender, EventArgs e)
+        protected override ReportDocument Report()
         {
-            btnView_Click(sender, e);
-            ReportView.Print(new rptTagTrafic(), dtReport, "StartDate", txtStartDate.Text, "EndDate", txtEndDate.Text, "tagNo", txtTagNo.Text,
-                "AzDate", txtStartDate.Text, "TaDate", txtEndDate.Text, "Tag", txtTagNo.Text);
-        }
-
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            Close();
+            rptTagTrafic report = new rptTagTrafic();
+            report.SetParameterValue("StartDate", txtStartDate.Text);
+            report.SetParameterValue("EndDate", txtEndDate.Text);
+            report.SetParameterValue("tagNo", txtTagNo.Text);
+            report.SetParameterValue("Tag", txtTagNo.Text);
+            return report;
         }
     }
 }
