@@ -1,6 +1,6 @@
 namespace ParkingPrj.UserInterFace
 {
-    partial class frmReportSmsList
+    partial class frmGridEdit
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -83,7 +83,7 @@ namespace ParkingPrj.UserInterFace
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
-            // frmReportSmsList
+            // frmGridEdit
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -94,10 +94,8 @@ namespace ParkingPrj.UserInterFace
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.btnClose);
             this.Font = new System.Drawing.Font("B Traffic", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.Name = "frmReportSmsList";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "دريافت كنندگان پيام گزارش";
-            this.Load += new System.EventHandler(this.frmReportSmsList_Load);
+            this.Load += new System.EventHandler(this.frmGridEdit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
