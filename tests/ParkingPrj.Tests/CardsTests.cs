@@ -5,13 +5,13 @@ using System.Windows.Forms;
 using ParkingPrj.DataAccessLayer;
 using ParkingPrj.UserInterFace;
 using Xunit;
+using static ParkingPrj.Tests.Db;
 
 namespace ParkingPrj.Tests
 {
     [Collection("db")]
     public class CardsTests
     {
-        static string Unique() { return (DateTime.Now.Ticks % 100000000).ToString(); }
 
         /// <summary>Acts on the first open form that matches, once it shows (a modal dialog).</summary>
         static void OnDialog(Func<Form, bool> match, Action<Form> act)

@@ -1,11 +1,10 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using MySqlConnector;
 using ParkingPrj.DataAccessLayer;
 using ParkingPrj.Reports;
 using Xunit;
+using static ParkingPrj.Tests.Db;
 
 namespace ParkingPrj.Tests
 {
@@ -13,17 +12,6 @@ namespace ParkingPrj.Tests
     [Collection("db")]
     public class ChartsTests
     {
-        static void Sql(string text, params object[] values)
-        {
-            using (MySqlConnection c = new MySqlConnection(File.ReadAllLines(Path.Combine(Application.StartupPath, "Server.txt")).Last()))
-            {
-                c.Open();
-                MySqlCommand cmd = c.CreateCommand();
-                cmd.CommandText = text;
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                cmd.ExecuteNonQuery();
-            }
-        }
 
         static void Receipt(string enter, string tag, string exit, int price, string tagExit)
         {

@@ -3,13 +3,13 @@ using System.Data;
 using System.IO;
 using ParkingPrj.DataAccessLayer;
 using Xunit;
+using static ParkingPrj.Tests.Db;
 
 namespace ParkingPrj.Tests
 {
     [Collection("db")]
     public class DalTests
     {
-        static string Unique() { return (DateTime.Now.Ticks % 100000000).ToString(); }
 
         [Fact]
         public void CardFoundByNumberAndSerialThenDisabled()

@@ -1,32 +1,16 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using MySqlConnector;
 using ParkingPrj.DataAccessLayer;
 using Xunit;
+using static ParkingPrj.Tests.Db;
 
 namespace ParkingPrj.Tests
 {
     [Collection("db")]
     public class DataClassTests
     {
-        static string Unique() { return (DateTime.Now.Ticks % 100000000).ToString(); }
-
-        /// <summary>Rows no form can add yet go in with plain parameterised SQL; returns the new id.</summary>
-        static long Sql(string text, params object[] values)
-        {
-            using (MySqlConnection c = new MySqlConnection(File.ReadAllLines(Path.Combine(Application.StartupPath, "Server.txt")).Last()))
-            {
-                c.Open();
-                MySqlCommand cmd = c.CreateCommand();
-                cmd.CommandText = text;
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                cmd.ExecuteNonQuery();
-                return cmd.LastInsertedId;
-            }
-        }
 
         static string Card(string no)
         {
@@ -88,7 +72,7 @@ namespace ParkingPrj.Tests
         public void CarTypeTariffDaysAndRounding()
         {
             string name = "car" + Unique();
-            long idCarType = Sql("INSERT INTO tblCarType (CarType, TariffType, HourStay1, PriceEnter) VALUES (@p0, 'روزانه', 3000, 500)", name);
+            long idCarType = Convert.ToInt64(Sql("INSERT INTO tblCarType (CarType, TariffType, HourStay1, PriceEnter) VALUES (@p0, 'روزانه', 3000, 500); SELECT LAST_INSERT_ID()", name));
             Sql("INSERT INTO tblTariffDay (idCarType, FromDay, ToDay, Price, PrePrice) VALUES (@p0, 8, 30, 2000, 100), (@p0, 1, 7, 1000, 0)", idCarType);
             DataRow row = new CarType().SelectRow(idCarType.ToString()).Rows[0];
             Assert.Equal("روزانه", row["TariffType"].ToString());
@@ -108,13 +92,7 @@ namespace ParkingPrj.Tests
         {
             string text = "log" + Unique();
             new Secure().Insert("1", "1403/05/01", "10:11:12", text, "2");
-            using (MySqlConnection c = new MySqlConnection(File.ReadAllLines(Path.Combine(Application.StartupPath, "Server.txt")).Last()))
-            {
-                c.Open();
-                MySqlCommand cmd = new MySqlCommand("SELECT CONCAT(idUser, SecureDate, SecureTime, idMadule) FROM tblSecure WHERE Content = @p", c);
-                cmd.Parameters.AddWithValue("@p", text);
-                Assert.Equal("11403/05/0110:11:122", cmd.ExecuteScalar());
-            }
+            Assert.Equal("11403/05/0110:11:122", Sql("SELECT CONCAT(idUser, SecureDate, SecureTime, idMadule) FROM tblSecure WHERE Content = @p0", text));
         }
 
         [Fact]
@@ -151,7 +129,7 @@ namespace ParkingPrj.Tests
         public void OrganDiscountShowsInReport()
         {
             string name = "organ" + Unique();
-            long idOrgan = Sql("INSERT INTO tblOrgan (NameOrgan, Offer, ShortCutKey, EnterDetails) VALUES (@p0, 10, 'F9', 0)", name);
+            long idOrgan = Convert.ToInt64(Sql("INSERT INTO tblOrgan (NameOrgan, Offer, ShortCutKey, EnterDetails) VALUES (@p0, 10, 'F9', 0); SELECT LAST_INSERT_ID()", name));
             string id = Enter("0", "0", "O" + name, "12345");
             new Organ().UpdateOrgan(id, "10%تخفیف", idOrgan.ToString(), "11111");
             DataTable report = new DataAccessLayer.Reports().ReportOrgan(idOrgan.ToString(), "1403/05/01", "1403/05/01");
@@ -181,7 +159,7 @@ namespace ParkingPrj.Tests
         public void QueuedSmsLeavesQueueOnceTried()
         {
             string text = "sms" + Unique();
-            long id = Sql("INSERT INTO tblShiftingChar (Moblie, Text) VALUES ('09120000003', @p0)", text);
+            long id = Convert.ToInt64(Sql("INSERT INTO tblShiftingChar (Moblie, Text) VALUES ('09120000003', @p0); SELECT LAST_INSERT_ID()", text));
             ShiftingChar queue = new ShiftingChar();
             DataRow row = queue.ShiftSMS().Rows.Cast<DataRow>().Single(r => r["Text"].ToString() == text);
             Assert.Equal("09120000003", row[1].ToString());

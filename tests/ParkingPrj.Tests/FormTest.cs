@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using MySqlConnector;
 using ParkingPrj.DataAccessLayer;
 using ParkingPrj.UserInterFace;
 using Xunit;
+using static ParkingPrj.Tests.Db;
 
 namespace ParkingPrj.Tests
 {
@@ -73,18 +72,7 @@ namespace ParkingPrj.Tests
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e });
         }
 
-        protected static object Sql(string text, params object[] values)
-        {
-            using (MySqlConnection c = new MySqlConnection(File.ReadAllLines(Path.Combine(Application.StartupPath, "Server.txt")).Last()))
-            {
-                c.Open();
-                MySqlCommand cmd = new MySqlCommand(text, c);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        protected static string Unique() { return (DateTime.Now.Ticks % 100000000).ToString().PadLeft(8, '0'); }
+        protected static string Unique() { return Db.Unique().PadLeft(8, '0'); }
 
     }
 }

@@ -10,6 +10,7 @@ using ParkingPrj.DataAccessLayer;
 using ParkingPrj.UserInterFace;
 using TextBoxtest;
 using Xunit;
+using static ParkingPrj.Tests.Db;
 
 namespace ParkingPrj.Tests
 {

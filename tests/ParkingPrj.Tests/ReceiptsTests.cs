@@ -7,10 +7,10 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using MySqlConnector;
 using ParkingPrj.DataAccessLayer;
 using ParkingPrj.UserInterFace;
 using Xunit;
+using static ParkingPrj.Tests.Db;
 
 namespace ParkingPrj.Tests
 {

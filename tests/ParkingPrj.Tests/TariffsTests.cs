@@ -5,13 +5,13 @@ using System.Windows.Forms;
 using ParkingPrj.DataAccessLayer;
 using ParkingPrj.UserInterFace;
 using Xunit;
+using static ParkingPrj.Tests.Db;
 
 namespace ParkingPrj.Tests
 {
     [Collection("db")]
     public class TariffsTests
     {
-        static string Unique() { return (DateTime.Now.Ticks % 100000000).ToString(); }
 
         static void Click(Form f, string button) { ((Button)f.Controls.Find(button, true)[0]).PerformClick(); }
 

@@ -1,12 +1,11 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using MySqlConnector;
 using ParkingPrj.DataAccessLayer;
 using ParkingPrj.Reports;
 using Xunit;
+using static ParkingPrj.Tests.Db;
 
 namespace ParkingPrj.Tests
 {
@@ -17,20 +16,6 @@ namespace ParkingPrj.Tests
     [Collection("db")]
     public class WorkReportsTests
     {
-        static string Unique() { return (DateTime.Now.Ticks % 100000000).ToString(); }
-
-        static long Sql(string text, params object[] values)
-        {
-            using (MySqlConnection c = new MySqlConnection(File.ReadAllLines(Path.Combine(Application.StartupPath, "Server.txt")).Last()))
-            {
-                c.Open();
-                MySqlCommand cmd = c.CreateCommand();
-                cmd.CommandText = text;
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                cmd.ExecuteNonQuery();
-                return cmd.LastInsertedId;
-            }
-        }
 
         public WorkReportsTests()
         {
@@ -212,7 +197,7 @@ namespace ParkingPrj.Tests
         public void OrganReportGivesTheOrganisationsDiscountsOfTheDates()
         {
             string name = "wo" + Unique();
-            string idOrgan = Sql("INSERT INTO tblOrgan (NameOrgan, Offer) VALUES (@p0, 10)", name).ToString();
+            string idOrgan = Sql("INSERT INTO tblOrgan (NameOrgan, Offer) VALUES (@p0, 10); SELECT LAST_INSERT_ID()", name).ToString();
             Receipt("O1", "1390/05/01", "1390/05/01", "10000", "0", "1");
             Receipt("O2", "1390/05/20", "1390/05/20", "10000", "0", "1");
             foreach (DataRow r in new Receipt().SelectAll("Exit").Select("TagNo IN ('O1', 'O2') AND EnterDate LIKE '1390/%'"))
