@@ -12,7 +12,6 @@ namespace ParkingPrj.Tests
     [Collection("db")]
     public class CardsTests
     {
-
         /// <summary>Acts on the first open form that matches, once it shows (a modal dialog).</summary>
         static void OnDialog(Func<Form, bool> match, Action<Form> act)
         {

@@ -12,7 +12,6 @@ namespace ParkingPrj.Tests
     [Collection("db")]
     public class ChartsTests
     {
-
         static void Receipt(string enter, string tag, string exit, int price, string tagExit)
         {
             Sql("INSERT INTO tblReceipt (EnterDate, EnterTime, TagNo, ExitDate, ExitTime, Price, TagExit, idUser) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, 1)",

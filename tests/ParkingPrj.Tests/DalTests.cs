@@ -10,7 +10,6 @@ namespace ParkingPrj.Tests
     [Collection("db")]
     public class DalTests
     {
-
         [Fact]
         public void CardFoundByNumberAndSerialThenDisabled()
         {

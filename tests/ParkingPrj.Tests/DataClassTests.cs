@@ -11,7 +11,6 @@ namespace ParkingPrj.Tests
     [Collection("db")]
     public class DataClassTests
     {
-
         static string Card(string no)
         {
             new Card().Insert(no, "S" + no, "True", "");

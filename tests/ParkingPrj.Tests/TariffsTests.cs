@@ -12,7 +12,6 @@ namespace ParkingPrj.Tests
     [Collection("db")]
     public class TariffsTests
     {
-
         static void Click(Form f, string button) { ((Button)f.Controls.Find(button, true)[0]).PerformClick(); }
 
         static DataTable Grid(Form f, string grid = "dgv") { return (DataTable)((DataGridView)f.Controls.Find(grid, true)[0]).DataSource; }

@@ -16,7 +16,6 @@ namespace ParkingPrj.Tests
     [Collection("db")]
     public class WorkReportsTests
     {
-
         public WorkReportsTests()
         {
             Sql("DELETE FROM tblReceipt WHERE EnterDate LIKE '1390/%'; DELETE FROM tblPayDriver WHERE PayDate LIKE '1390/%'");
