@@ -128,18 +128,23 @@ namespace System.Data.SqlClient
             if (CommandType == CommandType.StoredProcedure)
             {
                 if (string.Equals(CommandText, "AutoBackUp", StringComparison.OrdinalIgnoreCase))
-                    return Dump(Value("FileName"));
-                if (string.Equals(CommandText, "ReStoreBackUp", StringComparison.OrdinalIgnoreCase))
-                    return Load(Value("PathFile"));
-                return false;
+                    Dump(Value("FileName"));
+                else if (string.Equals(CommandText, "ReStoreBackUp", StringComparison.OrdinalIgnoreCase))
+                    Load(Value("PathFile"));
+                else
+                    return false;
+                return true;
             }
             string text = ToMariaDb(CommandText ?? "");
-            if (Regex.IsMatch(text, @"^\s*BACKUP\s+DATABASE\s+`[^`]*`\s+TO\s+DISK\s*=\s*@(\w+)", RegexOptions.IgnoreCase))
-                return Dump(Value(Regex.Match(text, @"DISK\s*=\s*@(\w+)", RegexOptions.IgnoreCase).Groups[1].Value));
+            Match backup = Regex.Match(text, @"^\s*BACKUP\s+DATABASE\s+`[^`]*`\s+TO\s+DISK\s*=\s*@(\w+)", RegexOptions.IgnoreCase);
             Match restore = Regex.Match(text, @"^\s*RESTORE\s+DATABASE\s+`[^`]*`\s+FROM\s+DISK\s*=\s*'((?:[^']|'')*)'", RegexOptions.IgnoreCase);
-            if (restore.Success)
-                return Load(restore.Groups[1].Value.Replace("''", "'"));
-            return false;
+            if (backup.Success)
+                Dump(Value(backup.Groups[1].Value));
+            else if (restore.Success)
+                Load(restore.Groups[1].Value.Replace("''", "'"));
+            else
+                return false;
+            return true;
         }
 
         private string Value(string name)
@@ -151,7 +156,7 @@ namespace System.Data.SqlClient
         }
 
         /// <summary>Writes a dump of the connected database (tables, rows and procedures) to the file.</summary>
-        private bool Dump(string file)
+        private void Dump(string file)
         {
             if (string.IsNullOrEmpty(file)) throw new ArgumentException("No backup file was given.");
             // A bare file name (AutoBackUp) goes to the backup folder of the settings.
@@ -163,15 +168,13 @@ namespace System.Data.SqlClient
                 }
             string output = Client("mariadb-dump", "--routines --single-transaction", null);
             File.WriteAllText(file, output);
-            return true;
         }
 
         /// <summary>Loads a file written by Dump into the connected database.</summary>
-        private bool Load(string file)
+        private void Load(string file)
         {
             if (!File.Exists(file)) throw new FileNotFoundException("The backup file does not exist.", file);
             Client("mariadb", "", File.ReadAllText(file));
-            return true;
         }
 
         private string Client(string program, string options, string input)
