@@ -185,10 +185,10 @@ namespace ParkingPrj.UserInterFace
                     MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) ==
                     DialogResult.Yes)
                 {
-                    // The database delete runs first and the row is then removed locally, so the
-                    // table is not reloaded.
+                    // The database delete runs first, then the row is removed and the table reloaded.
                     refCarTypeList.Delete(dgv["idCarType", dgv.CurrentRow.Index].Value.ToString());
                     dgv.Rows.RemoveAt(dgv.CurrentRow.Index);
+                    LoadData();
                     CSI.GridViewColoring(this.dgv);
                 }
             }

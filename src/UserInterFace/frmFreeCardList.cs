@@ -133,10 +133,11 @@ namespace ParkingPrj.UserInterFace
             // Button2 is the default, so pressing Enter answers No; only an explicit Yes deletes.
             if (MessageBox.Show("براي حذف اين مورد اطمينان داريد؟حذف ميكنيد؟", "تاييد حذف", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes)
             {                
-                // The database row is deleted first, then the grid row is removed without
-                // reloading, so the grid stays in sync only if Delete succeeded.
+                // The database row is deleted first, then the grid row is removed and the list
+                // reloaded from the database.
                 refFreeCard.Delete(dgv["idFreeCard", dgv.CurrentRow.Index].Value.ToString());
                 dgv.Rows.RemoveAt(dgv.CurrentRow.Index);
+                LoadData();
                 CSI.GridViewColoring(dgv);
             }
         }

@@ -203,7 +203,7 @@ namespace ParkingPrj.UserInterFace
 
         private void خروجازبرنامهToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            Close();
         }
 
         private void کارکردکاربرانToolStripMenuItem_Click(object sender, EventArgs e)

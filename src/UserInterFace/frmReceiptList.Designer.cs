@@ -713,6 +713,10 @@ namespace ParkingPrj.UserInterFace
 				refSecure.Insert(idUser,pd.GetPersianNow(),cTime,Content,"1");
 				refReceipt.Delete(dgv["idReceipt",dgv.CurrentRow.Index].Value.ToString());
 				dgv.Rows.RemoveAt(dgv.CurrentRow.Index);
+				FilterItem = dtReceipt.DefaultView.RowFilter.ToString();
+				LoadData();
+				dtReceipt.DefaultView.RowFilter = FilterItem;
+				lblCount.Text = dtReceipt.DefaultView.Count.ToString();
 				CSI.GridViewColoring(dgv);
 			}
 		}

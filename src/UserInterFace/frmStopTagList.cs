@@ -77,7 +77,7 @@ namespace ParkingPrj.UserInterFace
                 MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 refStopTag.Delete(dgv["idStopTag", dgv.CurrentRow.Index].Value.ToString());
-                dgv.Rows.RemoveAt(dgv.CurrentRow.Index);
+                LoadData();
             }
         }
 

@@ -185,7 +185,7 @@ namespace ParkingPrj.Tests
                 listener.Stop();
                 Sql("UPDATE tblSetting SET ipBarrExit = ''");
                 Steps(Press("Yes"), Press("OK"));
-                main.Close();
+                Call(main, "خروجازبرنامهToolStripMenuItem_Click", EventArgs.Empty);
                 Application.DoEvents();
                 main = null;
             }

@@ -110,13 +110,15 @@ namespace ParkingPrj.Tests
         public void ListedAsIssuedThenDeletedWithALogRow()
         {
             string no = Unique();
-            string id = Enter("0", "D" + no, "1");
+            string id = Enter("0", "D" + no, "1"), b = Enter("0", "B" + no, "1"), c = Enter("0", "C" + no, "1");
             frmReceiptList list = Open(new frmReceiptList { TypeRecept = "Enter" });
             Assert.True(Select(list, id));
             Steps(Press("Yes"));
             Click(list, "btnDelete");
             Assert.Empty(new Receipt().SelectRow(id).Rows);
             Assert.False(Select(list, id));
+            Assert.True(Select(list, b) && Select(list, c));
+            Assert.Equal(((DataGridView)list.Controls["dgv"]).Rows.Count.ToString(), list.Controls["lblCount"].Text);
             Assert.Contains("D" + no, LastSecure());
         }
 
