@@ -131,8 +131,10 @@ DELIMITER ;;
 CREATE PROCEDURE tblCard_SelectAll()
 SELECT * FROM tblCard ORDER BY CardNo;;
 
+-- a valid card holding no open receipt, for the plate reader's automatic entry
 CREATE PROCEDURE tblCard_PrintAuto()
-SELECT * FROM tblCard WHERE Valid = 1 ORDER BY CardNo;;
+SELECT c.CardSerial FROM tblCard c WHERE c.Valid = 1 AND NOT EXISTS (SELECT * FROM tblReceipt r
+  WHERE r.idCard = c.idCard AND r.ExitTime = '__:__' AND r.ESC = 0) ORDER BY c.CardNo LIMIT 1;;
 
 CREATE PROCEDURE tblCard_SelectRowByCardNo(IN CardNo VARCHAR(50))
 SELECT * FROM tblCard c WHERE c.CardNo = CardNo;;
@@ -545,7 +547,7 @@ UNION ALL SELECT 'خالی', (SELECT ParkingVolume FROM tblSetting ORDER BY idSe
 CREATE PROCEDURE tblReceipt_SMSRep(IN `Type` VARCHAR(10), IN `Date` VARCHAR(10))
 BEGIN
   IF `Type` = 'Exit' THEN
-    SELECT COUNT(*), IFNULL(SUM(r.PricePayment), 0) FROM tblReceipt r WHERE r.ExitDate = `Date`;
+    SELECT COUNT(*), IFNULL(SUM(r.Price), 0) FROM tblReceipt r WHERE r.ExitDate = `Date` AND r.ExitTime <> '__:__';
   ELSEIF `Type` = 'Enter' THEN
     SELECT COUNT(*) FROM tblReceipt r WHERE r.EnterDate = `Date`;
   ELSE
@@ -818,7 +820,8 @@ CREATE PROCEDURE tblReports_ReportMoshtarek(IN TypeReport VARCHAR(10), IN idDriv
 BEGIN
   IF TypeReport = 'HesabKol' THEN
     SELECT a.*, a.SumPay - a.SumPrice AS Remain FROM (SELECT d.idDriver, d.DriverCode, d.DriverName,
-      (SELECT IFNULL(SUM(p.PricePay), 0) FROM tblPayDriver p WHERE p.idDriver = d.idDriver AND p.PayDate BETWEEN FromDate AND ToDate) AS SumPay,
+      (SELECT IFNULL(SUM(p.PricePay), 0) FROM tblPayDriver p WHERE p.idDriver = d.idDriver AND p.PayDate BETWEEN FromDate AND ToDate)
+      + (SELECT IFNULL(SUM(t.Price), 0) FROM tblTrans t WHERE t.idDriver = d.idDriver AND t.TransDate BETWEEN FromDate AND ToDate) AS SumPay,
       (SELECT IFNULL(SUM(r.Price), 0) FROM tblReceipt r WHERE r.idDriver = d.idDriver AND r.EnterDate BETWEEN FromDate AND ToDate) AS SumPrice
       FROM tblDriver d WHERE d.DriverCode <> 1 AND (idDriver = 0 OR d.idDriver = idDriver)) a ORDER BY a.DriverCode;
   ELSE
@@ -836,11 +839,15 @@ CREATE PROCEDURE tblReports_ReportPrePayment(IN FromDate VARCHAR(10), IN ToDate 
 SELECT v.idReceipt, v.SerialReceipt, v.TagNo, v.EnterDate, v.EnterTime, v.ExitDate, v.ExitTime, v.Price, v.PrePayment, v.ReturnPayment, v.UserName
 FROM vwReceipt v WHERE v.PrePayment > 0 AND v.EnterDate BETWEEN FromDate AND ToDate ORDER BY v.EnterDate, v.EnterTime;;
 
--- subscribers' payments by the user who took them
+-- subscribers' payments by the user who took them: paid periods, then credit top-ups (tblTrans)
 CREATE PROCEDURE tblReports_ReportPayDrivers(IN idUser INT, IN FromDate VARCHAR(10), IN ToDate VARCHAR(10))
 SELECT p.idPay, u.UserName, d.DriverCode, d.DriverName, p.PayDate, p.AzDate, p.TaDate, p.PricePay, p.Detailes
 FROM tblPayDriver p LEFT JOIN tblDriver d ON d.idDriver = p.idDriver LEFT JOIN tblUser u ON u.idUser = p.idUser
-WHERE (idUser = 0 OR p.idUser = idUser) AND p.PayDate BETWEEN FromDate AND ToDate ORDER BY u.UserName, p.PayDate;;
+WHERE (idUser = 0 OR p.idUser = idUser) AND p.PayDate BETWEEN FromDate AND ToDate
+UNION ALL
+SELECT t.idTrans, u.UserName, d.DriverCode, d.DriverName, t.TransDate, '', '', t.Price, t.Details
+FROM tblTrans t LEFT JOIN tblDriver d ON d.idDriver = t.idDriver LEFT JOIN tblUser u ON u.idUser = t.idUser
+WHERE (idUser = 0 OR t.idUser = idUser) AND t.TransDate BETWEEN FromDate AND ToDate ORDER BY UserName, PayDate;;
 
 -- ============================================================================ cards, subscribers, organisations, personnel (wip-cards)
 CREATE PROCEDURE tblOrgan_Insert(IN NameOrgan VARCHAR(200), IN Offer INT, IN ShortCutKey VARCHAR(50), IN EnterDetails VARCHAR(10))

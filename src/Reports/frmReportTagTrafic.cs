@@ -22,13 +22,14 @@ namespace ParkingPrj.Reports
             txtTagNo.Location = new Point(175, 11);
             txtTagNo.MaxLength = 13;
             txtTagNo.Name = "txtTagNo";
-            txtTagNo.Size = new Size(148, 32);
+            txtTagNo.Size = new Size(120, 32);
             txtTagNo.TabIndex = 2;
             txtTagNo.TextAlign = HorizontalAlignment.Center;
             txtTagNo.TypeFarsiOnly = txtTagNo.TypeNumricOnly = true;
             txtTagNo.TypeOtherChar = "*";
             Controls.Add(txtTagNo);
             lblFilter.Text = "شماره پلاک:";
+            lblFilter.Location = new Point(300, 14);
             lblFilter.Visible = true;
         }
 

@@ -15,6 +15,8 @@ namespace ParkingPrj.UserInterFace
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.tmrCardRead = new System.Windows.Forms.Timer(this.components);
             this.dgv = new System.Windows.Forms.DataGridView();
             this.lblCardNo = new System.Windows.Forms.Label();
             this.txtCardNo = new TextBoxtest.TxtProNet();
@@ -154,6 +156,12 @@ namespace ParkingPrj.UserInterFace
             this.btnClose.Text = "خروج";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
+            // tmrCardRead
+            // 
+            this.tmrCardRead.Enabled = true;
+            this.tmrCardRead.Interval = 300;
+            this.tmrCardRead.Tick += new System.EventHandler(this.tmrCardRead_Tick);
+            // 
             // frmCardList
             // 
             this.ClientSize = new System.Drawing.Size(824, 515);
@@ -191,5 +199,6 @@ namespace ParkingPrj.UserInterFace
         public System.Windows.Forms.Button btnValid;
         public System.Windows.Forms.Button btnDelete;
         public System.Windows.Forms.Button btnClose;
+        private System.Windows.Forms.Timer tmrCardRead;
     }
 }

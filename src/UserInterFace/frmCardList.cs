@@ -20,6 +20,8 @@ namespace ParkingPrj.UserInterFace
         private DataTable dtCard = new DataTable();
         private Card refCard = new Card();
         private SetInterface CSI = new SetInterface();
+        /// <summary>The last card serial the main window read, so only a new read fills the serial box.</summary>
+        private string lastCardData = DALBase.ReciveCardData;
 
         private void frmCardList_Load(object sender, EventArgs e)
         {
@@ -127,6 +129,16 @@ namespace ParkingPrj.UserInterFace
                 refCard.Delete(dgv["idCard", dgv.CurrentRow.Index].Value.ToString());
                 LoadData();
             }
+        }
+
+        /// <summary>
+        /// A card read by the main window while the list is open goes into the serial box.
+        /// </summary>
+        private void tmrCardRead_Tick(object sender, EventArgs e)
+        {
+            if (DALBase.ReciveCardData == lastCardData) return;
+            lastCardData = DALBase.ReciveCardData;
+            txtCardSerial.Text = lastCardData;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

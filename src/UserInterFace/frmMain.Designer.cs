@@ -237,11 +237,13 @@ namespace ParkingPrj.UserInterFace
             // 
             // tmModemStatus
             // 
+            tmModemStatus.Enabled = true;
             tmModemStatus.Interval = 2000;
             tmModemStatus.Tick += tmModemStatus_Tick;
             // 
             // AutoSmsToAdmins
             // 
+            AutoSmsToAdmins.Enabled = true;
             AutoSmsToAdmins.Interval = 59000;
             AutoSmsToAdmins.Tick += AutoSmsToAdmins_Tick;
             // 

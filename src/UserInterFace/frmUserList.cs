@@ -70,6 +70,11 @@ namespace ParkingPrj.UserInterFace
         {
             dgv.EndEdit();
             BindingContext[dtUser].EndCurrentEdit();
+            if (dtUser.Select("TRIM(ISNULL(UserName, '')) = ''").Length > 0)
+            {
+                MessageBox.Show("نام كاربر وارد نشده است", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             int failed = 0;
             foreach (DataRow r in dtUser.Rows)
             {

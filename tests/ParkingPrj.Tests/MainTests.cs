@@ -194,6 +194,79 @@ namespace ParkingPrj.Tests
         }
 
         [Fact]
+        public void PlateReadIssuesAnEntryOnAFreeCardOnlyOnce()
+        {
+            Sql("UPDATE tblSetting SET TagReader = 1, PrintAuto = 1, Olaviat = 'س'");
+            try
+            {
+                main = null; // the settings are read when the main window loads
+                Main();
+                NewCard(Unique().Substring(1));
+                string u = Unique(), plate = u.Substring(0, 2) + "ب" + u.Substring(2, 3) + "ایران" + u.Substring(5, 2);
+                MainForm reader = Open(new MainForm());
+                Field<TextBox>(reader, "txtPlate").Text = plate;
+                Steps(Press("btnSave"));
+                Call(reader, "txtPlate_KeyDown", new KeyEventArgs(Keys.Enter));
+                Assert.Single(new Receipt().SelectAll("Enter").Select("TagNo = '" + plate + "'"));
+                System.Threading.Thread.Sleep(1000); // a reading is stamped to the second
+                Call(reader, "txtPlate_KeyDown", new KeyEventArgs(Keys.Enter));
+                Assert.Single(new Receipt().SelectAll("Enter").Select("TagNo = '" + plate + "'"));
+            }
+            finally
+            {
+                Sql("UPDATE tblSetting SET TagReader = 0, PrintAuto = 0, Olaviat = ''");
+                Steps(Press("No"));
+                main.Close();
+                Application.DoEvents();
+                main = null;
+            }
+        }
+
+        [Fact]
+        public void DailySmsReportRunsAtItsTimeWithTheDaysExits()
+        {
+            string today = new ParkingPrj.Class.PersianDate().GetPersianNow();
+            DataRow before = new Receipt().SMSRep("Exit", today).Rows[0];
+            new Receipt().Insert("1", "0", today, "08:00", "1", "S" + Unique(), "1", "", "", today, "09:00",
+                "60", "0", "1", "0", "5000", "", "", "0", "1", "", "False", "0", "0", "1", "1", "0", "0");
+            DataRow after = new Receipt().SMSRep("Exit", today).Rows[0];
+            Assert.Equal(Convert.ToInt32(before[0]) + 1, Convert.ToInt32(after[0]));
+            Assert.Equal(Convert.ToInt64(before[1]) + 5000, Convert.ToInt64(after[1]));
+
+            Assert.True(Field<Timer>(Main(), "AutoSmsToAdmins").Enabled);
+            new ReportSms().Insert("09120000009", "sms" + Unique(), "");
+            Sql("UPDATE tblSetting SET ActiveSms = 1, SmsSendTime = @p0", DateTime.Now.ToString("HH:mm"));
+            try
+            {
+                Steps(Press("OK"));
+                Call(Main(), "AutoSmsToAdmins_Tick", EventArgs.Empty);
+            }
+            finally
+            {
+                Sql("UPDATE tblSetting SET ActiveSms = 0, SmsSendTime = ''");
+            }
+            // the modem stand-in cannot open its port here, so the report stops at the connection
+            Assert.EndsWith("برقراري ارتباط با دستگاه ارسال پيام ميسر نيست", Field<ListBox>(Main(), "lstError").Items.Cast<object>().Last().ToString());
+        }
+
+        [Fact]
+        public void CardReadWhileTheCardListIsOpenIsRegisteredWithItsSerial()
+        {
+            string no = Unique(), serial = "R" + no;
+            Steps(f =>
+            {
+                frmCardList list = (frmCardList)f;
+                Field<TextBox>(Main(), "txtSerialCard").Text = serial;
+                for (int i = 0; i < 30 && list.txtCardSerial.Text != serial; i++) { System.Threading.Thread.Sleep(100); Application.DoEvents(); }
+                list.txtCardNo.Text = no;
+                list.btnNew.PerformClick();
+                list.Close();
+            });
+            Call(Main(), "مشاهدهوثبتکارتهاToolStripMenuItem_Click", EventArgs.Empty);
+            Assert.Equal(serial, new Card().SelectRowByCardNo(no).Rows[0]["CardSerial"].ToString());
+        }
+
+        [Fact]
         public void StartScreenBringsAnOldVersionRowTo514()
         {
             Sql("UPDATE tblVersion SET VersionNo = 205, LastUpdate = '1391/06/01'");

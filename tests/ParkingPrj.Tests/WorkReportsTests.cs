@@ -153,12 +153,14 @@ namespace ParkingPrj.Tests
             Receipt("M4", "1390/03/01", "1390/03/01", "1000", "0", "1", d2);
             new PayDriver().Insert(d1, "10000", "1390/03/01", "1390/03/30", "1390/03/01", "", "1");
             new PayDriver().Insert(d1, "7777", "1390/04/01", "1390/04/30", "1390/04/01", "", "1");
+            new Trans().Insert(d1, "1390/03/02", "4000", "", "1");
+            new Trans().Insert(d1, "1390/03/20", "8888", "", "1");
             frmReportMoshtarek frm = View(new frmReportMoshtarek { TypeReport = "KarKard" }, "1390/03/01", "1390/03/05", name);
             Assert.Equal("M1,M2", Column(frm, "TagNo"));
             Assert.Equal("تعداد: 2    مبلغ دریافتی: 5,000", frm.lblSum.Text);
             frm.Close();
             frm = View(new frmReportMoshtarek { TypeReport = "HesabKol" }, "1390/03/01", "1390/03/05", name);
-            Assert.Equal("تعداد: 1    جمع پرداخت: 10,000    جمع دریافتی: 5,000    مانده: 5,000", frm.lblSum.Text);
+            Assert.Equal("تعداد: 1    جمع پرداخت: 14,000    جمع دریافتی: 5,000    مانده: 9,000", frm.lblSum.Text);
             frm.Close();
         }
 
@@ -172,9 +174,12 @@ namespace ParkingPrj.Tests
             new PayDriver().Insert(d, "2500", "1390/03/01", "1390/03/30", "1390/03/03", "", u);
             new PayDriver().Insert(d, "4000", "1390/03/01", "1390/03/30", "1390/03/02", "", "1");
             new PayDriver().Insert(d, "7777", "1390/04/01", "1390/04/30", "1390/04/01", "", u);
+            new Trans().Insert(d, "1390/03/02", "3000", "credit", u);
+            new Trans().Insert(d, "1390/03/02", "6000", "", "1");
             frmReportPayDrivers frm = View(new frmReportPayDrivers(), "1390/03/01", "1390/03/05", name);
-            Assert.Equal("1390/03/01,1390/03/03", Column(frm, "PayDate"));
-            Assert.Equal("تعداد: 2    مبلغ پرداختی: 12,500", frm.lblSum.Text);
+            Assert.Equal("1390/03/01,1390/03/02,1390/03/03", Column(frm, "PayDate"));
+            Assert.Equal(",credit,", Column(frm, "Detailes"));
+            Assert.Equal("تعداد: 3    مبلغ پرداختی: 15,500", frm.lblSum.Text);
             frm.Close();
         }
 
