@@ -48,7 +48,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         private readonly Func<T, string> name;
         private readonly Control owner;
         internal NamedCollection(Control owner, Func<T, string> name) { this.owner = owner; this.name = name; }
-        public T this[string key] { get { return this.First(t => name(t) == key); } }
         public int IndexOf(string key) { return this.ToList().FindIndex(t => name(t) == key); }
         protected override void InsertItem(int index, T item) { base.InsertItem(index, item); owner.Invalidate(); }
         protected override void ClearItems() { base.ClearItems(); owner.Invalidate(); }

@@ -2,7 +2,8 @@
 // be had here). MF_InitComm opens the named serial port. The reader's own wire protocol is not
 // known here, so a card is taken to be the four bytes of its UID arriving on that port:
 // MF_Request answers 0 when they are waiting and MF_Anticoll reads them into the caller's array.
-// LED and buzzer calls only check that the port is open. 0 means success, as in the SDK.
+// MF_ControlLED and MF_ControlBuzzer do no device work: they only report the port state (0 when
+// it is open). 0 means success, as in the SDK.
 using System.IO.Ports;
 
 namespace ParkingPrj.Class

@@ -47,19 +47,12 @@ namespace System.Data.SqlClient
     {
     }
 
-    public sealed class SqlDataReader : IDisposable
+    /// <summary>The type DALBase.ExecuteReader returns; nothing in the program reads from it.</summary>
+    public sealed class SqlDataReader
     {
         private readonly MySqlDataReader inner;
 
         internal SqlDataReader(MySqlDataReader inner) { this.inner = inner; }
-
-        public bool Read() { return inner.Read(); }
-
-        public object this[string name] { get { return inner[name]; } }
-
-        public void Close() { inner.Close(); }
-
-        public void Dispose() { inner.Dispose(); }
     }
 
     public sealed class SqlCommand

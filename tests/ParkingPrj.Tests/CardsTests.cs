@@ -10,20 +10,8 @@ using static ParkingPrj.Tests.Db;
 namespace ParkingPrj.Tests
 {
     [Collection("db")]
-    public class CardsTests
+    public class CardsTests : FormTest
     {
-        /// <summary>Acts on the first open form that matches, once it shows (a modal dialog).</summary>
-        static void OnDialog(Func<Form, bool> match, Action<Form> act)
-        {
-            Timer t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && match(x));
-                if (f != null) { t.Stop(); t.Dispose(); act(f); }
-            };
-            t.Start();
-        }
-
         [Fact]
         public void CardAddedInListAndMadeInvalidThroughCardEdit()
         {
@@ -38,24 +26,15 @@ namespace ParkingPrj.Tests
             Assert.True((bool)dt.Rows[0]["Valid"]);
 
             f.dgv.CurrentCell = f.dgv["CardNo", f.dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CardNo"].Value.ToString() == no).Index];
-            OnDialog(x => x is frmCardEdit, x => { ((frmCardEdit)x).rdbInvalid.Checked = true; ((frmCardEdit)x).btnSave.PerformClick(); });
-            f.btnValid.PerformClick();
+            Steps(f.btnValid.PerformClick, x => { ((frmCardEdit)x).rdbInvalid.Checked = true; ((frmCardEdit)x).btnSave.PerformClick(); });
             Assert.False((bool)new Card().SelectRowByCardNo(no).Rows[0]["Valid"]);
             f.Close();
-        }
-
-        /// <summary>A plain form named frmMain whose Tag is the manager's rights row, as the forms read it.</summary>
-        static Form Main()
-        {
-            Form m = new Form { Name = "frmMain", Tag = new User().SelectAll() };
-            m.Show();
-            return m;
         }
 
         [Fact]
         public void SubscriberSavedAndItsPaymentValidates()
         {
-            Form m = Main();
+            StandInMain();
             string name = "D" + Unique();
             frmDriverEdit f = new frmDriverEdit { Tag = "New" };
             f.Show();
@@ -73,19 +52,19 @@ namespace ParkingPrj.Tests
             DataTable v = new PayDriver().Validate("1403/01/15", f.Tag.ToString());
             Assert.Equal("1403/01/31", v.Rows[0]["TaDate"].ToString());
             Assert.Equal(0, new PayDriver().Validate("1403/02/01", f.Tag.ToString()).Rows.Count);
+            Assert.Equal(0, new PayDriver().Validate("1402/12/29", f.Tag.ToString()).Rows.Count);
             f.Close();
 
             frmDriverList l = new frmDriverList { idUser = "1" };
             l.Show();
             Assert.Contains(l.dgv.Rows.Cast<DataGridViewRow>(), r => r.Cells["DriverCode"].Value.ToString() == code);
             l.Close();
-            m.Close();
         }
 
         [Fact]
         public void CreditSubscriberGetsCreditThroughTrans()
         {
-            Form m = Main();
+            StandInMain();
             frmDriverEdit f = new frmDriverEdit { Tag = "New" };
             f.Show();
             f.txtDriverName.Text = "C" + Unique();
@@ -97,7 +76,8 @@ namespace ParkingPrj.Tests
             Assert.Equal(0, new PayDriver().SelectRows(f.Tag.ToString()).Rows.Count);
             Assert.Contains("70000", f.lblValid.Text);
             f.Close();
-            m.Close();
+            NewReceipt("C" + Unique(), price: 15000, idDriver: f.Tag.ToString());
+            Assert.Equal("55000", new Trans().tblTrans_ValidDriver(f.Tag.ToString()).Rows[0]["Valid"].ToString());
         }
 
         [Fact]
@@ -127,8 +107,7 @@ namespace ParkingPrj.Tests
             f2.Show();
             f2.txtNameOrgan.Text = name + "b";
             f2.txtShortCutKey.Text = "F5";
-            OnDialog(x => x.GetType().Name.Contains("MessageBox"), x => x.Close());
-            f2.btnSave.PerformClick();
+            Steps(f2.btnSave.PerformClick, Press("OK"));
             Assert.Single(o.SelectAll().Select("ShortCutKey = 'F5'"));
             f2.Close();
 
@@ -141,9 +120,9 @@ namespace ParkingPrj.Tests
         [Fact]
         public void FreeCardSavedForValidCard()
         {
-            Form m = Main();
+            StandInMain();
             string no = Unique();
-            new Card().Insert(no, "F" + no, "True", "");
+            NewCard(no);
             frmFreeCardEdit f = new frmFreeCardEdit { Tag = "New" };
             f.Show();
             f.txtCardNo.Focus();
@@ -152,17 +131,16 @@ namespace ParkingPrj.Tests
             f.txtFromValidDate.Text = "1403/01/01";
             f.txtToValidDate.Text = "1403/12/29";
             f.chkValidateState.Checked = true;
-            OnDialog(x => x.GetType().Name.Contains("MessageBox"), x => x.Close());
-            ((Button)f.Controls["btnSave"]).PerformClick();
+            Steps(() => Click(f, "btnSave"), Press("OK"));
             DataTable dt = new FreeCard().SelectRowByIdCard(new Card().SelectRowByCardNo(no).Rows[0]["idCard"].ToString());
             Assert.True((bool)dt.Rows[0]["ValidateState"]);
             Assert.Equal("1403/12/29", dt.Rows[0]["ToValidDate"].ToString());
+            Assert.DoesNotContain(new FreeCard().ValidFreeCardCount().Rows.Cast<DataRow>(), r => r["CardNo"].ToString() == no);
 
             frmFreeCardList l = new frmFreeCardList();
             l.Show();
             Assert.Contains(l.dgv.Rows.Cast<DataGridViewRow>(), r => r.Cells["CardNo"].Value.ToString() == no);
             l.Close();
-            m.Close();
         }
 
         [Fact]

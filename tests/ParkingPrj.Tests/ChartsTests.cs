@@ -12,12 +12,6 @@ namespace ParkingPrj.Tests
     [Collection("db")]
     public class ChartsTests
     {
-        static void Receipt(string enter, string tag, string exit, int price, string tagExit)
-        {
-            Sql("INSERT INTO tblReceipt (EnterDate, EnterTime, TagNo, ExitDate, ExitTime, Price, TagExit, idUser) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, 1)",
-                enter.Split(' ')[0], enter.Split(' ')[1], tag, exit == "" ? "13__/__/__" : exit.Split(' ')[0], exit == "" ? "__:__" : exit.Split(' ')[1], price, tagExit);
-        }
-
         static void Clear()
         {
             Sql("DELETE FROM tblReceipt WHERE EnterDate LIKE '1388/%'");
@@ -53,11 +47,11 @@ namespace ParkingPrj.Tests
         public void ChartsSumReceiptsByHourDayMonthAndOccupancy()
         {
             Clear();
-            Receipt("1388/08/01 09:10", "C1", "1388/08/01 10:20", 1000, "");
-            Receipt("1388/08/01 09:40", "C2", "1388/08/02 11:05", 2000, "");
-            Receipt("1388/08/02 10:00", "C3", "", 0, "");
-            Receipt("1388/08/02 08:00", "C4", "", 0, "");
-            Receipt("1388/09/01 10:30", "C5", "1388/09/01 10:50", 500, "");
+            NewReceipt("C1", "1388/08/01 09:10", "1388/08/01 10:20", 1000);
+            NewReceipt("C2", "1388/08/01 09:40", "1388/08/02 11:05", 2000);
+            NewReceipt("C3", "1388/08/02 10:00");
+            NewReceipt("C4", "1388/08/02 08:00");
+            NewReceipt("C5", "1388/09/01 10:30", "1388/09/01 10:50", 500);
             int v = Convert.ToInt32(new Setting().SelectAll().Rows[0]["ParkingVolume"]);
 
             Assert.Equal("مبلغ@مبلغ:10=1500,11=2000", Chart("TimeCount"));
@@ -88,9 +82,8 @@ namespace ParkingPrj.Tests
         public void TagEQListsOnlyMismatchedExitPlates()
         {
             Clear();
-            Receipt("1388/06/05 08:00", "11ب111", "1388/06/05 09:00", 100, "11ب112");
-            Receipt("1388/06/05 08:00", "22ب222", "1388/06/05 09:00", 100, "22ب222");
-            Receipt("1388/06/05 08:00", "33ب333", "1388/06/05 09:00", 100, "");
+            foreach (string[] plates in new[] { new[] { "11ب111", "11ب112" }, new[] { "22ب222", "22ب222" }, new[] { "33ب333", "" } })
+                Sql("UPDATE tblReceipt SET TagExit = @p1 WHERE idReceipt = @p0", NewReceipt(plates[0], "1388/06/05 08:00", "1388/06/05 09:00", 100), plates[1]);
             Assert.Equal("11ب111", View(new frmReportTagEQ(), "1388/06/01", "1388/06/30", "TagNo"));
         }
 
@@ -98,10 +91,10 @@ namespace ParkingPrj.Tests
         public void TagTraficListsThePlatesReceiptsBetweenTheDates()
         {
             Clear();
-            Receipt("1388/06/10 08:00", "44ب444", "1388/06/10 09:00", 100, "44ب444");
-            Receipt("1388/06/20 08:00", "44ب444", "1388/06/21 08:00", 0, "");
-            Receipt("1388/07/01 08:00", "44ب444", "1388/07/01 09:00", 0, "");
-            Receipt("1388/06/15 08:00", "55ب555", "1388/06/15 09:00", 0, "");
+            NewReceipt("44ب444", "1388/06/10 08:00", "1388/06/10 09:00", 100);
+            NewReceipt("44ب444", "1388/06/20 08:00", "1388/06/21 08:00");
+            NewReceipt("44ب444", "1388/07/01 08:00", "1388/07/01 09:00");
+            NewReceipt("55ب555", "1388/06/15 08:00", "1388/06/15 09:00");
             frmReportTagTrafic frm = new frmReportTagTrafic();
             frm.txtTagNo.Text = "44ب444";
             Assert.Equal("1388/06/10,1388/06/20", View(frm, "1388/06/01", "1388/06/30", "EnterDate"));
@@ -114,7 +107,7 @@ namespace ParkingPrj.Tests
             Sql("DELETE FROM tblTag WHERE DateEnter LIKE '1388/%'");
             new Tag().Insert("66ب666", "1388/06/12", "10:00", "1", "");
             new Tag().Insert("77ب777", "1388/06/12", "11:00", "1", "");
-            Receipt("1388/06/12 11:01", "77ب777", "1388/06/12 12:00", 0, "");
+            NewReceipt("77ب777", "1388/06/12 11:01", "1388/06/12 12:00");
             Assert.Equal("66ب666", View(new frmReprortTagNotEnter(), "1388/06/01", "1388/06/30", "TagNo"));
         }
     }

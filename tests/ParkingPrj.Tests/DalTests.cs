@@ -11,47 +11,6 @@ namespace ParkingPrj.Tests
     public class DalTests
     {
         [Fact]
-        public void CardFoundByNumberAndSerialThenDisabled()
-        {
-            Card card = new Card();
-            string no = Unique();
-            Assert.Equal(1, card.Insert(no, "S" + no, "True", "new"));
-            DataTable byNo = card.SelectRowByCardNo(no);
-            Assert.Single(byNo.Rows);
-            string id = byNo.Rows[0]["idCard"].ToString();
-            Assert.Equal(id, card.tblCard_SelectRowByCardSerial("S" + no).Rows[0]["idCard"].ToString());
-            Assert.True((bool)byNo.Rows[0]["Valid"]);
-            Assert.Equal(1, card.tblCard_DisableEnable(id, "False", "lost"));
-            Assert.Equal("False", card.SelectRow(id).Rows[0]["Valid"].ToString());
-        }
-
-        [Fact]
-        public void SubscriberFoundByCodeAndPaidPeriodValidates()
-        {
-            Driver driver = new Driver();
-            int code = driver.LastDriverCode() + 1;
-            Assert.Equal(1, driver.Insert(code.ToString(), "Ali", "09120000000", "Co", "021", "0", "Iran", "", "ماهانه"));
-            DataTable row = driver.SelectRowByDriverCode(code.ToString());
-            Assert.Equal("Ali", row.Rows[0]["DriverName"].ToString());
-            string idDriver = row.Rows[0]["idDriver"].ToString();
-
-            PayDriver pay = new PayDriver();
-            Assert.Equal(1, pay.Insert(idDriver, "500000", "1405/01/01", "1405/01/31", "1405/01/01", "", "1"));
-            Assert.Equal("1405/01/31", pay.Validate("1405/01/15", idDriver).Rows[0]["TaDate"].ToString());
-            Assert.Empty(pay.Validate("1405/02/01", idDriver).Rows);
-            Assert.Empty(pay.Validate("1404/12/29", idDriver).Rows);
-        }
-
-        [Fact]
-        public void SettingRowHasFlagsAsBool()
-        {
-            DataRow row = new Setting().SelectAll().Rows[0];
-            Assert.IsType<bool>(row["PrintAuto"]);
-            Assert.IsType<bool>(row["isRound"]);
-            Assert.Equal("", row["ipBarrEnter"].ToString());
-        }
-
-        [Fact]
         public void BackUpThenRestoreBringsBackDeletedRow()
         {
             ReportSms sms = new ReportSms();

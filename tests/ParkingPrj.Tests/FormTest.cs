@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using ParkingPrj.DataAccessLayer;
-using ParkingPrj.UserInterFace;
 using Xunit;
-using static ParkingPrj.Tests.Db;
 
 namespace ParkingPrj.Tests
 {
@@ -20,11 +16,9 @@ namespace ParkingPrj.Tests
     public abstract class FormTest : IDisposable
     {
         List<Form> forms = new List<Form>();
-        List<Timer> timers = new List<Timer>();
 
         public void Dispose()
         {
-            timers.ForEach(t => t.Stop());
             forms.ForEach(f => f.Close());
         }
 
@@ -35,22 +29,50 @@ namespace ParkingPrj.Tests
             return form;
         }
 
-        /// <summary>Runs each step, in order, on the next modal form (dialog or message box) the code opens.</summary>
-        protected void Steps(params Action<Form>[] steps)
+        /// <summary>
+        /// A plain form named frmMain, as the forms opened from the main window look it up: the
+        /// manager's rights row in its Tag and the picture path box the camera writes to.
+        /// </summary>
+        protected Form StandInMain()
+        {
+            Form main = Open(new Form { Name = "frmMain", Tag = new User().SelectAll() });
+            main.Controls.Add(new TextBox { Name = "txtPathTakePic" });
+            return main;
+        }
+
+        /// <summary>
+        /// Runs act, and each step, in order, on the next modal form (dialog or message box) it
+        /// opens. A step that throws, or a modal form with no step left, closes that form and fails
+        /// the test once act returns; so does a step that no form reached.
+        /// </summary>
+        protected static void Steps(Action act, params Action<Form>[] steps)
         {
             Queue<Action<Form>> queue = new Queue<Action<Form>>(steps);
-            Form done = null;
+            HashSet<Form> done = new HashSet<Form>();
+            Exception failed = null;
             Timer t = new Timer { Interval = 100 };
             t.Tick += (s, e) =>
             {
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !f.IsDisposed);
-                if (queue.Count == 0 || top == null || top == done) return;
-                done = top;
+                if (top == null || !done.Add(top)) return;
+                if (queue.Count == 0)
+                {
+                    failed = failed ?? new InvalidOperationException("no step for the dialog " + top.Name + " " + top.Text);
+                    top.Close();
+                    return;
+                }
                 Action<Form> step = queue.Dequeue();
-                top.BeginInvoke((MethodInvoker)(() => step(top)));
+                top.BeginInvoke((MethodInvoker)(() =>
+                {
+                    try { step(top); }
+                    catch (Exception ex) { failed = failed ?? ex; top.Close(); }
+                }));
             };
-            timers.Add(t);
             t.Start();
+            try { act(); }
+            finally { t.Stop(); t.Dispose(); }
+            if (failed != null) ExceptionDispatchInfo.Capture(failed).Throw();
+            Assert.True(queue.Count == 0, queue.Count + " dialog(s) never opened");
         }
 
         protected static Action<Form> Press(string button) { return f => Click(f, button); }
@@ -71,8 +93,5 @@ namespace ParkingPrj.Tests
         {
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e });
         }
-
-        protected static string Unique() { return Db.Unique().PadLeft(8, '0'); }
-
     }
 }

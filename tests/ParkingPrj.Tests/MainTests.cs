@@ -59,13 +59,6 @@ namespace ParkingPrj.Tests
             return main;
         }
 
-        /// <summary>A new valid card with a 7-digit number; its idCard.</summary>
-        static string NewCard(string no)
-        {
-            new Card().Insert(no, "S" + no, "True", "");
-            return new Card().SelectRowByCardNo(no).Rows[0]["idCard"].ToString();
-        }
-
         /// <summary>The card number typed into the quick card box and Enter.</summary>
         static void Swipe(string no)
         {
@@ -89,16 +82,20 @@ namespace ParkingPrj.Tests
         public void QuickCardBoxRegistersEntryThenExitWithTheSeededTariffFee()
         {
             string no = Unique().Substring(1), idCard = NewCard(no);
-            Main();
-            Steps(Flag("TG" + no + "0"));
-            Swipe(no);
+            Call(Main(), "tmrVolume_Tick", EventArgs.Empty);
+            int free = Convert.ToInt32(Main().lblVolume.Text);
+            Steps(() => Swipe(no), Flag("TG" + no + "0"));
             DataTable open = new Receipt().tblReceipt_SelectRowByIdCard(idCard);
             Assert.Equal("TG" + no + "0", open.Rows[0]["TagNo"].ToString());
             string id = open.Rows[0]["idReceipt"].ToString();
+            Call(Main(), "tmrVolume_Tick", EventArgs.Empty);
+            Assert.Equal((free - 1).ToString(), Main().lblVolume.Text);
 
             Call(Main(), "tmrSerialCardChange_Tick", EventArgs.Empty);
-            Swipe(no);
+            Steps(() => Swipe(no));
             Assert.Empty(new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows);
+            Call(Main(), "tmrVolume_Tick", EventArgs.Empty);
+            Assert.Equal(free.ToString(), Main().lblVolume.Text);
             DataRow closed = new Receipt().SelectRow(id).Rows[0];
             Assert.Equal("5000", closed["Price"].ToString());
             Assert.Equal("پنج هزار", Field<Label>(Main(), "lblPrice").Text.Trim());
@@ -109,10 +106,9 @@ namespace ParkingPrj.Tests
         {
             string no = Unique().Substring(1), idCard = NewCard(no);
             Main();
-            Steps(Flag("EG" + no + "0"), Press("Yes"), Press("OK"));
-            Swipe(no);
+            Steps(() => Swipe(no), Flag("EG" + no + "0"));
             string id = new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows[0]["idReceipt"].ToString();
-            Call(Main(), "btnEsc_Click", EventArgs.Empty);
+            Steps(() => Call(Main(), "btnEsc_Click", EventArgs.Empty), Press("Yes"), Press("OK"));
             Assert.True((bool)new Receipt().SelectRow(id).Rows[0]["ESC"]);
             Assert.False((bool)new Card().SelectRow(idCard).Rows[0]["Valid"]);
         }
@@ -122,11 +118,10 @@ namespace ParkingPrj.Tests
         {
             string no = Unique().Substring(1), idCard = NewCard(no);
             Main();
-            Steps(Flag(plate));
-            Swipe(no);
+            Steps(() => Swipe(no), Flag(plate));
             string id = new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows[0]["idReceipt"].ToString();
             Call(Main(), "tmrSerialCardChange_Tick", EventArgs.Empty);
-            Swipe(no);
+            Steps(() => Swipe(no));
             return id;
         }
 
@@ -149,8 +144,7 @@ namespace ParkingPrj.Tests
             string plate = "PG" + Unique();
             EnterAndExit(plate);
             string shown = null;
-            Steps(f => { shown = ((Reports.frmPrint)f).crystalReportViewer1.Controls[0].Text; f.Close(); });
-            Call(Main(), "btnPrint_Click", EventArgs.Empty);
+            Steps(() => Call(Main(), "btnPrint_Click", EventArgs.Empty), f => { shown = ((Reports.frmPrint)f).crystalReportViewer1.Controls[0].Text; f.Close(); });
             Assert.Contains("PrintReceipt.rpt", shown);
             Assert.Contains(plate, shown);
         }
@@ -184,8 +178,7 @@ namespace ParkingPrj.Tests
             {
                 listener.Stop();
                 Sql("UPDATE tblSetting SET ipBarrExit = ''");
-                Steps(Press("Yes"), Press("OK"));
-                Call(main, "خروجازبرنامهToolStripMenuItem_Click", EventArgs.Empty);
+                Steps(() => Call(main, "خروجازبرنامهToolStripMenuItem_Click", EventArgs.Empty), Press("Yes"), Press("OK"));
                 Application.DoEvents();
                 main = null;
             }
@@ -205,18 +198,16 @@ namespace ParkingPrj.Tests
                 string u = Unique(), plate = u.Substring(0, 2) + "ب" + u.Substring(2, 3) + "ایران" + u.Substring(5, 2);
                 MainForm reader = Open(new MainForm());
                 Field<TextBox>(reader, "txtPlate").Text = plate;
-                Steps(Press("btnSave"));
-                Call(reader, "txtPlate_KeyDown", new KeyEventArgs(Keys.Enter));
+                Steps(() => Call(reader, "txtPlate_KeyDown", new KeyEventArgs(Keys.Enter)), Press("btnSave"));
                 Assert.Single(new Receipt().SelectAll("Enter").Select("TagNo = '" + plate + "'"));
                 System.Threading.Thread.Sleep(1000); // a reading is stamped to the second
-                Call(reader, "txtPlate_KeyDown", new KeyEventArgs(Keys.Enter));
+                Steps(() => Call(reader, "txtPlate_KeyDown", new KeyEventArgs(Keys.Enter)));
                 Assert.Single(new Receipt().SelectAll("Enter").Select("TagNo = '" + plate + "'"));
             }
             finally
             {
                 Sql("UPDATE tblSetting SET TagReader = 0, PrintAuto = 0, Olaviat = ''");
-                Steps(Press("No"));
-                main.Close();
+                Steps(main.Close, Press("No"));
                 Application.DoEvents();
                 main = null;
             }
@@ -227,8 +218,7 @@ namespace ParkingPrj.Tests
         {
             string today = new ParkingPrj.Class.PersianDate().GetPersianNow();
             DataRow before = new Receipt().SMSRep("Exit", today).Rows[0];
-            new Receipt().Insert("1", "0", today, "08:00", "1", "S" + Unique(), "1", "", "", today, "09:00",
-                "60", "0", "1", "0", "5000", "", "", "0", "1", "", "False", "0", "0", "1", "1", "0", "0");
+            NewReceipt("S" + Unique(), today + " 08:00", today + " 09:00", 5000, idDriver: "1");
             DataRow after = new Receipt().SMSRep("Exit", today).Rows[0];
             Assert.Equal(Convert.ToInt32(before[0]) + 1, Convert.ToInt32(after[0]));
             Assert.Equal(Convert.ToInt64(before[1]) + 5000, Convert.ToInt64(after[1]));
@@ -238,8 +228,7 @@ namespace ParkingPrj.Tests
             Sql("UPDATE tblSetting SET ActiveSms = 1, SmsSendTime = @p0", DateTime.Now.ToString("HH:mm"));
             try
             {
-                Steps(Press("OK"));
-                Call(Main(), "AutoSmsToAdmins_Tick", EventArgs.Empty);
+                Steps(() => Call(Main(), "AutoSmsToAdmins_Tick", EventArgs.Empty), Press("OK"));
             }
             finally
             {
@@ -253,7 +242,7 @@ namespace ParkingPrj.Tests
         public void CardReadWhileTheCardListIsOpenIsRegisteredWithItsSerial()
         {
             string no = Unique(), serial = "R" + no;
-            Steps(f =>
+            Steps(() => Call(Main(), "مشاهدهوثبتکارتهاToolStripMenuItem_Click", EventArgs.Empty), f =>
             {
                 frmCardList list = (frmCardList)f;
                 Field<TextBox>(Main(), "txtSerialCard").Text = serial;
@@ -262,7 +251,6 @@ namespace ParkingPrj.Tests
                 list.btnNew.PerformClick();
                 list.Close();
             });
-            Call(Main(), "مشاهدهوثبتکارتهاToolStripMenuItem_Click", EventArgs.Empty);
             Assert.Equal(serial, new Card().SelectRowByCardNo(no).Rows[0]["CardSerial"].ToString());
         }
 
@@ -276,8 +264,6 @@ namespace ParkingPrj.Tests
             Assert.Equal("1396/11/30", row["LastUpdate"].ToString());
             Assert.Equal("5,1,4", Field<Label>(about, "lblVersion").Text);
         }
-
-        static string LastSecure(string module) { return Sql("SELECT CONCAT(idUser, ' ', Content) FROM tblSecure WHERE idMadule = @p0 ORDER BY idSecure DESC LIMIT 1", module).ToString(); }
 
         [Fact]
         public void LoginRefusedForWrongPasswordAndInactiveUser()

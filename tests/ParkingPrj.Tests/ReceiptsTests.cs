@@ -23,16 +23,7 @@ namespace ParkingPrj.Tests
     {
         public ReceiptsTests()
         {
-            Form main = Open(new Form { Name = "frmMain", Tag = new User().SelectAll() });
-            main.Controls.Add(new TextBox { Name = "txtPathTakePic" });
-        }
-
-        static string LastSecure() { return Sql("SELECT Content FROM tblSecure WHERE idMadule = '1' ORDER BY idSecure DESC LIMIT 1").ToString(); }
-
-        static string Card(string no)
-        {
-            new Card().Insert(no, "S" + no, "True", "");
-            return new Card().SelectRowByCardNo(no).Rows[0]["idCard"].ToString();
+            StandInMain();
         }
 
         /// <summary>An hourly tariff: 5000 the first hour, 3000 each further hour, 15 minutes' grace.</summary>
@@ -45,11 +36,7 @@ namespace ParkingPrj.Tests
         /// <summary>An open receipt of the casual driver, serial 1, entered 1403/05/01 10:00.</summary>
         static string Enter(string idCard, string tag, string idCarType)
         {
-            Receipt r = new Receipt();
-            string idDriver = new Driver().SelectRowByDriverCode("1").Rows[0]["idDriver"].ToString();
-            r.Insert("1", idCard, "1403/05/01", "10:00", idDriver, tag, idCarType, "پراید", "سفید", "13__/__/__", "__:__",
-                "0", "0", "0", "0", "0", "", "", "0", "1", "", "False", "0", "0", "1", "0", "0", "0");
-            return r.LastId().ToString();
+            return NewReceipt(tag, idCard: idCard, idCarType: idCarType, idDriver: new Driver().SelectRowByDriverCode("1").Rows[0]["idDriver"].ToString());
         }
 
         static bool Select(Form list, string idReceipt)
@@ -67,7 +54,7 @@ namespace ParkingPrj.Tests
         [Fact]
         public void NewReceiptIsSavedOpenOnItsCard()
         {
-            string no = Unique(), idCard = Card(no), type = "car" + no;
+            string no = Unique(), idCard = NewCard(no), type = "car" + no;
             CarType(type);
             frmReceiptEdit frm = new frmReceiptEdit { Tag = "New", Operation = "New", idUser = "1" };
             Open(frm);
@@ -75,8 +62,7 @@ namespace ParkingPrj.Tests
             frm.txtCardNo.Text = no;
             Call(frm, "txtCardNo_Validating", new CancelEventArgs());
             frm.txtTagNo.Text = "N" + no;
-            Steps(Press("OK"));
-            Click(frm, "btnSave");
+            Steps(() => Click(frm, "btnSave"), Press("OK"));
             DataRow row = new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows[0];
             Assert.Equal("N" + no, row["TagNo"].ToString());
             Assert.Equal(type, row["CarType"].ToString());
@@ -86,24 +72,23 @@ namespace ParkingPrj.Tests
         [Fact]
         public void ExitFromTheListIsPricedByTheTariff()
         {
-            string no = Unique(), idCard = Card(no);
+            string no = Unique(), idCard = NewCard(no);
             string id = Enter(idCard, "X" + no, CarType("car" + no));
             frmReceiptList list = Open(new frmReceiptList { TypeRecept = "Enter" });
             Select(list, id);
-            Steps(f =>
+            Steps(() => Click(list, "btnRecExit"), f =>
             {
                 frmReceiptEdit exit = (frmReceiptEdit)f;
                 exit.txtExitDate.Text = "1403/05/01";
                 exit.txtExitTime.Text = "12:30";
                 Click(exit, "btnSave");
             }, Press("OK"));
-            Click(list, "btnRecExit");
             DataRow row = new Receipt().SelectRow(id).Rows[0];
             Assert.Equal("12:30", row["ExitTime"].ToString());
             Assert.Equal("11000", row["Price"].ToString()); // 5000 + 2 hours * 3000, 30 minutes past the grace
             Assert.Equal("11000", row["PricePayment"].ToString());
             Assert.Empty(new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows);
-            Assert.Contains("ثبت خروج قبض", LastSecure());
+            Assert.Contains("ثبت خروج قبض", LastSecure("1"));
         }
 
         [Fact]
@@ -113,30 +98,28 @@ namespace ParkingPrj.Tests
             string id = Enter("0", "D" + no, "1"), b = Enter("0", "B" + no, "1"), c = Enter("0", "C" + no, "1");
             frmReceiptList list = Open(new frmReceiptList { TypeRecept = "Enter" });
             Assert.True(Select(list, id));
-            Steps(Press("Yes"));
-            Click(list, "btnDelete");
+            Steps(() => Click(list, "btnDelete"), Press("Yes"));
             Assert.Empty(new Receipt().SelectRow(id).Rows);
             Assert.False(Select(list, id));
             Assert.True(Select(list, b) && Select(list, c));
             Assert.Equal(((DataGridView)list.Controls["dgv"]).Rows.Count.ToString(), list.Controls["lblCount"].Text);
-            Assert.Contains("D" + no, LastSecure());
+            Assert.Contains("D" + no, LastSecure("1"));
         }
 
         [Fact]
         public void EscapeDisablesTheCardAndCancellingGivesItBack()
         {
-            string no = Unique(), idCard = Card(no);
+            string no = Unique(), idCard = NewCard(no);
             string id = Enter(idCard, "E" + no, "1");
             frmReceiptList list = Open(new frmReceiptList());
             Select(list, id);
-            Steps(Press("Yes"));
-            Click(list, "btnEsc");
+            Steps(() => Click(list, "btnEsc"), Press("Yes"));
             Assert.True((bool)new Receipt().SelectRow(id).Rows[0]["ESC"]);
             Assert.False((bool)new Card().SelectRow(idCard).Rows[0]["Valid"]);
+            Assert.Single(new Receipt().tblReceipt_TagEsc("E" + no).Rows);
 
             Select(list, id);
-            Steps(Press("Yes"));
-            Click(list, "btnEsc");
+            Steps(() => Click(list, "btnEsc"), Press("Yes"));
             Assert.False((bool)new Receipt().SelectRow(id).Rows[0]["ESC"]);
             Assert.True((bool)new Card().SelectRow(idCard).Rows[0]["Valid"]);
             Assert.Single(new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows);
@@ -151,13 +134,13 @@ namespace ParkingPrj.Tests
             Click(frm, "btnDelete");
             Assert.Empty(new Receipt().SelectRow(a).Rows);
             Assert.Empty(new Receipt().SelectRow(b).Rows);
-            Assert.StartsWith("حذف كلي قبوض", LastSecure());
+            Assert.StartsWith("1 حذف كلي قبوض", LastSecure("1"));
         }
 
         [Fact]
         public void EditTagChangesThePlateOfTheCardsOpenReceipt()
         {
-            string no = Unique(), idCard = Card(no);
+            string no = Unique(), idCard = NewCard(no);
             string id = Enter(idCard, "P" + no, "1");
             frmEditTag frm = new frmEditTag();
             frm.txtCardNo.Text = no;
@@ -166,16 +149,6 @@ namespace ParkingPrj.Tests
             frm.txtTagNo.Text = "Q" + no;
             Click(frm, "btnSave");
             Assert.Equal("Q" + no, new Receipt().SelectRow(id).Rows[0]["TagNo"].ToString());
-        }
-
-        [Fact]
-        public void GetDetailsReturnsItsText()
-        {
-            frmGetDetails frm = Open(new frmGetDetails { Lentxt = 50 });
-            frm.txtDetails.Text = "سند 1234";
-            Click(frm, "btnOk");
-            Assert.Equal(DialogResult.OK, frm.DialogResult);
-            Assert.Equal("سند 1234", frm.txtDetails.Text);
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using MySqlConnector;
 using System.Windows.Forms;
+using ParkingPrj.DataAccessLayer;
 using Xunit;
 
 namespace ParkingPrj.Tests
@@ -24,7 +25,10 @@ namespace ParkingPrj.Tests
         }
     }
 
-    /// <summary>What the tests share: plain parameterised SQL (@p0, @p1 …) for rows no form adds, and unique values.</summary>
+    /// <summary>
+    /// What the tests share: plain parameterised SQL (@p0, @p1 …) for rows no form adds, unique
+    /// values, and the cards, receipts and security log rows the program's own classes write.
+    /// </summary>
     public static class Db
     {
         public static object Sql(string text, params object[] values)
@@ -38,6 +42,34 @@ namespace ParkingPrj.Tests
             }
         }
 
-        public static string Unique() { return (DateTime.Now.Ticks % 100000000).ToString(); }
+        /// <summary>Eight digits, never a leading zero, so a number reads back as it was typed.</summary>
+        public static string Unique() { return (10000000 + DateTime.Now.Ticks % 90000000).ToString(); }
+
+        /// <summary>A new valid card with the serial "S" + no; its idCard.</summary>
+        public static string NewCard(string no)
+        {
+            new Card().Insert(no, "S" + no, "True", "");
+            return new Card().SelectRowByCardNo(no).Rows[0]["idCard"].ToString();
+        }
+
+        /// <summary>
+        /// A receipt as frmMain.SaveReceipt writes it, entered at enter ("yyyy/mm/dd HH:mm"); an exit
+        /// in the same form closes it at price, "" leaves it open. Its idReceipt.
+        /// </summary>
+        public static string NewReceipt(string tag, string enter = "1403/05/01 10:00", string exit = "", int price = 0, string idCard = "0",
+            string idCarType = "1", string idDriver = "0", string idUser = "1", int pre = 0, bool esc = false)
+        {
+            string[] e = enter.Split(' '), x = (exit == "" ? "13__/__/__ __:__" : exit).Split(' ');
+            Receipt r = new Receipt();
+            Assert.Equal(1, r.Insert("1", idCard, e[0], e[1], idDriver, tag, idCarType, "", "", x[0], x[1], "0", "0", "0", "0", price.ToString(), "", "",
+                "0", idUser, "", esc.ToString(), pre.ToString(), exit == "" ? "0" : (pre - price).ToString(), idUser, exit == "" ? "0" : idUser, "0", "0"));
+            return r.LastId().ToString();
+        }
+
+        /// <summary>The user and text of the last security log row of the module (1 receipts, 2 log-in/out, 3 refused log-ins).</summary>
+        public static string LastSecure(string module)
+        {
+            return Sql("SELECT CONCAT(idUser, ' ', Content) FROM tblSecure WHERE idMadule = @p0 ORDER BY idSecure DESC LIMIT 1", module).ToString();
+        }
     }
 }

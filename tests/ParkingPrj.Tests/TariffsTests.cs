@@ -10,10 +10,8 @@ using static ParkingPrj.Tests.Db;
 namespace ParkingPrj.Tests
 {
     [Collection("db")]
-    public class TariffsTests
+    public class TariffsTests : FormTest
     {
-        static void Click(Form f, string button) { ((Button)f.Controls.Find(button, true)[0]).PerformClick(); }
-
         static DataTable Grid(Form f, string grid = "dgv") { return (DataTable)((DataGridView)f.Controls.Find(grid, true)[0]).DataSource; }
 
         /// <summary>Clicks the form's add button and fills the grid row it adds.</summary>
@@ -22,30 +20,6 @@ namespace ParkingPrj.Tests
             Click(f, button);
             DataRow r = Grid(f, grid).Rows[Grid(f, grid).Rows.Count - 1];
             for (int i = 0; i < values.Length; i += 2) r[(string)values[i]] = values[i + 1];
-        }
-
-        /// <summary>
-        /// Runs act; a dialog of type T it opens is handed once to onDialog, and every MessageBox is
-        /// closed (SendKeys reaches no window here). onDialog runs after the tick, as a tick does not
-        /// come again while its handler runs. Returns the number of boxes closed.
-        /// </summary>
-        static int Answering<T>(Action act, Action<T> onDialog = null) where T : Form
-        {
-            int boxes = 0;
-            bool handled = false;
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (f.GetType().Name == "MessageBoxForm") { f.Close(); boxes++; }
-                    else if (f is T && f.Visible && !handled && onDialog != null) { handled = true; f.BeginInvoke(onDialog, f); }
-                }
-            };
-            t.Start();
-            act();
-            t.Stop();
-            return boxes;
         }
 
         [Fact]
@@ -75,8 +49,9 @@ namespace ParkingPrj.Tests
             frmCarTypeList list = new frmCarTypeList();
             list.Show();
             list.dgv.CurrentCell = list.dgv["CarType", list.dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CarType"].Value.ToString() == name).Index];
-            Answering<frmCarTypeEdit>(() => Click(list, "btnEdit"), edit =>
+            Steps(() => Click(list, "btnEdit"), f =>
             {
+                frmCarTypeEdit edit = (frmCarTypeEdit)f;
                 Assert.Equal("18:30", edit.txtTaSat1.Text);
                 edit.txtHourStay1.Text = "3500";
                 Click(edit, "btnRemoveDay"); // the first range is the current row
@@ -116,13 +91,13 @@ namespace ParkingPrj.Tests
             string tag = ("12ب" + Unique()).PadRight(13, '0').Substring(0, 13);
             frmStopTagList list = new frmStopTagList();
             list.Show();
-            int boxes = Answering<frmStopTagEdit>(() => Click(list, "btnNew"), edit =>
+            Steps(() => Click(list, "btnNew"), f =>
             {
+                frmStopTagEdit edit = (frmStopTagEdit)f;
                 edit.txtTagNo.Text = tag;
                 edit.txtReason.Text = "سرقت";
                 Click(edit, "btnSave");
-            });
-            Assert.Equal(1, boxes);
+            }, Press("OK"));
             Assert.Equal("سرقت", new StopTag().Found(tag).Rows.Cast<DataRow>().Single()["reason"].ToString());
             Assert.Single(Grid(list).Select("TagNo = '" + tag + "'"));
             list.Close();
@@ -161,12 +136,11 @@ namespace ParkingPrj.Tests
             string name = "cashier" + Unique();
             new User().Insert(name, "کاربر", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "True");
             string id = new User().SelectAll().Select("UserName = '" + name + "'")[0]["idUser"].ToString();
-            new Receipt().Insert("1", "0", "1403/05/01", "10:00", "1", "11ب22233", "1", "", "", "13__/__/__", "__:__",
-                "0", "0", "0", "0", "0", "", "", "0", id, "", "False", "0", "0", id, "0", "0", "0");
+            NewReceipt("11ب22233", idDriver: "1", idUser: id);
             frmUserList fm = new frmUserList();
             fm.Show();
             fm.dgv.CurrentCell = fm.dgv["UserName", Grid(fm).Rows.IndexOf(Grid(fm).Select("idUser = " + id)[0])];
-            Assert.Equal(1, Answering<Form>(() => Click(fm, "btnDelete")));
+            Steps(() => Click(fm, "btnDelete"), Press("OK"));
             Click(fm, "btnSave");
             fm.Close();
             Assert.Single(new User().SelectRow(id).Rows);
@@ -190,9 +164,9 @@ namespace ParkingPrj.Tests
             DataRow before = new Setting().SelectAll().Rows[0];
             string name = "park" + Unique();
             frmSetting fm = new frmSetting();
-            Answering<Form>(fm.Show); // no logo at ArmPath: Load says so in a box
+            Steps(fm.Show, Press("OK")); // no logo at ArmPath: Load says so in a box
             fm.txtParkingName.Text = name;
-            Assert.Equal(2, Answering<Form>(() => Click(fm, "btnSave")));
+            Steps(() => Click(fm, "btnSave"), Press("OK"), Press("OK"));
             DataRow after = new Setting().SelectAll().Rows[0];
             Assert.Equal(name, after["ParkingName"].ToString());
             string diff = "";

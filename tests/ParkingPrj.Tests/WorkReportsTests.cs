@@ -21,14 +21,6 @@ namespace ParkingPrj.Tests
             Sql("DELETE FROM tblReceipt WHERE EnterDate LIKE '1390/%'; DELETE FROM tblPayDriver WHERE PayDate LIKE '1390/%'");
         }
 
-        /// <summary>A receipt as frmMain saves it; exit "" leaves it open.</summary>
-        static void Receipt(string tag, string enter, string exit, string price, string pre, string user, string idDriver = "0", string esc = "False")
-        {
-            Assert.Equal(1, new Receipt().Insert("1", "0", enter, "10:00", idDriver, tag, "1", "", "", exit == "" ? "13__/__/__" : exit,
-                exit == "" ? "__:__" : "11:00", "0", "0", "0", "0", price, "", "", "0", user, "", esc, pre,
-                exit == "" ? "0" : (Convert.ToInt32(pre) - Convert.ToInt32(price)).ToString(), user, exit == "" ? "0" : user, "0", "0"));
-        }
-
         static string User(out string name)
         {
             name = "wr" + Unique();
@@ -43,12 +35,12 @@ namespace ParkingPrj.Tests
         {
             string name;
             string u = User(out name);
-            Receipt("R0", "1390/01/30", "1390/02/01", "500", "0", u);
-            Receipt("R1", "1390/02/01", "1390/02/02", "3000", "5000", u);
-            Receipt("R2", "1390/02/02", "", "0", "4000", u);
-            Receipt("R3", "1390/02/02", "1390/02/02", "7000", "0", u);
-            Receipt("R4", "1390/02/05", "1390/02/05", "1000", "0", u);
-            Receipt("R5", "1390/02/01", "", "0", "0", u, "0", "True");
+            NewReceipt("R0", "1390/01/30 10:00", "1390/02/01 11:00", 500, idUser: u);
+            NewReceipt("R1", "1390/02/01 10:00", "1390/02/02 11:00", 3000, idUser: u, pre: 5000);
+            NewReceipt("R2", "1390/02/02 10:00", "", 0, idUser: u, pre: 4000);
+            NewReceipt("R3", "1390/02/02 10:00", "1390/02/02 11:00", 7000, idUser: u);
+            NewReceipt("R4", "1390/02/05 10:00", "1390/02/05 11:00", 1000, idUser: u);
+            NewReceipt("R5", "1390/02/01 10:00", "", 0, idUser: u, esc: true);
             return name;
         }
 
@@ -147,10 +139,10 @@ namespace ParkingPrj.Tests
         {
             string name = "wd" + Unique();
             string d1 = Driver(name), d2 = Driver(name + "b");
-            Receipt("M1", "1390/03/01", "1390/03/01", "2000", "0", "1", d1);
-            Receipt("M2", "1390/03/02", "", "3000", "0", "1", d1);
-            Receipt("M3", "1390/03/10", "1390/03/10", "9999", "0", "1", d1);
-            Receipt("M4", "1390/03/01", "1390/03/01", "1000", "0", "1", d2);
+            NewReceipt("M1", "1390/03/01 10:00", "1390/03/01 11:00", 2000, idDriver: d1);
+            NewReceipt("M2", "1390/03/02 10:00", "", 3000, idDriver: d1);
+            NewReceipt("M3", "1390/03/10 10:00", "1390/03/10 11:00", 9999, idDriver: d1);
+            NewReceipt("M4", "1390/03/01 10:00", "1390/03/01 11:00", 1000, idDriver: d2);
             new PayDriver().Insert(d1, "10000", "1390/03/01", "1390/03/30", "1390/03/01", "", "1");
             new PayDriver().Insert(d1, "7777", "1390/04/01", "1390/04/30", "1390/04/01", "", "1");
             new Trans().Insert(d1, "1390/03/02", "4000", "", "1");
@@ -202,8 +194,8 @@ namespace ParkingPrj.Tests
         {
             string name = "wo" + Unique();
             string idOrgan = Sql("INSERT INTO tblOrgan (NameOrgan, Offer) VALUES (@p0, 10); SELECT LAST_INSERT_ID()", name).ToString();
-            Receipt("O1", "1390/05/01", "1390/05/01", "10000", "0", "1");
-            Receipt("O2", "1390/05/20", "1390/05/20", "10000", "0", "1");
+            NewReceipt("O1", "1390/05/01 10:00", "1390/05/01 11:00", 10000);
+            NewReceipt("O2", "1390/05/20 10:00", "1390/05/20 11:00", 10000);
             foreach (DataRow r in new Receipt().SelectAll("Exit").Select("TagNo IN ('O1', 'O2') AND EnterDate LIKE '1390/%'"))
                 new Organ().UpdateOrgan(r["idReceipt"].ToString(), "", idOrgan, "9000");
             frmReportOrgan frm = new frmReportOrgan();
