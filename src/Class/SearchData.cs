@@ -35,10 +35,10 @@ namespace ParkingPrj.Class
                 dt.DefaultView.RowFilter = "";
                 return;
             }
-            // Text columns match by substring; other types compare for equality, so the text must
-            // be a valid literal of that type.
+            // Text columns match by substring, with a quote doubled inside the literal; other types
+            // compare for equality, so the text must be a valid literal of that type.
             if (ItemSearchType[i].Contains("String"))
-                dt.DefaultView.RowFilter = ItemSearch[i] + " like '%" + TextSearch + "%'";
+                dt.DefaultView.RowFilter = ItemSearch[i] + " like '%" + TextSearch.Replace("'", "''") + "%'";
             else
                 dt.DefaultView.RowFilter = ItemSearch[i] + " = " + TextSearch;
         }
@@ -51,14 +51,14 @@ namespace ParkingPrj.Class
                 return;
             }
             String strSearch = "";
-            for (int i = 0; i < ListOfItems.Length - 1 && ListOfItems[i] != null; i++)
+            for (int i = 0; i < ListOfItems.Length && ListOfItems[i] != null; i++)
             {
                 if (dt.Columns[ListOfItems[i]].DataType.Name.Contains("tring"))
                 {
                     if (i == 0)
-                        strSearch = ListOfItems[i] + " like '%" + TextSearch + "%'";
+                        strSearch = ListOfItems[i] + " like '%" + TextSearch.Replace("'", "''") + "%'";
                     else
-                        strSearch = ListOfItems[i] + " like '%" + TextSearch + "%' or " + strSearch ;
+                        strSearch = ListOfItems[i] + " like '%" + TextSearch.Replace("'", "''") + "%' or " + strSearch ;
                  }
                 if (dt.Columns[ListOfItems[i]].DataType.Name.Contains("int") || dt.Columns[ListOfItems[i]].DataType.Name.Contains("Int")
                     || dt.Columns[ListOfItems[i]].DataType.Name.Contains("ouble"))

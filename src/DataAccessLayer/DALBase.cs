@@ -129,7 +129,8 @@ namespace ParkingPrj.DataAccessLayer
 
         /// <summary>
         /// The connection is not disposed here. CommandBehavior.CloseConnection closes it when the
-        /// caller closes or disposes the reader, so the caller must always do so.
+        /// caller closes or disposes the reader, so the caller must always do so. If ExecuteReader
+        /// throws, no reader exists and the connection is closed here.
         /// </summary>
         protected SqlDataReader ExecuteReader(CommandType commandType, string commandText, params SqlParameter[] commandParameters)
         {
@@ -146,7 +147,15 @@ namespace ParkingPrj.DataAccessLayer
 
                 connection.Open();
 
-                return  command.ExecuteReader(CommandBehavior.CloseConnection);
+                try
+                {
+                    return  command.ExecuteReader(CommandBehavior.CloseConnection);
+                }
+                catch
+                {
+                    connection.Close();
+                    throw;
+                }
         }
 
         /// <summary>

@@ -262,6 +262,7 @@ namespace ParkingPrj.Reports
         private void frmReportOrgan_Load(object sender, EventArgs e)
         {
             dtOrgan = refOrgan.SelectAll();
+            idOrganList = new int[dtOrgan.Rows.Count + 1];
             int i = 0;
             for (; i < dtOrgan.Rows.Count; i++)
             {
@@ -417,7 +418,11 @@ namespace ParkingPrj.Reports
             }
             catch
             {
+                MessageBox.Show("چاپ گزارش انجام نشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            printForm.Dispose();
+            reportDocument.Dispose();
+            report.Dispose();
         }
 
         private void btnClose_Click(object sender, EventArgs e)

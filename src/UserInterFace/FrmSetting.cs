@@ -1901,11 +1901,10 @@ namespace ParkingPrj.UserInterFace
         {
             string fileName = "";
             this.openFilePic.Filter = "Image Files(*.jpg)|*.jpg|Bitmap Files(*.bmp)|*.bmp|All Files(*.*)|*.*";
-            this.openFilePic.ShowDialog();
+            if (this.openFilePic.ShowDialog() != DialogResult.OK) return;
             fileName = this.openFilePic.FileName.ToString();
             // The extension test is a substring check on the whole path in upper case, so a name
-            // like "a.jpg.txt" passes. When the dialog is cancelled, FileName keeps its earlier
-            // value, which at first is "openFileDialog1", so the error message is shown.
+            // like "a.jpg.txt" passes.
             if (!fileName.ToUpper().Contains(".JPG") && !fileName.ToUpper().Contains(".BMP"))
             {
                 MessageBox.Show("فايل انتخابي مورد نظر شما معتبر نيست", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -1913,9 +1912,15 @@ namespace ParkingPrj.UserInterFace
             else
             {
                 this.txtArmPath.Text = fileName;
-                // PictureBox.Load throws if the file cannot be read as an image, and nothing here
-                // catches that.
-                this.pbxPic.Load(fileName);
+                // A file that cannot be read as an image gets the same message.
+                try
+                {
+                    this.pbxPic.Load(fileName);
+                }
+                catch
+                {
+                    MessageBox.Show("فايل انتخابي مورد نظر شما معتبر نيست", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
             }
         }
 
@@ -1958,9 +1963,9 @@ namespace ParkingPrj.UserInterFace
             else
             {
                 // Camera items are "Cam1".."Cam4", so the fourth character is the digit; "Cam3"
-                // gives "3". An empty selection throws here, because Substring(3, 1) needs at
-                // least four characters.
-                str4 = Convert.ToInt32(this.cmbCamNo.Text.Substring(3, 1)).ToString();
+                // gives "3". A stored number that is no item leaves no camera selected, and is
+                // kept as stored.
+                str4 = this.cmbCamNo.Text == "" ? this.dtSetting.Rows[0]["CamNo"].ToString() : Convert.ToInt32(this.cmbCamNo.Text.Substring(3, 1)).ToString();
             }
             // The argument order must match the parameter order of Setting.Update exactly. All the
             // values are strings, so two swapped arguments still compile and only store data in
@@ -1984,9 +1989,11 @@ namespace ParkingPrj.UserInterFace
                     path = Application.StartupPath.ToString() + @"\Card.txt";
                     str7 = Application.StartupPath.ToString() + @"\Reader\R2\Port.txt";
                     str8 = Application.StartupPath.ToString() + @"\Reader\R3\Port.txt";
-                    // File.Delete does nothing when the file is missing, but it throws if the
-                    // Reader\R2 or Reader\R3 folder does not exist. Deleting first means the
-                    // appends below build a fresh two-line file instead of adding to old content.
+                    // The Reader\R2 and Reader\R3 folders are made when missing, since File.Delete
+                    // throws for a missing folder. Deleting first means the appends below build a
+                    // fresh two-line file instead of adding to old content.
+                    Directory.CreateDirectory(Application.StartupPath.ToString() + @"\Reader\R2");
+                    Directory.CreateDirectory(Application.StartupPath.ToString() + @"\Reader\R3");
                     File.Delete(str7);
                     File.Delete(str8);
                     // Each port file holds the port name, such as "Com2", on its first line and
@@ -2045,9 +2052,9 @@ namespace ParkingPrj.UserInterFace
         private void chkFileCam_CheckedChanged(object sender, EventArgs e)
         {
             // A checked chkFileCam means the camera IPs come from a file inside the program, so
-            // the typed addresses are disabled.
-            this.txtIpAddress.Enabled = !this.chkFileCam.Checked;
-            this.txtIpAddressOut.Enabled = !this.chkFileCam.Checked;
+            // the typed addresses are disabled; unchecked, they follow the IP camera's matching.
+            this.txtIpAddress.Enabled = !this.chkFileCam.Checked && this.cmbCamNo.Text.Contains("p") && this.cmbMatching.SelectedIndex > 0;
+            this.txtIpAddressOut.Enabled = !this.chkFileCam.Checked && this.cmbCamNo.Text.Contains("p") && this.cmbMatching.SelectedIndex == 2;
         }
 
         private void chkFullScreenView_CheckedChanged(object sender, EventArgs e)
@@ -2113,7 +2120,7 @@ namespace ParkingPrj.UserInterFace
 
         private void cmbAutoTagType_EnabledChanged(object sender, EventArgs e)
         {
-            if (this.cmbAutoTagType.Text.Contains("زمان"))
+            if (this.cmbAutoTagType.Enabled && this.cmbAutoTagType.Text.Contains("زمان"))
             {
                 this.cmbAutoTagTime.Enabled = true;
             }
@@ -2283,12 +2290,14 @@ namespace ParkingPrj.UserInterFace
             this.txtIpBarrExit.Text = this.dtSetting.Rows[0]["ipBarrExit"].ToString();
             this.cmbQuality.Text = this.dtSetting.Rows[0]["Quality"].ToString();
             this.chkFileCam.Checked = (bool) this.dtSetting.Rows[0]["FileCam"];
-            // Setting Text on a DropDownList combo box selects only an exact item match. A stored
-            // value that differs, for example in its letters, is mapped back to an item by the key
-            // fragments checked below.
+            // Setting Text on a DropDownList combo box selects only an exact item match, and
+            // otherwise keeps the old item without throwing. A stored value that differs, for
+            // example in its letters, is mapped back to an item by the key fragments checked below.
             try
             {
                 this.cmbCensitiveRead.Text = this.dtSetting.Rows[0]["CensitiveRead"].ToString();
+                if (this.cmbCensitiveRead.Text != this.dtSetting.Rows[0]["CensitiveRead"].ToString())
+                    throw new ArgumentException();
             }
             catch
             {

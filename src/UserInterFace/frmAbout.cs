@@ -41,10 +41,9 @@ namespace ParkingPrj.UserInterFace
             try
             {
                 openFile.Filter = "BackUp Files(*.bak)|*.bak";
-                openFile.ShowDialog();
+                if (openFile.ShowDialog() != DialogResult.OK) return;
                 Path = openFile.FileName.ToString();
                 
-                // An empty name from a cancelled dialog fails this check and returns.
                 if (!Path.ToUpper().Contains(".BAK"))
                 {
                     MessageBox.Show("فايل انتخابي مورد نظر شما معتبر نيست", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -99,7 +99,7 @@ namespace ParkingPrj.UserInterFace
             // table.
             dtCarTypeList.DefaultView.RowFilter = FilterItem;
             dtCarTypeList.DefaultView.Sort = SortItem;
-            if (dtCarTypeList.Rows.Count != 0)
+            if (CurrentItem < dgv.Rows.Count)
             {
                 // CurrentItem is a position in the grid, not a key, so after a reload the same
                 // index may select a different vehicle type.
@@ -160,7 +160,7 @@ namespace ParkingPrj.UserInterFace
                 dtCarTypeList.DefaultView.RowFilter = FilterItem;
                 dtCarTypeList.DefaultView.Sort = SortItem;
 
-                if (dtCarTypeList.Rows.Count != 0)
+                if (CurrentItem < dgv.Rows.Count)
                 {
                     dgv.CurrentCell = dgv["CarType", CurrentItem];
                 }

@@ -36,14 +36,21 @@ namespace ParkingPrj.UserInterFace
         {
             string bm = "";
             openFilePic.Filter = "Image Files(*.jpg)|*.jpg|Bitmap Files(*.bmp)|*.bmp|All Files(*.*)|*.*";
-            openFilePic.ShowDialog();
+            if (openFilePic.ShowDialog() != DialogResult.OK) return;
             bm = openFilePic.FileName.ToString();
             // Only the extension text is checked. Choosing "All Files" with another type shows the
-            // error instead of loading the image.
+            // error instead of loading the image, and so does a file that is no image.
             if (bm.ToUpper().Contains(".JPG") || bm.ToUpper().Contains(".BMP"))
             {
-                pcbPicture.Load(bm);
-                txtPathPicOwner.Text = bm;
+                try
+                {
+                    pcbPicture.Load(bm);
+                    txtPathPicOwner.Text = bm;
+                }
+                catch
+                {
+                    MessageBox.Show("فايل انتخابي مورد نظر شما معتبر نيست", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             else
             {
@@ -53,12 +60,20 @@ namespace ParkingPrj.UserInterFace
         }
 
         /// <summary>
-        /// The picture is loaded from any non-empty path, including one set by code.
+        /// The picture is loaded from any non-empty path, including one set by code. A path that
+        /// does not load (a moved or deleted file, a path partly typed) shows no picture.
         /// </summary>
         private void txtPathPicOwner_TextChanged(object sender, EventArgs e)
         {
-            if (txtPathPicOwner.Text != "")
-                pcbPicture.Load(txtPathPicOwner.Text);
+            try
+            {
+                if (txtPathPicOwner.Text != "")
+                    pcbPicture.Load(txtPathPicOwner.Text);
+            }
+            catch
+            {
+                pcbPicture.Image = null;
+            }
         }
         #endregion
 
@@ -96,7 +111,7 @@ namespace ParkingPrj.UserInterFace
                         }
                         DataTable dtDriver = new DataTable();
                         DataAccessLayer.Driver refDriver = new DataAccessLayer.Driver();
-                        dtDriver = refDriver.SelectRowByIdCard(idCard);
+                        dtDriver = refDriver.SelectRowByIdCard(dtCard.Rows[0]["idCard"].ToString());
                         if (dtDriver.Rows.Count > 0)
                         {
                             be = be + "كارت مورد نظر براي راننده به كد " + dtDriver.Rows[0]["DriverCode"].ToString() + " بنام " + dtDriver.Rows[0]["DriverName"].ToString() + " ثبت شده است\n";

@@ -46,11 +46,10 @@ namespace ParkingPrj.UserInterFace
             dtFreeCard.DefaultView.RowFilter = FilterItem;
             dtFreeCard.DefaultView.Sort = SortItem;
 
-            if (dtFreeCard.Rows.Count != 0)
+            if (CurrentItem < dgv.Rows.Count)
             {
                 // CurrentItem is a row position, not a key: after sorting or filtering the same
-                // index may select a different card, and if rows were removed meanwhile the index
-                // can fall outside the grid.
+                // index may select a different card.
                 dgv.CurrentCell = dgv["CardNo", CurrentItem];
             }
 
@@ -104,9 +103,8 @@ namespace ParkingPrj.UserInterFace
             f.txtOwnerMobile.Text = dgv["OwnetMobile", dgv.CurrentRow.Index].Value.ToString();
             f.txtPathPicOwner.Text = dgv["PathPicOwner", dgv.CurrentRow.Index].Value.ToString();
             f.txtToValidDate.Text = dgv["ToValidDate", dgv.CurrentRow.Index].Value.ToString();
-            // Convert.ToBoolean on DBNull returns false, so a card with no stored state opens
-            // unchecked.
-            f.chkValidateState.Checked = Convert.ToBoolean(dgv["ValidateState", dgv.CurrentRow.Index].Value);
+            // A card with no stored state (DBNull) opens unchecked.
+            f.chkValidateState.Checked = dgv["ValidateState", dgv.CurrentRow.Index].Value as bool? == true;
             f.idCard = dgv["idCard", dgv.CurrentRow.Index].Value.ToString();
 
             SortItem = dtFreeCard.DefaultView.Sort.ToString();
@@ -116,7 +114,7 @@ namespace ParkingPrj.UserInterFace
             LoadData();
             dtFreeCard.DefaultView.RowFilter = FilterItem;
             dtFreeCard.DefaultView.Sort = SortItem;
-            if (dtFreeCard.Rows.Count != 0)
+            if (CurrentItem < dgv.Rows.Count)
             {
                 dgv.CurrentCell = dgv["CardNo", CurrentItem];
             }
@@ -182,7 +180,7 @@ namespace ParkingPrj.UserInterFace
 
             f.Tag = "New";
             // Saving and restoring the view are wrapped in empty catches, so an empty grid or a
-            // stale index is ignored here rather than raising as it would in btnNew_Click.
+            // stale index is ignored here.
             try
             {
                 SortItem = dtFreeCard.DefaultView.Sort.ToString();

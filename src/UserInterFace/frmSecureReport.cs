@@ -32,6 +32,7 @@ namespace ParkingPrj.UserInterFace
             // ShowDialog blocks this menu until the report closes, so only one report is open at a
             // time.
             formSecure.ShowDialog();
+            formSecure.Dispose();
         }
 
         private void btnEnterExit_Click(object sender, EventArgs e)
@@ -40,6 +41,7 @@ namespace ParkingPrj.UserInterFace
             formSecure.idMadule = "2";
             formSecure.Text = "گزارش امنیتی ورود و خروج کاربران";
             formSecure.ShowDialog();
+            formSecure.Dispose();
         }
 
         private void btnValidateUsers_Click(object sender, EventArgs e)
@@ -48,6 +50,7 @@ namespace ParkingPrj.UserInterFace
             formSecure.idMadule = "3";
             formSecure.Text = "گزارش امنیتی ورود و خروجهای نامعتبر کاربران";
             formSecure.ShowDialog();
+            formSecure.Dispose();
         }
 
         private void button3_Click(object sender, EventArgs e)

@@ -131,6 +131,7 @@ namespace ParkingPrj.Tests
             f.txtFromValidDate.Text = "1403/01/01";
             f.txtToValidDate.Text = "1403/12/29";
             f.chkValidateState.Checked = true;
+            f.txtPathPicOwner.Text = "/var/tmp/" + no + ".jpg"; // no picture there: none is shown
             Steps(() => Click(f, "btnSave"), Press("OK"));
             DataTable dt = new FreeCard().SelectRowByIdCard(new Card().SelectRowByCardNo(no).Rows[0]["idCard"].ToString());
             Assert.True((bool)dt.Rows[0]["ValidateState"]);
@@ -140,6 +141,8 @@ namespace ParkingPrj.Tests
             frmFreeCardList l = new frmFreeCardList();
             l.Show();
             Assert.Contains(l.dgv.Rows.Cast<DataGridViewRow>(), r => r.Cells["CardNo"].Value.ToString() == no);
+            l.dgv.CurrentCell = l.dgv["CardNo", l.dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CardNo"].Value.ToString() == no).Index];
+            Steps(() => Click(l, "btnEdit"), x => { Assert.True(((frmFreeCardEdit)x).chkValidateState.Checked); x.Close(); });
             l.Close();
         }
 

@@ -57,6 +57,23 @@ namespace ParkingPrj.Tests
                 Click(edit, "btnRemoveDay"); // the first range is the current row
                 Click(edit, "btnSave");
             });
+
+            // every tariff deleted, then one added: the row selected before lies past the one left
+            Sql("CREATE TABLE keepCarType AS SELECT * FROM tblCarType");
+            try
+            {
+                int n = list.dgv.Rows.Count;
+                Steps(() => { for (int i = 0; i < n; i++) Click(list, "btnDelete"); }, Enumerable.Repeat(Press("Yes"), n).ToArray());
+                Steps(() => Click(list, "btnNew"), f =>
+                {
+                    frmCarTypeEdit add = (frmCarTypeEdit)f;
+                    add.txtCarType.Text = name + "b";
+                    add.cmbTariffType.Text = (string)add.cmbTariffType.Items[0];
+                    Click(add, "btnSave");
+                });
+                Assert.Equal(name + "b", list.dgv.Rows.Cast<DataGridViewRow>().Single().Cells["CarType"].Value.ToString());
+            }
+            finally { Sql("DELETE FROM tblCarType; INSERT INTO tblCarType SELECT * FROM keepCarType; DROP TABLE keepCarType"); }
             list.Close();
             Assert.Equal(3500, Convert.ToInt32(new CarType().SelectRow(id).Rows[0]["HourStay1"]));
             Assert.Equal("8", new TariffDay().SelectRowsByIdCarType(id).Rows.Cast<DataRow>().Single()["FromDay"].ToString());
@@ -161,6 +178,8 @@ namespace ParkingPrj.Tests
         [Fact]
         public void SettingChangedInFrmSettingIsReadBackWhole()
         {
+            string cam = new Setting().SelectAll().Rows[0]["CamNo"].ToString();
+            Sql("UPDATE tblSetting SET CamNo = ''"); // no camera item: none selected, kept on save
             DataRow before = new Setting().SelectAll().Rows[0];
             string name = "park" + Unique();
             frmSetting fm = new frmSetting();
@@ -173,6 +192,7 @@ namespace ParkingPrj.Tests
             foreach (DataColumn c in before.Table.Columns)
                 if (c.ColumnName != "ParkingName" && c.ColumnName != "PathCaptureCard" && before[c.ColumnName].ToString() != after[c.ColumnName].ToString())
                     diff += c.ColumnName + ": " + before[c.ColumnName] + " -> " + after[c.ColumnName] + "; ";
+            Sql("UPDATE tblSetting SET CamNo = @p0", cam);
             Assert.Equal("", diff);
         }
     }
