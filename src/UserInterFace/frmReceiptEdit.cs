@@ -1197,6 +1197,8 @@ namespace ParkingPrj.UserInterFace
         bool HasError()
         {
             string st="";
+            // F2-F4 save without leaving the driver code box, so the code is looked up here too.
+            FindeCodeDriver();
             if (idDriver == ""||idDriver=="0"||idDriver==null ) st += "راننده ثبت نشده است\n";
             if (txtTagNo.Text.Length < 5) st += "شماره پلاك نا معتبر است\n";
             if (idCarType == null) st += "نوع وسيله نا مشخص است\n";

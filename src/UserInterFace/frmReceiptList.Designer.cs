@@ -585,7 +585,7 @@ namespace ParkingPrj.UserInterFace
 			dtReceipt.DefaultView.RowFilter = FilterItem;
 			lblCount.Text = dtReceipt.DefaultView.Count.ToString();
 			dtReceipt.DefaultView.Sort = SortItem;
-			if(dtReceipt.DefaultView.Count != 0)
+			if(dtReceipt.DefaultView.Count > CurrentItem)
 			{
 				dgv.CurrentCell = dgv["SerialReceipt",CurrentItem];
 			}
@@ -669,7 +669,7 @@ namespace ParkingPrj.UserInterFace
 			dtReceipt.DefaultView.RowFilter = FilterItem;
 			lblCount.Text = dtReceipt.DefaultView.Count.ToString();
 			dtReceipt.DefaultView.Sort = SortItem;
-			if(dtReceipt.Rows.Count != 0)
+			if(dtReceipt.DefaultView.Count > CurrentItem)
 			{
 				dgv.CurrentCell = dgv["SerialReceipt",CurrentItem];
 			}
@@ -953,12 +953,12 @@ namespace ParkingPrj.UserInterFace
 			}
 			if(e.KeyData == Keys.Up)
 			{
-				if(dgv.CurrentRow.Index > 0)
+				if(dgv.CurrentRow != null && dgv.CurrentRow.Index > 0)
 					dgv.CurrentCell = dgv["SerialReceipt",dgv.CurrentRow.Index -1];
 			}
 			if(e.KeyData == Keys.Down)
 			{	
-				if(dgv.CurrentRow.Index < dgv.Rows.Count -1)
+				if(dgv.CurrentRow != null && dgv.CurrentRow.Index < dgv.Rows.Count -1)
 					dgv.CurrentCell = dgv["SerialReceipt",dgv.CurrentRow.Index+1];
 			}
 		}

@@ -67,6 +67,18 @@ namespace ParkingPrj.Tests
             Assert.Equal("N" + no, row["TagNo"].ToString());
             Assert.Equal(type, row["CarType"].ToString());
             Assert.Equal("1", row["SerialReceipt"].ToString());
+
+            // A driver code typed and saved by F2 is looked up first: an unknown one is refused, a credit driver's is saved.
+            string code = "9" + no.Substring(1), idDriver = Sql("INSERT INTO tblDriver (DriverCode, DriverName, TypeSharing) VALUES (@p0, 'd', 'اعتبار'); SELECT LAST_INSERT_ID()", code).ToString();
+            Sql("INSERT INTO tblTrans (idDriver, TransDate, Price) VALUES (@p0, '1403/01/01', 100000)", idDriver);
+            frm = new frmReceiptEdit { Tag = "New", Operation = "New", idUser = "1" };
+            Open(frm);
+            frm.txtTagNo.Text = "T" + no;
+            frm.txtDriverCode.Text = "8" + no.Substring(1);
+            Steps(() => Call(frm, "frmReceiptEdit_KeyDown", new KeyEventArgs(Keys.F2)), Press("OK"), Press("OK"), Press("OK"));
+            frm.txtDriverCode.Text = code;
+            Steps(() => Call(frm, "frmReceiptEdit_KeyDown", new KeyEventArgs(Keys.F2)), Press("OK"));
+            Assert.Equal(idDriver, Sql("SELECT idDriver FROM tblReceipt WHERE TagNo = @p0", "T" + no).ToString());
         }
 
         [Fact]
@@ -104,6 +116,23 @@ namespace ParkingPrj.Tests
             Assert.True(Select(list, b) && Select(list, c));
             Assert.Equal(((DataGridView)list.Controls["dgv"]).Rows.Count.ToString(), list.Controls["lblCount"].Text);
             Assert.Contains("D" + no, LastSecure("1"));
+
+            // Under a search: an edit taking the last row out of it, Up and Down with no row, a new receipt coming into it.
+            string x = Enter("0", "X" + no, CarType("car" + no));
+            list = Open(new frmReceiptList { TypeRecept = "Enter" });
+            TextBox search = Field<TextBox>(list, "txtSearch");
+            list.cmbSearch.Text = "همه";
+            search.Text = no;
+            Call(list, "txtSearch_KeyDown", new KeyEventArgs(Keys.Return));
+            Assert.True(Select(list, x));
+            Steps(() => Click(list, "btnEdit"), f => { ((frmReceiptEdit)f).txtTagNo.Text = "Z0000"; Click(f, "btnSave"); }, Press("OK"));
+            Assert.Equal("2", list.Controls["lblCount"].Text);
+            search.Text = "Q" + no;
+            Call(list, "txtSearch_KeyDown", new KeyEventArgs(Keys.Return));
+            Call(list, "txtSearch_KeyDown", new KeyEventArgs(Keys.Up));
+            Call(list, "txtSearch_KeyDown", new KeyEventArgs(Keys.Down));
+            Steps(() => Click(list, "btnNew"), f => { ((frmReceiptEdit)f).txtTagNo.Text = "Q" + no; Click(f, "btnSave"); }, Press("OK"));
+            Assert.Equal("1", list.Controls["lblCount"].Text);
         }
 
         [Fact]
