@@ -1733,8 +1733,10 @@ namespace ParkingPrj.UserInterFace
             {
                 frm.ShowDialog();
             }
-            catch
-            { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            rd.Close();
+            prt.Close();
         }
 
         private void frmReceiptEdit_KeyDown(object sender, KeyEventArgs e)

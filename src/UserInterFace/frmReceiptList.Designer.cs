@@ -892,6 +892,7 @@ namespace ParkingPrj.UserInterFace
 				btnRecExit.Text = "انصراف از خروج=F6";
 				btnRecExit.BackColor = System.Drawing.Color.Yellow;
 			}
+			btnEsc.Enabled = true;
 			if((bool)dgv["ESC",dgv.CurrentRow.Index].Value)
 			{
 				btnEsc.Text = "انصراف از ثبت فرار= F8";
@@ -1261,7 +1262,10 @@ namespace ParkingPrj.UserInterFace
 			{
 				frmP.ShowDialog();	
 			}
-			catch{}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message,"خطا",MessageBoxButtons.OK,MessageBoxIcon.Error);
+			}
 		}
 
 		private void btnViewEnterPic_Click(object sender, System.EventArgs e)
@@ -1285,6 +1289,9 @@ namespace ParkingPrj.UserInterFace
 					MessageBoxButtons.OK,MessageBoxIcon.Stop);
 			}
 			frm.ShowDialog();
+			if(frm.pcbFrame.Image != null)
+				frm.pcbFrame.Image.Dispose();
+			frm.Dispose();
 		}
 
 		private void dgv_DoubleClick(object sender, System.EventArgs e)
