@@ -585,7 +585,7 @@ namespace ParkingPrj.UserInterFace
 			dtReceipt.DefaultView.RowFilter = FilterItem;
 			lblCount.Text = dtReceipt.DefaultView.Count.ToString();
 			dtReceipt.DefaultView.Sort = SortItem;
-			if(dtReceipt.DefaultView.Count != 0)
+			if(dtReceipt.DefaultView.Count > CurrentItem)
 			{
 				dgv.CurrentCell = dgv["SerialReceipt",CurrentItem];
 			}
@@ -669,7 +669,7 @@ namespace ParkingPrj.UserInterFace
 			dtReceipt.DefaultView.RowFilter = FilterItem;
 			lblCount.Text = dtReceipt.DefaultView.Count.ToString();
 			dtReceipt.DefaultView.Sort = SortItem;
-			if(dtReceipt.Rows.Count != 0)
+			if(dtReceipt.DefaultView.Count > CurrentItem)
 			{
 				dgv.CurrentCell = dgv["SerialReceipt",CurrentItem];
 			}
@@ -892,6 +892,7 @@ namespace ParkingPrj.UserInterFace
 				btnRecExit.Text = "انصراف از خروج=F6";
 				btnRecExit.BackColor = System.Drawing.Color.Yellow;
 			}
+			btnEsc.Enabled = true;
 			if((bool)dgv["ESC",dgv.CurrentRow.Index].Value)
 			{
 				btnEsc.Text = "انصراف از ثبت فرار= F8";
@@ -953,12 +954,12 @@ namespace ParkingPrj.UserInterFace
 			}
 			if(e.KeyData == Keys.Up)
 			{
-				if(dgv.CurrentRow.Index > 0)
+				if(dgv.CurrentRow != null && dgv.CurrentRow.Index > 0)
 					dgv.CurrentCell = dgv["SerialReceipt",dgv.CurrentRow.Index -1];
 			}
 			if(e.KeyData == Keys.Down)
 			{	
-				if(dgv.CurrentRow.Index < dgv.Rows.Count -1)
+				if(dgv.CurrentRow != null && dgv.CurrentRow.Index < dgv.Rows.Count -1)
 					dgv.CurrentCell = dgv["SerialReceipt",dgv.CurrentRow.Index+1];
 			}
 		}
@@ -1261,7 +1262,10 @@ namespace ParkingPrj.UserInterFace
 			{
 				frmP.ShowDialog();	
 			}
-			catch{}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message,"خطا",MessageBoxButtons.OK,MessageBoxIcon.Error);
+			}
 		}
 
 		private void btnViewEnterPic_Click(object sender, System.EventArgs e)
@@ -1285,6 +1289,9 @@ namespace ParkingPrj.UserInterFace
 					MessageBoxButtons.OK,MessageBoxIcon.Stop);
 			}
 			frm.ShowDialog();
+			if(frm.pcbFrame.Image != null)
+				frm.pcbFrame.Image.Dispose();
+			frm.Dispose();
 		}
 
 		private void dgv_DoubleClick(object sender, System.EventArgs e)
