@@ -116,6 +116,7 @@ namespace ParkingPrj.UserInterFace
             refFullScreen.pcbFrame.Image = pcbFrame.Image;
             Opacity = 0;
             refFullScreen.ShowDialog();
+            refFullScreen.Dispose();
             Opacity = 0.95;
         }
 
@@ -125,7 +126,10 @@ namespace ParkingPrj.UserInterFace
             {
                 try
                 {
+                    // The picture shown before is released once the new one is in.
+                    System.Drawing.Image old = pcbFrame.Image;
                     pcbFrame.Image = System.Drawing.Image.FromFile(txtEnterPic.Text);
+                    if (old != null) old.Dispose();
                 }
                 catch
                 {
@@ -156,8 +160,10 @@ namespace ParkingPrj.UserInterFace
                             int CurrentTime = Convert.ToInt32(h) * 3600 + Convert.ToInt32(m) * 60 + Convert.ToInt32(s);
                             // lblNewCar holds a time of day in seconds since midnight; a reading
                             // counts only if it is under 30 seconds old, e.g. 10:00:20 gives
-                            // 36020, so a stamp of 35995 qualifies.
-                            if (CurrentTime - Convert.ToInt32(Application.OpenForms["frmMain"].Controls["lblNewCar"].Text) < 30)
+                            // 36020, so a stamp of 35995 qualifies. A stamp later than now is
+                            // from an earlier day and does not count.
+                            if (CurrentTime - Convert.ToInt32(Application.OpenForms["frmMain"].Controls["lblNewCar"].Text) < 30
+                                && CurrentTime >= Convert.ToInt32(Application.OpenForms["frmMain"].Controls["lblNewCar"].Text))
                             {
                                 txtTagNo.Text = Application.OpenForms["frmMain"].Controls["lblNewCar"].Tag.ToString().Replace((char)1776, '0').Replace((char)1777, '1').Replace((char)1778, '2').Replace((char)1779, '3').Replace((char)1780, '4').Replace((char)1781, '5').Replace((char)1782, '6').Replace((char)1783, '7').Replace((char)1784, '8').Replace((char)1785, '9');
                             }

@@ -353,9 +353,10 @@ namespace ParkingPrj.UserInterFace
 
 #region اسان پرداز
 
+            System.IO.Ports.SerialPort com = null;
             try
             {
-                System.IO.Ports.SerialPort com = new System.IO.Ports.SerialPort("COM" + PricePort, 2400, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
+                com = new System.IO.Ports.SerialPort("COM" + PricePort, 2400, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
                 com.Open();
                 com.Write("ABBBBBBB");
                 System.Threading.Thread.Sleep(200);
@@ -405,6 +406,7 @@ namespace ParkingPrj.UserInterFace
 
             catch
             {
+                if (com != null) com.Close();
                 SetList("پورت سيگمنت نمايش مبلغ در دسترس نيست");
             }
 
@@ -696,7 +698,7 @@ namespace ParkingPrj.UserInterFace
                 string nowPersianDate = pd.GetPersianNow();
 
                 // The report text is built once and the same text is sent to every recipient.
-                string txt = "Khorujiha=" + refReceipt.SMSRep("Exit", nowPersianDate).Rows[0][0].ToString() + " \nVorudiha=" + refReceipt.SMSRep("Enter", nowPersianDate).Rows[0][0].ToString() + " \nZarFiyate Khali=" + refReceipt.SMSRep("Empty", nowPersianDate).Rows[0][0].ToString() + " \nTedad Mojod=" + refReceipt.SelectAll("Enter").Rows.Count.ToString() + " \nKarkarde Emruz Ta In Lahze=" + string.Format(refReceipt.SMSRep("Exit", nowPersianDate).Rows[0][1].ToString(), "0:{##,##}") + " Rial\n";
+                string txt = "Khorujiha=" + refReceipt.SMSRep("Exit", nowPersianDate).Rows[0][0].ToString() + " \nVorudiha=" + refReceipt.SMSRep("Enter", nowPersianDate).Rows[0][0].ToString() + " \nZarFiyate Khali=" + refReceipt.SMSRep("Empty", nowPersianDate).Rows[0][0].ToString() + " \nTedad Mojod=" + refReceipt.SelectAll("Enter").Rows.Count.ToString() + " \nKarkarde Emruz Ta In Lahze=" + string.Format("{0:#,0}", refReceipt.SMSRep("Exit", nowPersianDate).Rows[0][1]) + " Rial\n";
 
 
                 // With no recipients nothing is sent, but the report queries above have already
@@ -826,9 +828,10 @@ namespace ParkingPrj.UserInterFace
             }
             txtPrice.Tag = Price;
 
+            System.IO.Ports.SerialPort com = null;
             try
             {
-                System.IO.Ports.SerialPort com = new System.IO.Ports.SerialPort("COM" + PortName, 2400, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
+                com = new System.IO.Ports.SerialPort("COM" + PortName, 2400, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
                 com.Open();
                 // Pads the price on the left with B to fill the digit count, then on the right
                 // with B so every frame is A plus 7 characters. Example: digit count 5 and price
@@ -868,6 +871,7 @@ namespace ParkingPrj.UserInterFace
             }
             catch
             {
+                if (com != null) com.Close();
                 SetList("پورت سيگمنت نمايش مبلغ در دسترس نيست");
             }
 

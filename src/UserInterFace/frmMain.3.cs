@@ -41,11 +41,12 @@ namespace ParkingPrj.UserInterFace
             if (System.Convert.ToInt32(Count) < 0) Count = "0";
             // A port setting of "0" means no free-space display is attached.
             if (PortVolume == "0") return;
+            SerialPort DisPlay = null;
             try
             {
                 // Shiraz is forced false here, so only the "A" protocol branch below is reached.
                 Shiraz = false;
-                SerialPort DisPlay = new SerialPort("COM" + PortVolume, 38400, Parity.None, 8, StopBits.One);
+                DisPlay = new SerialPort("COM" + PortVolume, 38400, Parity.None, 8, StopBits.One);
                 DisPlay.Open();
                 if (!Shiraz)
                 {
@@ -76,7 +77,7 @@ namespace ParkingPrj.UserInterFace
                     DisPlay.Close();
                 }
             }
-            catch { }
+            catch { if (DisPlay != null) DisPlay.Close(); }
         }
 
         /// <summary>
@@ -87,9 +88,10 @@ namespace ParkingPrj.UserInterFace
         {
             ParkingPrj.DataAccessLayer.Setting refSetting = new ParkingPrj.DataAccessLayer.Setting();
             string PortValid = refSetting.SelectAll().Rows[0]["ValidPort"].ToString();
+            SerialPort Valid = null;
             try
             {
-                SerialPort Valid = new SerialPort("COM" + PortValid, 2400, Parity.None, 8, StopBits.One);
+                Valid = new SerialPort("COM" + PortValid, 2400, Parity.None, 8, StopBits.One);
                 Valid.Open();
                 // Blanks the display and waits 300 ms before sending the new value.
                 Valid.Write("ABBBBBBB");
@@ -119,6 +121,7 @@ namespace ParkingPrj.UserInterFace
             }
             catch
             {
+                if (Valid != null) Valid.Close();
                 SetList("پورت نمایش اعتبار باقیمانده در دسترس نيست");
             }
 
@@ -204,8 +207,9 @@ namespace ParkingPrj.UserInterFace
             if (idCarType == null) message = message + "نوع وسيله نا مشخص است\n";
             string strCode = txtDriverCode.Text;
             // Driver code "1" is the casual, non-subscriber driver and skips every card and
-            // subscription check.
-            if (strCode != "1")
+            // subscription check. A code with no driver row (LoadBase leaves "") is an error.
+            if (strCode != "1" && refDriver.SelectRowByDriverCode(strCode).Rows.Count == 0) message = message + "كد راننده وجود ندارد\n";
+            else if (strCode != "1")
             {
                 dtDriver = refDriver.SelectRowByDriverCode(strCode);
                 // An absent card is treated as card "0" so it can be compared with the driver's

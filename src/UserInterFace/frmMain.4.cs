@@ -129,8 +129,8 @@ namespace ParkingPrj.UserInterFace
                                 // Driver code "1" skips the subscription checks. Other drivers are
                                 // checked either by a paid period that covers the entry date, or
                                 // by remaining credit when TypeSharing contains the credit
-                                // keyword.
-                                if (txtDriverCode.Text != "1")
+                                // keyword. A code LoadBase did not find is refused on saving.
+                                if (txtDriverCode.Text != "1" && dtDriver.Rows.Count > 0)
                                 {
                                     if (!dtDriver.Rows[0]["TypeSharing"].ToString().Contains("اعتبار"))
                                     {
@@ -158,11 +158,11 @@ namespace ParkingPrj.UserInterFace
                                     // If a plate dialog is already open, the newly read plate is
                                     // pushed into it instead of opening a second dialog. If that
                                     // form is gone, the lookup throws, the catch swallows it, and
-                                    // a new dialog opens.
+                                    // a new dialog opens. With no plate read yet, it keeps its own.
                                     if (GetFlag)
                                     {
                                         Application.OpenForms["frmGetFlag"].Controls["txtTagNo"].Text =
-                                            lblNewCar.Tag.ToString();
+                                            (lblNewCar.Tag ?? Application.OpenForms["frmGetFlag"].Controls["txtTagNo"].Text).ToString();
                                         return;
                                     }
                                 }
@@ -217,6 +217,8 @@ namespace ParkingPrj.UserInterFace
                                     cmbCarType.Text = frm.cmbCarType.Text;
                                     txtEnterPic.Text = frm.txtEnterPic.Text;
                                     idCarType = frm.idCarType;
+                                    // A card read while the dialog was open has replaced idCard.
+                                    idCard = frm.idCard;
                                     SerialReceipt = frm.SerialReceipt;
                                     if (!SaveReceipt("New", SerialReceipt))
                                         continue;
@@ -409,7 +411,7 @@ namespace ParkingPrj.UserInterFace
                         tSeg.Start();
                         if (txtDriverCode.Text != "1")
                         {
-                            if (dtDriver.Rows[0]["TypeSharing"].ToString().Contains("اعتبار"))
+                            if (dtDriver.Rows.Count > 0 && dtDriver.Rows[0]["TypeSharing"].ToString().Contains("اعتبار"))
                             {
                                 Thread tSegM2 = new Thread(SegmentValidShow);
                                 tSegM2.Start();
@@ -450,9 +452,10 @@ namespace ParkingPrj.UserInterFace
                 PriceDigitCount = 5;
             string PricePort = refSetting.SelectAll().Rows[0]["PricePort"].ToString();
             string buff;
+            SerialPort serialPort1 = null;
             try
             {
-                SerialPort serialPort1 = new SerialPort("COM" + (PricePort), 2400, Parity.None, 8, StopBits.One);
+                serialPort1 = new SerialPort("COM" + (PricePort), 2400, Parity.None, 8, StopBits.One);
                 serialPort1.Open();
                 buff = "";
                 serialPort1.Write("ABBBBBBB");
@@ -471,6 +474,7 @@ namespace ParkingPrj.UserInterFace
             }
             catch
             {
+                if (serialPort1 != null) serialPort1.Close();
                 return false;
             }
         }

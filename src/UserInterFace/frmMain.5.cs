@@ -848,11 +848,12 @@ namespace ParkingPrj.UserInterFace
             }
 
             // Driver code "1" is the default with no account. Any other code whose sharing type
-            // does not contain the credit keyword is charged 0 here.
+            // does not contain the credit keyword is charged 0 here; one with no driver row keeps
+            // the tariff fee.
             if (txtDriverCode.Text != "1")
             {
                 dtDriver = refDriver.SelectRowByDriverCode(txtDriverCode.Text);
-                if (!dtDriver.Rows[0]["TypeSharing"].ToString().Contains("اعتبار"))
+                if (dtDriver.Rows.Count > 0 && !dtDriver.Rows[0]["TypeSharing"].ToString().Contains("اعتبار"))
                 {
                     txtPrice.Text = "0";
                 }
@@ -868,9 +869,9 @@ namespace ParkingPrj.UserInterFace
                     string fromdate = dtFreeCard.Rows[0]["FromValidDate"].ToString();
                     string todate = dtFreeCard.Rows[0]["toValidDate"].ToString();
                     // The exit date is compared with the validity bounds as strings, and both
-                    // bounds are exclusive. An exit on the from date or the to date itself is not
+                    // bounds are inclusive. An exit on the from date or the to date itself is
                     // made free.
-                    if (txtExitDate.Text.CompareTo(fromdate) > 0 && txtExitDate.Text.CompareTo(todate) < 0)
+                    if (txtExitDate.Text.CompareTo(fromdate) >= 0 && txtExitDate.Text.CompareTo(todate) <= 0)
                     {
                         txtPrice.Text = "0";
                         txtDetails.Text = "دارنده كارت مهمان " + dtFreeCard.Rows[0]["Owner"].ToString();

@@ -114,12 +114,13 @@ namespace ParkingPrj.UserInterFace
 
         private void tmrResetSegment_Tick(object sender, EventArgs e)
         {
+            SerialPort COMMPriceTicket = null;
             try
             {
                 // Each tick opens the port, writes the control string and closes it again. If the
                 // port is busy or missing, the catch returns with the timer still on, so the write
                 // is retried on the next tick.
-                SerialPort COMMPriceTicket = new SerialPort("COM" + PricePort, 2400, Parity.None, 8, StopBits.One);
+                COMMPriceTicket = new SerialPort("COM" + PricePort, 2400, Parity.None, 8, StopBits.One);
                 COMMPriceTicket.Open();
                 string DataCtrl = "ABBBB0BB";
                 COMMPriceTicket.Write(DataCtrl);
@@ -127,6 +128,7 @@ namespace ParkingPrj.UserInterFace
             }
             catch
             {
+                if (COMMPriceTicket != null) COMMPriceTicket.Close();
                 return;
             }
             // The timer stops only after one successful write.
@@ -344,6 +346,7 @@ namespace ParkingPrj.UserInterFace
             frmFullScreen fFullS = new frmFullScreen();
             fFullS.pcbFrame.Image = pcbFrame.Image;
             fFullS.ShowDialog();
+            fFullS.Dispose();
         }
 
         private void tmrValidate_Tick(object sender, EventArgs e)

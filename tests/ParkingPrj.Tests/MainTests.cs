@@ -99,6 +99,30 @@ namespace ParkingPrj.Tests
             DataRow closed = new Receipt().SelectRow(id).Rows[0];
             Assert.Equal("5000", closed["Price"].ToString());
             Assert.Equal("پنج هزار", Field<Label>(Main(), "lblPrice").Text.Trim());
+
+            // A second card read while the entry dialog is open, before any plate reading, opens
+            // no second dialog; the entry is the first card's.
+            string other = Unique().Substring(1), idOther = NewCard(other);
+            Call(Main(), "tmrSerialCardChange_Tick", EventArgs.Empty);
+            Steps(() => Swipe(no), f => { Swipe(other); Flag("TG" + no + "1")(f); });
+            Assert.Equal("TG" + no + "1", new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows[0]["TagNo"].ToString());
+            Assert.Empty(new Receipt().tblReceipt_SelectRowByIdCard(idOther).Rows);
+
+            // A guest card leaves free on the first and last day of its validity.
+            string today = new ParkingPrj.Class.PersianDate().GetPersianNow(), guest = Unique().Substring(1), idGuest = NewCard(guest);
+            new FreeCard().Insert(idGuest, "مهمان", "", "", "True", today, today, "");
+            id = NewReceipt("FG" + guest, today + " 00:00", idCard: idGuest, idDriver: "1");
+            Steps(() => Swipe(guest));
+            Assert.Equal("0", new Receipt().SelectRow(id).Rows[0]["Price"].ToString());
+
+            // The car of a subscriber deleted meanwhile: the exit is refused with a message.
+            string sub = Unique().Substring(1), idSub = NewCard(sub);
+            new Driver().Insert(sub, "d" + sub, "", "", "", idSub, "", "", "ماهانه");
+            string idDriver = new Driver().SelectRowByDriverCode(sub).Rows[0]["idDriver"].ToString();
+            NewReceipt("DG" + sub, today + " 00:00", idCard: idSub, idDriver: idDriver);
+            new Driver().Delete(idDriver);
+            Steps(() => Swipe(sub), Press("OK"));
+            Assert.Single(new Receipt().tblReceipt_SelectRowByIdCard(idSub).Rows);
         }
 
         [Fact]
@@ -203,6 +227,14 @@ namespace ParkingPrj.Tests
                 System.Threading.Thread.Sleep(1000); // a reading is stamped to the second
                 Steps(() => Call(reader, "txtPlate_KeyDown", new KeyEventArgs(Keys.Enter)));
                 Assert.Single(new Receipt().SelectAll("Enter").Select("TagNo = '" + plate + "'"));
+
+                // A card entry while the reader's last stamp is later in the day than now (so from
+                // an earlier day) keeps the current reading in the plate dialog.
+                string no = Unique().Substring(1), idCard = NewCard(no), now = "20ب" + u.Substring(2, 3) + "ایران10";
+                Field<Label>(main, "lblNewCar").Text = ((int)DateTime.Now.TimeOfDay.TotalSeconds + 60).ToString();
+                Field<TextBox>(main, "txtTG").Text = now;
+                Steps(() => Swipe(no), f => { Click(f, "btnNewRecImg"); Flag(((frmGetFlag)f).txtTagNo.Text)(f); });
+                Assert.Equal(now, new Receipt().tblReceipt_SelectRowByIdCard(idCard).Rows[0]["TagNo"].ToString());
             }
             finally
             {
