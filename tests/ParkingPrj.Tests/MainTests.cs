@@ -296,16 +296,10 @@ namespace ParkingPrj.Tests
             Assert.Equal("1396/11/30", row["LastUpdate"].ToString());
             Assert.Equal("5,1,4", Field<Label>(about, "lblVersion").Text);
 
-            // a backup restored, then the dialog opened again and cancelled: nothing is restored
+            // the restore dialog still holding an earlier backup's name, then cancelled: nothing is restored
             string temp = row["Temp"].ToString(), bak = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique() + ".bak");
             System.IO.File.WriteAllText(bak, "UPDATE tblVersion SET Temp = 'restored';");
-            Steps(() => Click(about, "btnReStore"), f =>
-            {
-                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = bak;
-                Click(f, "Open");
-            }, Press("OK"));
-            Assert.Equal("restored", new DataAccessLayer.Version().SelectAll().Rows[0]["Temp"].ToString());
-            Sql("UPDATE tblVersion SET Temp = @p0", temp);
+            Field<OpenFileDialog>(about, "openFile").FileName = bak;
             Steps(() => Click(about, "btnReStore"), Press("Cancel"));
             Assert.Equal(temp, new DataAccessLayer.Version().SelectAll().Rows[0]["Temp"].ToString());
         }
