@@ -1733,8 +1733,8 @@ namespace ParkingPrj.UserInterFace
             {
                 frm.ShowDialog();
             }
-            catch (Exception ex)
-            { MessageBox.Show(ex.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch
+            { MessageBox.Show("چاپ گزارش انجام نشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             rd.Close();
             prt.Close();
         }

@@ -1262,9 +1262,9 @@ namespace ParkingPrj.UserInterFace
 			{
 				frmP.ShowDialog();	
 			}
-			catch(Exception ex)
+			catch
 			{
-				MessageBox.Show(ex.Message,"خطا",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				MessageBox.Show("چاپ گزارش انجام نشد","خطا",MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
 		}
 
