@@ -121,7 +121,7 @@ INSERT INTO tblUser (UserName, Pass, UserType, AReport, ASetting, ADriver, AEdit
   ADeleteReceipt, AChangePass, AEditCard, AShifting, ATemp1, ATemp2, IsActive)
 VALUES ('admin', 'admin', 'مدیر', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1);
 
--- driver code 1 is the casual driver, who is no subscriber (frmMain.3.cs LoadBase)
+-- driver code 1 is the casual driver, who is no subscriber (frmMain.SaveReceipt.cs LoadBase)
 INSERT INTO tblDriver (DriverCode, DriverName, TypeSharing) VALUES (1, 'متفرقه', 'متفرقه');
 
 -- ---------------------------------------------------------------------------- procedures
