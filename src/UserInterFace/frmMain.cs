@@ -375,7 +375,7 @@ namespace ParkingPrj.UserInterFace
         /// </summary>
         private void RPey()
         {
-            ((Control)txtReturnPayment).Text = (txtPrePayment.TextValue - txtPrice.TextValue).ToString();
+            txtReturnPayment.Text = (txtPrePayment.TextValue - txtPrice.TextValue).ToString();
         }
 
         /// <summary>
