@@ -60,8 +60,7 @@ namespace ParkingPrj.UserInterFace
                 {
                     // The fallback restores into the ParkingDB.mdf beside the executable.
                     string pathtext = Application.StartupPath.ToString() + "\\ParkingDB.mdf";
-                    string pathbackup = Path;
-                    if(refSetting.Restore(pathtext, pathbackup))
+                    if(refSetting.Restore(pathtext, Path))
                     MessageBox.Show("بازيابي اطلاعات با موفقيت انجام شد", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     else
                         MessageBox.Show("بازيابي اطلاعات انجام نشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -85,7 +84,7 @@ namespace ParkingPrj.UserInterFace
 
         private void frmAbout_Load(object sender, EventArgs e)
         {
-            System.Diagnostics.Process[] processes = null; processes = System.Diagnostics.Process.GetProcessesByName("RFT-230");
+            System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcessesByName("RFT-230");
             foreach (System.Diagnostics.Process p in processes)
             {
                 p.Kill();

@@ -505,8 +505,7 @@ namespace ParkingPrj.UserInterFace
         {
             // The external reader programs are stopped first so they do not keep running after
             // this window closes.
-            Process[] processes = null;
-            processes = Process.GetProcessesByName("RFT-230");
+            Process[] processes = Process.GetProcessesByName("RFT-230");
             foreach (Process process in processes)
                 process.Kill();
 
@@ -569,8 +568,7 @@ namespace ParkingPrj.UserInterFace
 
             // Every process named PublicParking is killed, which includes this program when it
             // runs under that name.
-            Process[] processes1 = null;
-            processes1 = Process.GetProcessesByName("PublicParking");
+            Process[] processes1 = Process.GetProcessesByName("PublicParking");
             foreach (Process process in processes1)
                 process.Kill();
             Application.Exit();
