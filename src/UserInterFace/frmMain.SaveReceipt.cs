@@ -182,8 +182,8 @@ namespace ParkingPrj.UserInterFace
         private void portCard_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             SerialPort portCard = (SerialPort)sender;
-            string ReciveLenght = portCard.ReadExisting();
-            ReciveData = ReciveData + ReciveLenght;
+            string RecivePiece = portCard.ReadExisting();
+            ReciveData = ReciveData + RecivePiece;
             if (ReciveData.Length == 10)
             {
                 SetText(ReciveData);
