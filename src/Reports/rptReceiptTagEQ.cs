@@ -144,10 +144,10 @@ namespace ParkingPrj.Reports {
         }
 
         public virtual ReportDocument CreateReport() {
-            rptReceiptTagEQ rreceiptTagEQ = new rptReceiptTagEQ();
+            rptReceiptTagEQ document = new rptReceiptTagEQ();
             // Shares this component's Site with the new report, as CachedrptKarKardMoshtarek does.
-            rreceiptTagEQ.Site = this.Site;
-            return rreceiptTagEQ;
+            document.Site = this.Site;
+            return document;
         }
 
         public virtual string GetCustomizedCacheKey(RequestContext request) {
