@@ -1695,8 +1695,7 @@ namespace ParkingPrj.UserInterFace
             CrystalDecisions.Shared.ParameterFields paramFields = new CrystalDecisions.Shared.ParameterFields();
             rd.SetDataSource(dtPrint);
 
-            string reportpath = null;
-            reportpath = rd.FileName;
+            string reportpath = rd.FileName;
             rd.SetParameterValue("@idReceipt", idReceipt);
             rd.PrintToPrinter(1, false, 0, 0);
             rd.Refresh();

@@ -1217,8 +1217,7 @@ namespace ParkingPrj.UserInterFace
 			rd.FileName =refPrintReceipt8CmAuto.FileName;
 			ParameterFields paramFields = new ParameterFields();
 			rd.SetDataSource(dtPrint);
-			string reportpath = null;
-			reportpath = rd.FileName;
+			string reportpath = rd.FileName;
 			rd.SetParameterValue("@idReceipt",dgv["idReceipt",dgv.CurrentRow.Index].Value.ToString());
 			rd.PrintToPrinter(1,false,0,0);
 			rd.Refresh();
@@ -1232,8 +1231,7 @@ namespace ParkingPrj.UserInterFace
 			rd.FileName =refPrintReceipt8Cm.FileName;
 			ParameterFields paramFields = new ParameterFields();
 			rd.SetDataSource(dtPrint);
-			string reportpath = null;
-			reportpath = rd.FileName;
+			string reportpath = rd.FileName;
 			rd.SetParameterValue("@idReceipt",dgv["idReceipt",dgv.CurrentRow.Index].Value.ToString());
 			rd.PrintToPrinter(1,false,0,0);
 			rd.Refresh();
