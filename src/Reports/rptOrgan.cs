@@ -211,9 +211,7 @@ namespace ParkingPrj.Reports
 		/// </summary>
 		public virtual string GetCustomizedCacheKey(RequestContext request)
 		{
-		    string key = null;
-		
-		    return key;
+		    return null;
 		}
 		
 	}
