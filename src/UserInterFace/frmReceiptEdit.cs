@@ -1695,7 +1695,6 @@ namespace ParkingPrj.UserInterFace
             CrystalDecisions.Shared.ParameterFields paramFields = new CrystalDecisions.Shared.ParameterFields();
             rd.SetDataSource(dtPrint);
 
-            string reportpath = rd.FileName;
             rd.SetParameterValue("@idReceipt", idReceipt);
             rd.PrintToPrinter(1, false, 0, 0);
             rd.Refresh();
@@ -1836,17 +1835,17 @@ namespace ParkingPrj.UserInterFace
             {
                 System.IO.Ports.SerialPort SegmentP = new System.IO.Ports.SerialPort("COM" + SegmentPrice, 2400, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
                 SegmentP.Open();
-                string courses="";
-                courses = txtPrice.TextValue.ToString();
-                if (courses.Length <= PriceDigitCount)
+                string Price="";
+                Price = txtPrice.TextValue.ToString();
+                if (Price.Length <= PriceDigitCount)
                 {
-                    for (int i = courses.Length; i < PriceDigitCount; i++)
-                        courses = "B" + courses;
+                    for (int i = Price.Length; i < PriceDigitCount; i++)
+                        Price = "B" + Price;
                     // Right-pads with "B" so the frame is always 7 characters after "A".
-                    if (PriceDigitCount == 4) courses = courses + "BBB";
-                    if (PriceDigitCount == 5) courses = courses + "BB";
-                    if (PriceDigitCount == 6) courses = courses + "B";
-                    SegmentP.Write("A" + courses);
+                    if (PriceDigitCount == 4) Price = Price + "BBB";
+                    if (PriceDigitCount == 5) Price = Price + "BB";
+                    if (PriceDigitCount == 6) Price = Price + "B";
+                    SegmentP.Write("A" + Price);
                     SegmentP.Close();
                 }
                 else
@@ -1942,17 +1941,17 @@ namespace ParkingPrj.UserInterFace
                 SegmentP.Open();
                 SegmentP.Write("ABBBBBBB");
                 System.Threading.Thread.Sleep(300);
-                string courses = "";
+                string ValidMojodi = "";
                 // lblValidateEnd holds a credit balance here. This is reached only for credit
                 // ("اعتبار") drivers.
-                courses = (Convert.ToInt32(lblValidateEnd.Text) - txtPrice.TextValue).ToString();
-                if (courses.Length <= 7)
+                ValidMojodi = (Convert.ToInt32(lblValidateEnd.Text) - txtPrice.TextValue).ToString();
+                if (ValidMojodi.Length <= 7)
                 {
-                    for (int i = courses.Length; i < 7; i++)
-                        courses = "B" + courses;
+                    for (int i = ValidMojodi.Length; i < 7; i++)
+                        ValidMojodi = "B" + ValidMojodi;
                    
 
-                    SegmentP.Write("A" + courses);
+                    SegmentP.Write("A" + ValidMojodi);
                     SegmentP.Close();
                 }
                 else

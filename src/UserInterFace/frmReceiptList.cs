@@ -1217,7 +1217,6 @@ namespace ParkingPrj.UserInterFace
 			rd.FileName =refPrintReceipt8CmAuto.FileName;
 			ParameterFields paramFields = new ParameterFields();
 			rd.SetDataSource(dtPrint);
-			string reportpath = rd.FileName;
 			rd.SetParameterValue("@idReceipt",dgv["idReceipt",dgv.CurrentRow.Index].Value.ToString());
 			rd.PrintToPrinter(1,false,0,0);
 			rd.Refresh();
@@ -1231,7 +1230,6 @@ namespace ParkingPrj.UserInterFace
 			rd.FileName =refPrintReceipt8Cm.FileName;
 			ParameterFields paramFields = new ParameterFields();
 			rd.SetDataSource(dtPrint);
-			string reportpath = rd.FileName;
 			rd.SetParameterValue("@idReceipt",dgv["idReceipt",dgv.CurrentRow.Index].Value.ToString());
 			rd.PrintToPrinter(1,false,0,0);
 			rd.Refresh();
@@ -1301,9 +1299,9 @@ namespace ParkingPrj.UserInterFace
 		{
 			if(e.KeyData == Keys.Return)
 			{
-				string loworis;
-				loworis = txtt1.Text + txtt2.Text + txtt3.Text + txtt4.Text;
-				if(loworis == "" )
+				string strTag;
+				strTag = txtt1.Text + txtt2.Text + txtt3.Text + txtt4.Text;
+				if(strTag == "" )
 				{
 					MessageBox.Show("شماره پلاکی وارد نشده است","خطا",MessageBoxButtons.OK,MessageBoxIcon.Stop);
 					txtSearch.Focus();
@@ -1311,7 +1309,7 @@ namespace ParkingPrj.UserInterFace
 					SendKeys.Send("{Enter}");
 					return;
 				}
-				SearchOfTag(loworis);
+				SearchOfTag(strTag);
 			}
 		}
 		private void txtt1_TextChanged(object sender, System.EventArgs e)
