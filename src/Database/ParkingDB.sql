@@ -382,7 +382,7 @@ WHERE u.idUser = IdUser;;
 
 DELIMITER ;
 
--- ============================================================================ data classes (wip-dal)
+-- ============================================================================ data classes
 -- Receipts, car types, tariffs, free cards, organisations, subscriber credit, rounding, the security
 -- log, version, register codes and the outgoing SMS queue. A receipt with ExitTime '__:__' and no
 -- ESC flag is open: its car is inside and it holds its card.
@@ -702,7 +702,7 @@ UPDATE tblShiftingChar s SET s.Status = Status WHERE s.idShiftingChar = idShifti
 
 DELIMITER ;
 
--- ============================================================================ charts and security reports (wip-charts)
+-- ============================================================================ charts and security reports
 DELIMITER ;;
 
 -- the first column labels the points, each further column is one series named by it; takings
@@ -757,7 +757,7 @@ FROM vwReceipt v WHERE (v.TagNo LIKE CONCAT('%', TagNo, '%') OR v.TagExit LIKE C
 
 DELIMITER ;
 
--- ============================================================================ work reports (issue 8)
+-- ============================================================================ work reports
 -- Takings are the Price of receipts closed (ExitTime set, not ESC) on their exit date, credited to
 -- the exit user. idUser / idDriver 0 mean all.
 CREATE TABLE IF NOT EXISTS tblPersonel (
@@ -849,7 +849,7 @@ SELECT t.idTrans, u.UserName, d.DriverCode, d.DriverName, t.TransDate, '', '', t
 FROM tblTrans t LEFT JOIN tblDriver d ON d.idDriver = t.idDriver LEFT JOIN tblUser u ON u.idUser = t.idUser
 WHERE (idUser = 0 OR t.idUser = idUser) AND t.TransDate BETWEEN FromDate AND ToDate ORDER BY UserName, PayDate;;
 
--- ============================================================================ cards, subscribers, organisations, personnel (wip-cards)
+-- ============================================================================ cards, subscribers, organisations, personnel
 CREATE PROCEDURE tblOrgan_Insert(IN NameOrgan VARCHAR(200), IN Offer INT, IN ShortCutKey VARCHAR(50), IN EnterDetails VARCHAR(10))
 INSERT INTO tblOrgan (NameOrgan, Offer, ShortCutKey, EnterDetails) VALUES (NameOrgan, Offer, ShortCutKey, ToBit(EnterDetails));;
 
@@ -884,7 +884,7 @@ DELETE FROM tblPersonel WHERE tblPersonel.idPersonel = idPersonel;;
 
 DELIMITER ;
 
--- ============================================================================ receipts (wip-receipts)
+-- ============================================================================ receipts
 DELIMITER ;;
 
 CREATE PROCEDURE tblReceipt_DeleteAll()
@@ -895,7 +895,7 @@ UPDATE tblReceipt r SET r.TagNo = TagNo WHERE r.idReceipt = idReceipt;;
 
 DELIMITER ;
 
--- ============================================================================ tariffs (issue 6)
+-- ============================================================================ tariffs
 -- Tariff, rounding and tariff-day editing. CalStop reads taSat1 as "HH:mm", so the hour bounds are text (tblCarType).
 -- Numbers come as text: a blank box or grid cell ('') is stored as 0 under the procedures' sql_mode.
 
