@@ -13,8 +13,7 @@ namespace ParkingPrj.Class
         public string ConvertToJulianDate(string persianDate)
         {
             string[] persianParts;
-            string value = persianDate;
-            persianParts = value.Split('/');
+            persianParts = persianDate.Split('/');
             int year = int.Parse(persianParts[0]);
             int month = int.Parse(persianParts[1]);
             int day = int.Parse(persianParts[2]);

@@ -32,16 +32,13 @@ namespace ParkingPrj.DataAccessLayer
         /// </summary>
         private string Server()
         {
-            string path = "";
-            path = (Application.StartupPath.ToString() + @"\" + "Server.txt");
-            int count = 0;
+            string path = (Application.StartupPath.ToString() + @"\" + "Server.txt");
             string line;
             string s3 = "";
             System.IO.StreamReader file =new System.IO.StreamReader(path);
             while ((line = file.ReadLine()) != null) 
             {
                 s3 = line;
-                count++;
             }
             file.Close();
             return s3;
