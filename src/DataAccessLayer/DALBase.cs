@@ -34,14 +34,14 @@ namespace ParkingPrj.DataAccessLayer
         {
             string path = (Application.StartupPath.ToString() + @"\" + "Server.txt");
             string line;
-            string s3 = "";
+            string lastLine = "";
             System.IO.StreamReader file =new System.IO.StreamReader(path);
             while ((line = file.ReadLine()) != null) 
             {
-                s3 = line;
+                lastLine = line;
             }
             file.Close();
-            return s3;
+            return lastLine;
         }
         /// <summary>
         /// Returns the affected row count from ExecuteNonQuery. With SET NOCOUNT ON in the
@@ -174,11 +174,11 @@ namespace ParkingPrj.DataAccessLayer
 
                 connection.Open();
 
-                object rowsAffected = command.ExecuteScalar();
+                object result = command.ExecuteScalar();
 
                 connection.Close();
 
-                return rowsAffected;
+                return result;
             }
         }
     }
