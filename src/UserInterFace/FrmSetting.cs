@@ -1950,28 +1950,28 @@ namespace ParkingPrj.UserInterFace
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            string str4;
-            string str5;
-            string str6;
-            string str7;
+            string camNo;
+            string portR2;
+            string portR3;
+            string portFileR2;
             // Only "IpCam" contains a lowercase "p", so it is stored as camera number 0. LoadData
             // maps 0 back to "IpCam", and any other value back to "Cam" plus that number.
             if (this.cmbCamNo.Text.Contains("p"))
             {
-                str4 = "0";
+                camNo = "0";
             }
             else
             {
                 // Camera items are "Cam1".."Cam4", so the fourth character is the digit; "Cam3"
                 // gives "3". A stored number that is no item leaves no camera selected, and is
                 // kept as stored.
-                str4 = this.cmbCamNo.Text == "" ? this.dtSetting.Rows[0]["CamNo"].ToString() : Convert.ToInt32(this.cmbCamNo.Text.Substring(3, 1)).ToString();
+                camNo = this.cmbCamNo.Text == "" ? this.dtSetting.Rows[0]["CamNo"].ToString() : Convert.ToInt32(this.cmbCamNo.Text.Substring(3, 1)).ToString();
             }
             // The argument order must match the parameter order of Setting.Update exactly. All the
             // values are strings, so two swapped arguments still compile and only store data in
             // the wrong columns. An empty string fills the eleventh slot, and Matching is stored
             // as the selected index rather than the item text.
-            if (this.refSetting.Update(this.idSetting, this.txtParkingName.Text, this.txtAddress.Text, this.txtTel.Text, this.txtArmPath.Text, this.txtCardPort.Text, this.txtValidPort.Text, this.txtVolumePort.Text, this.txtPricePort.Text, this.txtBarrierPort.Text, "", this.txtPathSavePics.Text, this.cmbTariffType.Text, this.txtFootNotes.Text, this.txtParkingVolume.Text, this.txtInputPricePersian.TextValue.ToString(), this.txtInputPriceOther.TextValue.ToString(), this.txtSmsSendTime.Text, this.txtSimcardPort.Text, this.chkActiveSms.Checked.ToString(), this.txtPathBackUp.Text, this.txtRecallExpire.TextValue.ToString(), this.chkAutoType.Checked.ToString(), this.chkEnetrTag.Checked.ToString(), this.cmbUserSoft.Text, this.chkFullScreenView.Checked.ToString(), this.cmbFullScreenTime.Text, this.cmbFullScreenFontSize.Text, this.cmbSizePrintReceipt.Text, this.cmbMonyUnit.Text, this.chkTagReader.Checked.ToString(), this.chkAutoTag.Checked.ToString(), this.cmbAutoTagTime.Text, this.txtAutoTagPic.Text, this.cmbAutoTagType.Text, str4, this.chkPrintAuto.Checked.ToString(), this.cmbOlaviat.Text, this.cmbPriceDigitCount.Text, this.txtIpAddress.Text, this.chkEscAuto.Checked.ToString(), this.cmbMatching.SelectedIndex.ToString(), this.txtIpAddressOut.Text, this.chkGetFlagOk.Checked.ToString(), this.cmbTypeIpCam.Text, this.chkPrePayment.Checked.ToString(), this.chkFreeTag.Checked.ToString(), this.chkActiveTax.Checked.ToString(), this.cmbTax.Text, this.chkOneSide.Checked.ToString(), this.cmbDisplayFunction.Text, this.cmbFrameRate.Text, this.cmbSkipProcess.Text, this.cmbCensitive.Text, this.cmbReaderMifre2.Text, this.cmbReaderMifre3.Text, this.cmbReaderMifre4.Text, this.txtipBarrEnter.Text, this.txtIpBarrExit.Text, this.cmbCensitiveRead.Text, this.chkFileCam.Checked.ToString(), this.cmbQuality.Text, this.chkIsRound.Checked.ToString()) < 1)
+            if (this.refSetting.Update(this.idSetting, this.txtParkingName.Text, this.txtAddress.Text, this.txtTel.Text, this.txtArmPath.Text, this.txtCardPort.Text, this.txtValidPort.Text, this.txtVolumePort.Text, this.txtPricePort.Text, this.txtBarrierPort.Text, "", this.txtPathSavePics.Text, this.cmbTariffType.Text, this.txtFootNotes.Text, this.txtParkingVolume.Text, this.txtInputPricePersian.TextValue.ToString(), this.txtInputPriceOther.TextValue.ToString(), this.txtSmsSendTime.Text, this.txtSimcardPort.Text, this.chkActiveSms.Checked.ToString(), this.txtPathBackUp.Text, this.txtRecallExpire.TextValue.ToString(), this.chkAutoType.Checked.ToString(), this.chkEnetrTag.Checked.ToString(), this.cmbUserSoft.Text, this.chkFullScreenView.Checked.ToString(), this.cmbFullScreenTime.Text, this.cmbFullScreenFontSize.Text, this.cmbSizePrintReceipt.Text, this.cmbMonyUnit.Text, this.chkTagReader.Checked.ToString(), this.chkAutoTag.Checked.ToString(), this.cmbAutoTagTime.Text, this.txtAutoTagPic.Text, this.cmbAutoTagType.Text, camNo, this.chkPrintAuto.Checked.ToString(), this.cmbOlaviat.Text, this.cmbPriceDigitCount.Text, this.txtIpAddress.Text, this.chkEscAuto.Checked.ToString(), this.cmbMatching.SelectedIndex.ToString(), this.txtIpAddressOut.Text, this.chkGetFlagOk.Checked.ToString(), this.cmbTypeIpCam.Text, this.chkPrePayment.Checked.ToString(), this.chkFreeTag.Checked.ToString(), this.chkActiveTax.Checked.ToString(), this.cmbTax.Text, this.chkOneSide.Checked.ToString(), this.cmbDisplayFunction.Text, this.cmbFrameRate.Text, this.cmbSkipProcess.Text, this.cmbCensitive.Text, this.cmbReaderMifre2.Text, this.cmbReaderMifre3.Text, this.cmbReaderMifre4.Text, this.txtipBarrEnter.Text, this.txtIpBarrExit.Text, this.cmbCensitiveRead.Text, this.chkFileCam.Checked.ToString(), this.cmbQuality.Text, this.chkIsRound.Checked.ToString()) < 1)
             {
                 MessageBox.Show("بروزرساني نا موفق بود", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -1981,27 +1981,27 @@ namespace ParkingPrj.UserInterFace
                 // more rows, and only for the Mifare technology. Reader 4 gets no file here.
                 if (this.cmbUserSoft.Text.Contains("Mif"))
                 {
-                    str5 = "Com" + this.cmbReaderMifre2.Text;
-                    str6 = "Com" + this.cmbReaderMifre3.Text;
-                    str7 = "";
-                    string str8 = "";
+                    portR2 = "Com" + this.cmbReaderMifre2.Text;
+                    portR3 = "Com" + this.cmbReaderMifre3.Text;
+                    portFileR2 = "";
+                    string portFileR3 = "";
                     string path = "";
                     path = Application.StartupPath.ToString() + @"\Card.txt";
-                    str7 = Application.StartupPath.ToString() + @"\Reader\R2\Port.txt";
-                    str8 = Application.StartupPath.ToString() + @"\Reader\R3\Port.txt";
+                    portFileR2 = Application.StartupPath.ToString() + @"\Reader\R2\Port.txt";
+                    portFileR3 = Application.StartupPath.ToString() + @"\Reader\R3\Port.txt";
                     // The Reader\R2 and Reader\R3 folders are made when missing, since File.Delete
                     // throws for a missing folder. Deleting first means the appends below build a
                     // fresh two-line file instead of adding to old content.
                     Directory.CreateDirectory(Application.StartupPath.ToString() + @"\Reader\R2");
                     Directory.CreateDirectory(Application.StartupPath.ToString() + @"\Reader\R3");
-                    File.Delete(str7);
-                    File.Delete(str8);
+                    File.Delete(portFileR2);
+                    File.Delete(portFileR3);
                     // Each port file holds the port name, such as "Com2", on its first line and
                     // the full path of Card.txt on its second.
-                    File.AppendAllText(str7, string.Format("{0}{1}", str5, Environment.NewLine));
-                    File.AppendAllText(str7, string.Format("{0}{1}", path, Environment.NewLine));
-                    File.AppendAllText(str8, string.Format("{0}{1}", str6, Environment.NewLine));
-                    File.AppendAllText(str8, string.Format("{0}{1}", path, Environment.NewLine));
+                    File.AppendAllText(portFileR2, string.Format("{0}{1}", portR2, Environment.NewLine));
+                    File.AppendAllText(portFileR2, string.Format("{0}{1}", path, Environment.NewLine));
+                    File.AppendAllText(portFileR3, string.Format("{0}{1}", portR3, Environment.NewLine));
+                    File.AppendAllText(portFileR3, string.Format("{0}{1}", path, Environment.NewLine));
                 }
                 MessageBox.Show("بروز رساني با موفقيت انجام پذيرفت", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // The new values are not pushed to parts of the program that are already running,
