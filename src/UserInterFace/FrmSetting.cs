@@ -1983,12 +1983,9 @@ namespace ParkingPrj.UserInterFace
                 {
                     portR2 = "Com" + this.cmbReaderMifre2.Text;
                     portR3 = "Com" + this.cmbReaderMifre3.Text;
-                    portFileR2 = "";
-                    string portFileR3 = "";
-                    string path = "";
-                    path = Application.StartupPath.ToString() + @"\Card.txt";
+                    string path = Application.StartupPath.ToString() + @"\Card.txt";
                     portFileR2 = Application.StartupPath.ToString() + @"\Reader\R2\Port.txt";
-                    portFileR3 = Application.StartupPath.ToString() + @"\Reader\R3\Port.txt";
+                    string portFileR3 = Application.StartupPath.ToString() + @"\Reader\R3\Port.txt";
                     // The Reader\R2 and Reader\R3 folders are made when missing, since File.Delete
                     // throws for a missing folder. Deleting first means the appends below build a
                     // fresh two-line file instead of adding to old content.
