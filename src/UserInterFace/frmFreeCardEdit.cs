@@ -11,7 +11,7 @@ namespace ParkingPrj.UserInterFace
             InitializeComponent();
         }
         #region Variable
-        private string bh;
+        private string idCardValue;
         DataAccessLayer.FreeCard refFreeCard = new DataAccessLayer.FreeCard();
         DataTable dtFreeCard = new DataTable();
         DataAccessLayer.Card refCard = new DataAccessLayer.Card();
@@ -19,8 +19,8 @@ namespace ParkingPrj.UserInterFace
 
         public string idCard
         {
-            get { return bh; }
-            set { bh = value; }
+            get { return idCardValue; }
+            set { idCardValue = value; }
         }
         #endregion
 
@@ -34,18 +34,18 @@ namespace ParkingPrj.UserInterFace
 
         private void btnAddPic_Click(object sender, EventArgs e)
         {
-            string bm = "";
+            string fileName = "";
             openFilePic.Filter = "Image Files(*.jpg)|*.jpg|Bitmap Files(*.bmp)|*.bmp|All Files(*.*)|*.*";
             if (openFilePic.ShowDialog() != DialogResult.OK) return;
-            bm = openFilePic.FileName.ToString();
+            fileName = openFilePic.FileName.ToString();
             // Only the extension text is checked. Choosing "All Files" with another type shows the
             // error instead of loading the image, and so does a file that is no image.
-            if (bm.ToUpper().Contains(".JPG") || bm.ToUpper().Contains(".BMP"))
+            if (fileName.ToUpper().Contains(".JPG") || fileName.ToUpper().Contains(".BMP"))
             {
                 try
                 {
-                    pcbPicture.Load(bm);
-                    txtPathPicOwner.Text = bm;
+                    pcbPicture.Load(fileName);
+                    txtPathPicOwner.Text = fileName;
                 }
                 catch
                 {
