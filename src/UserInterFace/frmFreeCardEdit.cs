@@ -89,7 +89,7 @@ namespace ParkingPrj.UserInterFace
             // Visible means a batch of free cards is created from txtFromCardNo onward.
             if (lblCountCardNo.Visible == false)
             {
-                if (txtCardNo.TextValue > Convert.ToDouble(0))
+                if (txtCardNo.TextValue > 0)
                 {
                     dtCard = refCard.SelectRowByCardNo(txtCardNo.Text);
                     if (dtCard.Rows.Count == 0)
@@ -157,8 +157,7 @@ namespace ParkingPrj.UserInterFace
             }
             else
             {
-                DataTable dtCar = new DataTable();
-                dtCar = refFreeCard.ValidFreeCardCount();
+                DataTable dtCar = refFreeCard.ValidFreeCardCount();
                 // Only cards numbered at or above the start number count toward the available
                 // stock.
                 dtCar.DefaultView.RowFilter = "CardNo >=" + txtFromCardNo.TextValue.ToString();
@@ -244,14 +243,12 @@ namespace ParkingPrj.UserInterFace
             {
                 int iNotOk = 0;
                 int iOk = 0;
-                DataTable dtCar = new DataTable();
-                dtCar = refFreeCard.ValidFreeCardCount();
+                DataTable dtCar = refFreeCard.ValidFreeCardCount();
                 // Uses the same filter as HasError, so the rows counted there are the rows
                 // inserted here. Cards are taken in the order ValidFreeCardCount returns them,
                 // starting from the first with CardNo at or above the start number.
                 dtCar.DefaultView.RowFilter = "CardNo >=" + txtFromCardNo.TextValue.ToString();
-                DataTable dt2 = new DataTable();
-                dt2 = dtCar.DefaultView.ToTable();
+                DataTable dt2 = dtCar.DefaultView.ToTable();
                 // HasError has already checked that the filtered list holds at least TextValue
                 // rows, so Rows[i-1] stays in range for i from 1 to the count.
                 for (int i = 1; i <= txtCountCard.TextValue; i++)

@@ -150,12 +150,10 @@ namespace ParkingPrj.UserInterFace
             CSI.LoadSkin(this);
             if (dgv.Rows.Count != 0) dgv.CurrentCell = dgv["CardNo", 0];
 
-            DataTable dt = new DataTable();
-
             // Permissions come from a DataTable stored in the main form's Tag; row 0 column
             // AEditCard decides whether deletion is allowed, and this throws if frmMain is not
             // open.
-            dt = (DataTable)Application.OpenForms["frmMain"].Tag;
+            DataTable dt = (DataTable)Application.OpenForms["frmMain"].Tag;
             btnDelete.Enabled = Convert.ToBoolean(dt.Rows[0]["AEditCard"]);
         }
 
