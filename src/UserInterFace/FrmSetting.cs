@@ -785,8 +785,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbTariffType.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbTariffType.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbTariffType.FormattingEnabled = true;
-            object[] items = new object[] { "ساعتی", "دیماند" };
-            this.cmbTariffType.Items.AddRange(items);
+            this.cmbTariffType.Items.AddRange(new object[] { "ساعتی", "دیماند" });
             this.cmbTariffType.Location = new Point(0x275, 0x36);
             this.cmbTariffType.Name = "cmbTariffType";
             this.cmbTariffType.Size = new Size(0x9f, 0x23);
@@ -920,8 +919,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbUserSoft.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbUserSoft.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbUserSoft.FormattingEnabled = true;
-            object[] objArray2 = new object[] { "RFID", "Bar Code", "Mifare" };
-            this.cmbUserSoft.Items.AddRange(objArray2);
+            this.cmbUserSoft.Items.AddRange(new object[] { "RFID", "Bar Code", "Mifare" });
             this.cmbUserSoft.Location = new Point(0x275, 0x88);
             this.cmbUserSoft.Name = "cmbUserSoft";
             this.cmbUserSoft.Size = new Size(0x9f, 0x23);
@@ -951,8 +949,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbFullScreenFontSize.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbFullScreenFontSize.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbFullScreenFontSize.FormattingEnabled = true;
-            object[] objArray3 = new object[] { "1", "2", "3", "4" };
-            this.cmbFullScreenFontSize.Items.AddRange(objArray3);
+            this.cmbFullScreenFontSize.Items.AddRange(new object[] { "1", "2", "3", "4" });
             this.cmbFullScreenFontSize.Location = new Point(10, 0x21);
             this.cmbFullScreenFontSize.Name = "cmbFullScreenFontSize";
             this.cmbFullScreenFontSize.Size = new Size(0x41, 0x23);
@@ -968,23 +965,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbFullScreenTime.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbFullScreenTime.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbFullScreenTime.FormattingEnabled = true;
-            object[] objArray4 = new object[15];
-            objArray4[0] = "1";
-            objArray4[1] = "2";
-            objArray4[2] = "3";
-            objArray4[3] = "4";
-            objArray4[4] = "5";
-            objArray4[5] = "6";
-            objArray4[6] = "7";
-            objArray4[7] = "8";
-            objArray4[8] = "9";
-            objArray4[9] = "10";
-            objArray4[10] = "11";
-            objArray4[11] = "12";
-            objArray4[12] = "13";
-            objArray4[13] = "14";
-            objArray4[14] = "15";
-            this.cmbFullScreenTime.Items.AddRange(objArray4);
+            this.cmbFullScreenTime.Items.AddRange(new object[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15" });
             this.cmbFullScreenTime.Location = new Point(0xc5, 0x21);
             this.cmbFullScreenTime.Name = "cmbFullScreenTime";
             this.cmbFullScreenTime.Size = new Size(0x41, 0x23);
@@ -1009,8 +990,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbSizePrintReceipt.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbSizePrintReceipt.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbSizePrintReceipt.FormattingEnabled = true;
-            object[] objArray5 = new object[] { "A5", "8CM" };
-            this.cmbSizePrintReceipt.Items.AddRange(objArray5);
+            this.cmbSizePrintReceipt.Items.AddRange(new object[] { "A5", "8CM" });
             this.cmbSizePrintReceipt.Location = new Point(0x1a7, 0x88);
             this.cmbSizePrintReceipt.Name = "cmbSizePrintReceipt";
             this.cmbSizePrintReceipt.Size = new Size(0x83, 0x23);
@@ -1026,8 +1006,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbMonyUnit.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbMonyUnit.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbMonyUnit.FormattingEnabled = true;
-            object[] objArray6 = new object[] { "ریال", "تومان" };
-            this.cmbMonyUnit.Items.AddRange(objArray6);
+            this.cmbMonyUnit.Items.AddRange(new object[] { "ریال", "تومان" });
             this.cmbMonyUnit.Location = new Point(0xac, 0x8a);
             this.cmbMonyUnit.Name = "cmbMonyUnit";
             this.cmbMonyUnit.Size = new Size(0x89, 0x23);
@@ -1084,8 +1063,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbOlaviat.Enabled = false;
             this.cmbOlaviat.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbOlaviat.FormattingEnabled = true;
-            object[] objArray7 = new object[] { "دقت", "سرعت و دقت", "سرعت" };
-            this.cmbOlaviat.Items.AddRange(objArray7);
+            this.cmbOlaviat.Items.AddRange(new object[] { "دقت", "سرعت و دقت", "سرعت" });
             this.cmbOlaviat.Location = new Point(5, 0x54);
             this.cmbOlaviat.Name = "cmbOlaviat";
             this.cmbOlaviat.Size = new Size(0x85, 0x23);
@@ -1113,8 +1091,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbAutoTagType.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbAutoTagType.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbAutoTagType.FormattingEnabled = true;
-            object[] objArray8 = new object[] { "تشخیص خودکار", "بر اساس زمان" };
-            this.cmbAutoTagType.Items.AddRange(objArray8);
+            this.cmbAutoTagType.Items.AddRange(new object[] { "تشخیص خودکار", "بر اساس زمان" });
             this.cmbAutoTagType.Location = new Point(0xb3, 0x2b);
             this.cmbAutoTagType.Name = "cmbAutoTagType";
             this.cmbAutoTagType.Size = new Size(0x85, 0x23);
@@ -1141,8 +1118,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbAutoTagTime.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbAutoTagTime.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbAutoTagTime.FormattingEnabled = true;
-            object[] objArray9 = new object[] { "1", "2", "3", "4" };
-            this.cmbAutoTagTime.Items.AddRange(objArray9);
+            this.cmbAutoTagTime.Items.AddRange(new object[] { "1", "2", "3", "4" });
             this.cmbAutoTagTime.Location = new Point(0x49, 0x2b);
             this.cmbAutoTagTime.Name = "cmbAutoTagTime";
             this.cmbAutoTagTime.Size = new Size(0x41, 0x23);
@@ -1205,8 +1181,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbCamNo.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbCamNo.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbCamNo.FormattingEnabled = true;
-            object[] objArray10 = new object[] { "Cam1", "Cam2", "Cam3", "Cam4", "IpCam" };
-            this.cmbCamNo.Items.AddRange(objArray10);
+            this.cmbCamNo.Items.AddRange(new object[] { "Cam1", "Cam2", "Cam3", "Cam4", "IpCam" });
             this.cmbCamNo.Location = new Point(0x200, 100);
             this.cmbCamNo.Name = "cmbCamNo";
             this.cmbCamNo.Size = new Size(0x56, 0x23);
@@ -1223,8 +1198,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbPriceDigitCount.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbPriceDigitCount.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbPriceDigitCount.FormattingEnabled = true;
-            object[] objArray11 = new object[] { "4", "5", "6", "7" };
-            this.cmbPriceDigitCount.Items.AddRange(objArray11);
+            this.cmbPriceDigitCount.Items.AddRange(new object[] { "4", "5", "6", "7" });
             this.cmbPriceDigitCount.Location = new Point(6, 0x8a);
             this.cmbPriceDigitCount.Name = "cmbPriceDigitCount";
             this.cmbPriceDigitCount.Size = new Size(50, 0x23);
@@ -1320,8 +1294,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbMatching.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbMatching.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbMatching.FormattingEnabled = true;
-            object[] objArray12 = new object[] { "بدون تطبیق", "تطبیق ورودی با خروجی توسط دوربین ورود", "تطبیق ورودی با خروجی توسط هر دو دوربین" };
-            this.cmbMatching.Items.AddRange(objArray12);
+            this.cmbMatching.Items.AddRange(new object[] { "بدون تطبیق", "تطبیق ورودی با خروجی توسط دوربین ورود", "تطبیق ورودی با خروجی توسط هر دو دوربین" });
             this.cmbMatching.Location = new Point(0x200, 0x8b);
             this.cmbMatching.Name = "cmbMatching";
             this.cmbMatching.Size = new Size(0x13f, 0x23);
@@ -1495,8 +1468,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbQuality.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbQuality.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbQuality.FormattingEnabled = true;
-            object[] objArray13 = new object[] { "5", "10", "15", "20", "25", "50", "75", "100" };
-            this.cmbQuality.Items.AddRange(objArray13);
+            this.cmbQuality.Items.AddRange(new object[] { "5", "10", "15", "20", "25", "50", "75", "100" });
             this.cmbQuality.Location = new Point(0x91, 0xbd);
             this.cmbQuality.Name = "cmbQuality";
             this.cmbQuality.Size = new Size(0x41, 0x23);
@@ -1525,8 +1497,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbCensitive.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbCensitive.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbCensitive.FormattingEnabled = true;
-            object[] objArray14 = new object[] { "100", "50", "30", "25", "20", "15", "10", "8", "5", "1" };
-            this.cmbCensitive.Items.AddRange(objArray14);
+            this.cmbCensitive.Items.AddRange(new object[] { "100", "50", "30", "25", "20", "15", "10", "8", "5", "1" });
             this.cmbCensitive.Location = new Point(0x44, 0x138);
             this.cmbCensitive.Name = "cmbCensitive";
             this.cmbCensitive.Size = new Size(0x41, 0x23);
@@ -1541,8 +1512,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbSkipProcess.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbSkipProcess.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbSkipProcess.FormattingEnabled = true;
-            object[] objArray15 = new object[] { "100", "50", "30", "20", "15", "10", "5", "1" };
-            this.cmbSkipProcess.Items.AddRange(objArray15);
+            this.cmbSkipProcess.Items.AddRange(new object[] { "100", "50", "30", "20", "15", "10", "5", "1" });
             this.cmbSkipProcess.Location = new Point(0x1a3, 0x138);
             this.cmbSkipProcess.Name = "cmbSkipProcess";
             this.cmbSkipProcess.Size = new Size(0x41, 0x23);
@@ -1557,8 +1527,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbFrameRate.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbFrameRate.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbFrameRate.FormattingEnabled = true;
-            object[] objArray16 = new object[] { "50", "25", "20", "10", "5", "1" };
-            this.cmbFrameRate.Items.AddRange(objArray16);
+            this.cmbFrameRate.Items.AddRange(new object[] { "50", "25", "20", "10", "5", "1" });
             this.cmbFrameRate.Location = new Point(0x2b2, 0x138);
             this.cmbFrameRate.Name = "cmbFrameRate";
             this.cmbFrameRate.Size = new Size(0x41, 0x23);
@@ -1574,8 +1543,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbTypeIpCam.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbTypeIpCam.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbTypeIpCam.FormattingEnabled = true;
-            object[] objArray17 = new object[] { "H264", "MJPEG" };
-            this.cmbTypeIpCam.Items.AddRange(objArray17);
+            this.cmbTypeIpCam.Items.AddRange(new object[] { "H264", "MJPEG" });
             this.cmbTypeIpCam.Location = new Point(0x289, 0xb7);
             this.cmbTypeIpCam.Name = "cmbTypeIpCam";
             this.cmbTypeIpCam.Size = new Size(0x6a, 0x23);
@@ -1651,8 +1619,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbReaderMifre4.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbReaderMifre4.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbReaderMifre4.FormattingEnabled = true;
-            object[] objArray18 = new object[] { "0", "2", "3", "4", "5", "6", "7", "8", "9" };
-            this.cmbReaderMifre4.Items.AddRange(objArray18);
+            this.cmbReaderMifre4.Items.AddRange(new object[] { "0", "2", "3", "4", "5", "6", "7", "8", "9" });
             this.cmbReaderMifre4.Location = new Point(0x1d4, 0x14f);
             this.cmbReaderMifre4.Name = "cmbReaderMifre4";
             this.cmbReaderMifre4.Size = new Size(0x3a, 0x23);
@@ -1660,8 +1627,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbReaderMifre3.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbReaderMifre3.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbReaderMifre3.FormattingEnabled = true;
-            object[] objArray19 = new object[] { "0", "2", "3", "4", "5", "6", "7", "8", "9" };
-            this.cmbReaderMifre3.Items.AddRange(objArray19);
+            this.cmbReaderMifre3.Items.AddRange(new object[] { "0", "2", "3", "4", "5", "6", "7", "8", "9" });
             this.cmbReaderMifre3.Location = new Point(0x264, 0x14f);
             this.cmbReaderMifre3.Name = "cmbReaderMifre3";
             this.cmbReaderMifre3.Size = new Size(0x3b, 0x23);
@@ -1669,8 +1635,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbReaderMifre2.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbReaderMifre2.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbReaderMifre2.FormattingEnabled = true;
-            object[] objArray20 = new object[] { "0", "2", "3", "4", "5", "6", "7", "8", "9" };
-            this.cmbReaderMifre2.Items.AddRange(objArray20);
+            this.cmbReaderMifre2.Items.AddRange(new object[] { "0", "2", "3", "4", "5", "6", "7", "8", "9" });
             this.cmbReaderMifre2.Location = new Point(0x2f6, 0x14f);
             this.cmbReaderMifre2.Name = "cmbReaderMifre2";
             this.cmbReaderMifre2.Size = new Size(0x37, 0x23);
@@ -1685,8 +1650,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbCensitiveRead.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbCensitiveRead.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbCensitiveRead.FormattingEnabled = true;
-            object[] objArray21 = new object[] { "بدون واکنش", "راهبند بصورت خودکار باز شود", "منتظر تائید کاربر بماند" };
-            this.cmbCensitiveRead.Items.AddRange(objArray21);
+            this.cmbCensitiveRead.Items.AddRange(new object[] { "بدون واکنش", "راهبند بصورت خودکار باز شود", "منتظر تائید کاربر بماند" });
             this.cmbCensitiveRead.Location = new Point(13, 0x151);
             this.cmbCensitiveRead.Name = "cmbCensitiveRead";
             this.cmbCensitiveRead.Size = new Size(0xf7, 0x23);
@@ -1793,8 +1757,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbDisplayFunction.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbDisplayFunction.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbDisplayFunction.FormattingEnabled = true;
-            object[] objArray22 = new object[] { "بی تفاوت", "خروج از نرم افزار", "پیام خطا" };
-            this.cmbDisplayFunction.Items.AddRange(objArray22);
+            this.cmbDisplayFunction.Items.AddRange(new object[] { "بی تفاوت", "خروج از نرم افزار", "پیام خطا" });
             this.cmbDisplayFunction.Location = new Point(0xac, 0xdb);
             this.cmbDisplayFunction.Name = "cmbDisplayFunction";
             this.cmbDisplayFunction.Size = new Size(0xd8, 0x23);
@@ -1810,8 +1773,7 @@ namespace ParkingPrj.UserInterFace
             this.cmbTax.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbTax.Font = new Font("B Roya", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
             this.cmbTax.FormattingEnabled = true;
-            object[] objArray23 = new object[] { "5", "6", "7", "8", "9", "10" };
-            this.cmbTax.Items.AddRange(objArray23);
+            this.cmbTax.Items.AddRange(new object[] { "5", "6", "7", "8", "9", "10" });
             this.cmbTax.Location = new Point(0x81, 0xb3);
             this.cmbTax.Name = "cmbTax";
             this.cmbTax.Size = new Size(0x42, 0x23);
@@ -1950,28 +1912,28 @@ namespace ParkingPrj.UserInterFace
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            string str4;
-            string str5;
-            string str6;
-            string str7;
+            string camNo;
+            string portR2;
+            string portR3;
+            string portFileR2;
             // Only "IpCam" contains a lowercase "p", so it is stored as camera number 0. LoadData
             // maps 0 back to "IpCam", and any other value back to "Cam" plus that number.
             if (this.cmbCamNo.Text.Contains("p"))
             {
-                str4 = "0";
+                camNo = "0";
             }
             else
             {
                 // Camera items are "Cam1".."Cam4", so the fourth character is the digit; "Cam3"
                 // gives "3". A stored number that is no item leaves no camera selected, and is
                 // kept as stored.
-                str4 = this.cmbCamNo.Text == "" ? this.dtSetting.Rows[0]["CamNo"].ToString() : Convert.ToInt32(this.cmbCamNo.Text.Substring(3, 1)).ToString();
+                camNo = this.cmbCamNo.Text == "" ? this.dtSetting.Rows[0]["CamNo"].ToString() : Convert.ToInt32(this.cmbCamNo.Text.Substring(3, 1)).ToString();
             }
             // The argument order must match the parameter order of Setting.Update exactly. All the
             // values are strings, so two swapped arguments still compile and only store data in
             // the wrong columns. An empty string fills the eleventh slot, and Matching is stored
             // as the selected index rather than the item text.
-            if (this.refSetting.Update(this.idSetting, this.txtParkingName.Text, this.txtAddress.Text, this.txtTel.Text, this.txtArmPath.Text, this.txtCardPort.Text, this.txtValidPort.Text, this.txtVolumePort.Text, this.txtPricePort.Text, this.txtBarrierPort.Text, "", this.txtPathSavePics.Text, this.cmbTariffType.Text, this.txtFootNotes.Text, this.txtParkingVolume.Text, this.txtInputPricePersian.TextValue.ToString(), this.txtInputPriceOther.TextValue.ToString(), this.txtSmsSendTime.Text, this.txtSimcardPort.Text, this.chkActiveSms.Checked.ToString(), this.txtPathBackUp.Text, this.txtRecallExpire.TextValue.ToString(), this.chkAutoType.Checked.ToString(), this.chkEnetrTag.Checked.ToString(), this.cmbUserSoft.Text, this.chkFullScreenView.Checked.ToString(), this.cmbFullScreenTime.Text, this.cmbFullScreenFontSize.Text, this.cmbSizePrintReceipt.Text, this.cmbMonyUnit.Text, this.chkTagReader.Checked.ToString(), this.chkAutoTag.Checked.ToString(), this.cmbAutoTagTime.Text, this.txtAutoTagPic.Text, this.cmbAutoTagType.Text, str4, this.chkPrintAuto.Checked.ToString(), this.cmbOlaviat.Text, this.cmbPriceDigitCount.Text, this.txtIpAddress.Text, this.chkEscAuto.Checked.ToString(), this.cmbMatching.SelectedIndex.ToString(), this.txtIpAddressOut.Text, this.chkGetFlagOk.Checked.ToString(), this.cmbTypeIpCam.Text, this.chkPrePayment.Checked.ToString(), this.chkFreeTag.Checked.ToString(), this.chkActiveTax.Checked.ToString(), this.cmbTax.Text, this.chkOneSide.Checked.ToString(), this.cmbDisplayFunction.Text, this.cmbFrameRate.Text, this.cmbSkipProcess.Text, this.cmbCensitive.Text, this.cmbReaderMifre2.Text, this.cmbReaderMifre3.Text, this.cmbReaderMifre4.Text, this.txtipBarrEnter.Text, this.txtIpBarrExit.Text, this.cmbCensitiveRead.Text, this.chkFileCam.Checked.ToString(), this.cmbQuality.Text, this.chkIsRound.Checked.ToString()) < 1)
+            if (this.refSetting.Update(this.idSetting, this.txtParkingName.Text, this.txtAddress.Text, this.txtTel.Text, this.txtArmPath.Text, this.txtCardPort.Text, this.txtValidPort.Text, this.txtVolumePort.Text, this.txtPricePort.Text, this.txtBarrierPort.Text, "", this.txtPathSavePics.Text, this.cmbTariffType.Text, this.txtFootNotes.Text, this.txtParkingVolume.Text, this.txtInputPricePersian.TextValue.ToString(), this.txtInputPriceOther.TextValue.ToString(), this.txtSmsSendTime.Text, this.txtSimcardPort.Text, this.chkActiveSms.Checked.ToString(), this.txtPathBackUp.Text, this.txtRecallExpire.TextValue.ToString(), this.chkAutoType.Checked.ToString(), this.chkEnetrTag.Checked.ToString(), this.cmbUserSoft.Text, this.chkFullScreenView.Checked.ToString(), this.cmbFullScreenTime.Text, this.cmbFullScreenFontSize.Text, this.cmbSizePrintReceipt.Text, this.cmbMonyUnit.Text, this.chkTagReader.Checked.ToString(), this.chkAutoTag.Checked.ToString(), this.cmbAutoTagTime.Text, this.txtAutoTagPic.Text, this.cmbAutoTagType.Text, camNo, this.chkPrintAuto.Checked.ToString(), this.cmbOlaviat.Text, this.cmbPriceDigitCount.Text, this.txtIpAddress.Text, this.chkEscAuto.Checked.ToString(), this.cmbMatching.SelectedIndex.ToString(), this.txtIpAddressOut.Text, this.chkGetFlagOk.Checked.ToString(), this.cmbTypeIpCam.Text, this.chkPrePayment.Checked.ToString(), this.chkFreeTag.Checked.ToString(), this.chkActiveTax.Checked.ToString(), this.cmbTax.Text, this.chkOneSide.Checked.ToString(), this.cmbDisplayFunction.Text, this.cmbFrameRate.Text, this.cmbSkipProcess.Text, this.cmbCensitive.Text, this.cmbReaderMifre2.Text, this.cmbReaderMifre3.Text, this.cmbReaderMifre4.Text, this.txtipBarrEnter.Text, this.txtIpBarrExit.Text, this.cmbCensitiveRead.Text, this.chkFileCam.Checked.ToString(), this.cmbQuality.Text, this.chkIsRound.Checked.ToString()) < 1)
             {
                 MessageBox.Show("بروزرساني نا موفق بود", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -1981,27 +1943,24 @@ namespace ParkingPrj.UserInterFace
                 // more rows, and only for the Mifare technology. Reader 4 gets no file here.
                 if (this.cmbUserSoft.Text.Contains("Mif"))
                 {
-                    str5 = "Com" + this.cmbReaderMifre2.Text;
-                    str6 = "Com" + this.cmbReaderMifre3.Text;
-                    str7 = "";
-                    string str8 = "";
-                    string path = "";
-                    path = Application.StartupPath.ToString() + @"\Card.txt";
-                    str7 = Application.StartupPath.ToString() + @"\Reader\R2\Port.txt";
-                    str8 = Application.StartupPath.ToString() + @"\Reader\R3\Port.txt";
+                    portR2 = "Com" + this.cmbReaderMifre2.Text;
+                    portR3 = "Com" + this.cmbReaderMifre3.Text;
+                    string path = Application.StartupPath.ToString() + @"\Card.txt";
+                    portFileR2 = Application.StartupPath.ToString() + @"\Reader\R2\Port.txt";
+                    string portFileR3 = Application.StartupPath.ToString() + @"\Reader\R3\Port.txt";
                     // The Reader\R2 and Reader\R3 folders are made when missing, since File.Delete
                     // throws for a missing folder. Deleting first means the appends below build a
                     // fresh two-line file instead of adding to old content.
                     Directory.CreateDirectory(Application.StartupPath.ToString() + @"\Reader\R2");
                     Directory.CreateDirectory(Application.StartupPath.ToString() + @"\Reader\R3");
-                    File.Delete(str7);
-                    File.Delete(str8);
+                    File.Delete(portFileR2);
+                    File.Delete(portFileR3);
                     // Each port file holds the port name, such as "Com2", on its first line and
                     // the full path of Card.txt on its second.
-                    File.AppendAllText(str7, string.Format("{0}{1}", str5, Environment.NewLine));
-                    File.AppendAllText(str7, string.Format("{0}{1}", path, Environment.NewLine));
-                    File.AppendAllText(str8, string.Format("{0}{1}", str6, Environment.NewLine));
-                    File.AppendAllText(str8, string.Format("{0}{1}", path, Environment.NewLine));
+                    File.AppendAllText(portFileR2, string.Format("{0}{1}", portR2, Environment.NewLine));
+                    File.AppendAllText(portFileR2, string.Format("{0}{1}", path, Environment.NewLine));
+                    File.AppendAllText(portFileR3, string.Format("{0}{1}", portR3, Environment.NewLine));
+                    File.AppendAllText(portFileR3, string.Format("{0}{1}", path, Environment.NewLine));
                 }
                 MessageBox.Show("بروز رساني با موفقيت انجام پذيرفت", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // The new values are not pushed to parts of the program that are already running,

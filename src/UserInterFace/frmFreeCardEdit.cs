@@ -11,7 +11,7 @@ namespace ParkingPrj.UserInterFace
             InitializeComponent();
         }
         #region Variable
-        private string bh;
+        private string idCardValue;
         DataAccessLayer.FreeCard refFreeCard = new DataAccessLayer.FreeCard();
         DataTable dtFreeCard = new DataTable();
         DataAccessLayer.Card refCard = new DataAccessLayer.Card();
@@ -19,8 +19,8 @@ namespace ParkingPrj.UserInterFace
 
         public string idCard
         {
-            get { return bh; }
-            set { bh = value; }
+            get { return idCardValue; }
+            set { idCardValue = value; }
         }
         #endregion
 
@@ -34,18 +34,18 @@ namespace ParkingPrj.UserInterFace
 
         private void btnAddPic_Click(object sender, EventArgs e)
         {
-            string bm = "";
+            string fileName = "";
             openFilePic.Filter = "Image Files(*.jpg)|*.jpg|Bitmap Files(*.bmp)|*.bmp|All Files(*.*)|*.*";
             if (openFilePic.ShowDialog() != DialogResult.OK) return;
-            bm = openFilePic.FileName.ToString();
+            fileName = openFilePic.FileName.ToString();
             // Only the extension text is checked. Choosing "All Files" with another type shows the
             // error instead of loading the image, and so does a file that is no image.
-            if (bm.ToUpper().Contains(".JPG") || bm.ToUpper().Contains(".BMP"))
+            if (fileName.ToUpper().Contains(".JPG") || fileName.ToUpper().Contains(".BMP"))
             {
                 try
                 {
-                    pcbPicture.Load(bm);
-                    txtPathPicOwner.Text = bm;
+                    pcbPicture.Load(fileName);
+                    txtPathPicOwner.Text = fileName;
                 }
                 catch
                 {
@@ -89,7 +89,7 @@ namespace ParkingPrj.UserInterFace
             // Visible means a batch of free cards is created from txtFromCardNo onward.
             if (lblCountCardNo.Visible == false)
             {
-                if (txtCardNo.TextValue > Convert.ToDouble(0))
+                if (txtCardNo.TextValue > 0)
                 {
                     dtCard = refCard.SelectRowByCardNo(txtCardNo.Text);
                     if (dtCard.Rows.Count == 0)
@@ -157,8 +157,7 @@ namespace ParkingPrj.UserInterFace
             }
             else
             {
-                DataTable dtCar = new DataTable();
-                dtCar = refFreeCard.ValidFreeCardCount();
+                DataTable dtCar = refFreeCard.ValidFreeCardCount();
                 // Only cards numbered at or above the start number count toward the available
                 // stock.
                 dtCar.DefaultView.RowFilter = "CardNo >=" + txtFromCardNo.TextValue.ToString();
@@ -244,14 +243,12 @@ namespace ParkingPrj.UserInterFace
             {
                 int iNotOk = 0;
                 int iOk = 0;
-                DataTable dtCar = new DataTable();
-                dtCar = refFreeCard.ValidFreeCardCount();
+                DataTable dtCar = refFreeCard.ValidFreeCardCount();
                 // Uses the same filter as HasError, so the rows counted there are the rows
                 // inserted here. Cards are taken in the order ValidFreeCardCount returns them,
                 // starting from the first with CardNo at or above the start number.
                 dtCar.DefaultView.RowFilter = "CardNo >=" + txtFromCardNo.TextValue.ToString();
-                DataTable dt2 = new DataTable();
-                dt2 = dtCar.DefaultView.ToTable();
+                DataTable dt2 = dtCar.DefaultView.ToTable();
                 // HasError has already checked that the filtered list holds at least TextValue
                 // rows, so Rows[i-1] stays in range for i from 1 to the count.
                 for (int i = 1; i <= txtCountCard.TextValue; i++)
