@@ -105,8 +105,7 @@ public partial class frmFullScreen : Form
         // here, so without a Tag the form stays open until a key press or a left double-click.
         if (this.Tag != null)
         {
-            DataTable dt = new DataTable();
-            dt = (DataTable)this.Tag;
+            DataTable dt = (DataTable)this.Tag;
             lblPriceValue.Text = dt.Rows[0]["Price"].ToString();
             lblPriceValue.Visible = true;
             lblPrice.Visible = true;

@@ -85,10 +85,9 @@ namespace ParkingPrj.UserInterFace
             }
 
             dtreceipt = refReceipt.tblReceipt_SelectRowByIdCard(idCard);
-            DataTable dt6 = new DataTable();
             // The main form's Tag holds the current user's permission row. AEditReceipt lets that
             // user bypass the one-sided door restriction.
-            dt6 = (DataTable)Application.OpenForms["frmMain"].Tag;
+            DataTable dt6 = (DataTable)Application.OpenForms["frmMain"].Tag;
 
             tmrCard_Tick(sender, e);
             txtPriceRound.Text = "";

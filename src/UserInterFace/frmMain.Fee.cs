@@ -395,12 +395,11 @@ namespace ParkingPrj.UserInterFace
                     price = (Convert.ToInt32(PauseDay) + 1) * Convert.ToInt32(dtCarType.Rows[0]["HourStayDay"]);
                 }
                 PersianDate d = new PersianDate();
-                int day = 0;
                 // The calendar-day difference between exit and entry can differ from PauseDay, for
                 // example when the stay crosses midnight but lasts less than 24 hours. When it
                 // does, the fee becomes one HourStayDay per calendar day and replaces the hourly
                 // result.
-                day = d.PersianDateDiff(txtExitDate.Text, txtEnterDate.Text);
+                int day = d.PersianDateDiff(txtExitDate.Text, txtEnterDate.Text);
                 if (day > 0)
                 {
                     if (Convert.ToInt32(PauseDay) != day)

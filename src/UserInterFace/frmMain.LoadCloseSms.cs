@@ -127,10 +127,9 @@ namespace ParkingPrj.UserInterFace
             #endregion
 
             #region UserChang
-            DataTable dt1 = new DataTable();
             // The user rights row is read from the Tag of the open frmMain, so it must be set
             // before this form loads.
-            dt1 = (DataTable)Application.OpenForms["frmMain"].Tag;
+            DataTable dt1 = (DataTable)Application.OpenForms["frmMain"].Tag;
             تنظیماتToolStripMenuItem.Enabled = (bool)dt1.Rows[0]["ASetting"];
             ارگانهاToolStripMenuItem.Enabled = (bool)dt1.Rows[0]["ASetting"];
             کارتهایرایگانToolStripMenuItem.Enabled = (bool)dt1.Rows[0]["ASetting"];
@@ -816,8 +815,7 @@ namespace ParkingPrj.UserInterFace
             DataTable dt = new DataTable();
             Setting sn = new Setting();
             String PortName = sn.SelectAll().Rows[0]["PricePort"].ToString();
-            String Price = "";
-            Price = txtPrice.TextValue.ToString();
+            String Price = txtPrice.TextValue.ToString();
             // With rounding on, the rounded price replaces the typed one, and txtPrice.Tag keeps
             // whichever value was sent to the display.
             if (isRound)

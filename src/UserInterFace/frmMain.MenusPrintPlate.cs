@@ -81,8 +81,7 @@ namespace ParkingPrj.UserInterFace
 
         private void صددورقبضجدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DataTable dtMainrtaccess = new DataTable();
-            dtMainrtaccess = (DataTable)Application.OpenForms["frmMain"].Tag;
+            DataTable dtMainrtaccess = (DataTable)Application.OpenForms["frmMain"].Tag;
 
             // Blocks issuing a receipt from this station when the setting is one-sided, this is
             // the exit door, and the user's access row lacks AEditReceipt. The access table is

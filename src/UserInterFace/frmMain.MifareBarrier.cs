@@ -15,8 +15,7 @@ namespace ParkingPrj.UserInterFace
             // The interval is reset to 200 ms on every tick, so the 2000 ms set after a card read
             // delays only the next poll.
             tmrReaderMifreOther.Interval = 200;
-            string path = "";
-            path = Application.StartupPath.ToString() + "\\Card.txt";
+            string path = Application.StartupPath.ToString() + "\\Card.txt";
             string FillText = "";
             if (!File.Exists(path))
                 return;

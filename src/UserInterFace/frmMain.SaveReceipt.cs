@@ -96,8 +96,7 @@ namespace ParkingPrj.UserInterFace
                 // Blanks the display and waits 300 ms before sending the new value.
                 Valid.Write("ABBBBBBB");
                 Thread.Sleep(300);
-                string ValidMojodi = "";
-                ValidMojodi = (System.Convert.ToInt32(lblValidateEnd.Text) - txtPrice.TextValue).ToString();
+                string ValidMojodi = (System.Convert.ToInt32(lblValidateEnd.Text) - txtPrice.TextValue).ToString();
                 // Seven digit cells, right-aligned with "B". Example: credit 5000 and price 1200
                 // send "ABBB3800". A negative result keeps its minus sign inside the seven
                 // characters.
@@ -265,8 +264,7 @@ namespace ParkingPrj.UserInterFace
             if (HasError()) return false;
             if (tag == "New")
             {
-                DataTable dtEsc = new DataTable();
-                dtEsc = refReceipt.tblReceipt_TagEsc(txtTagNo.Text);
+                DataTable dtEsc = refReceipt.tblReceipt_TagEsc(txtTagNo.Text);
 
                 // An earlier unpaid exit only triggers a warning; the entry is still saved.
                 if (dtEsc.Rows.Count > 0)

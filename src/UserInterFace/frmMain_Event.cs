@@ -408,8 +408,7 @@ namespace ParkingPrj.UserInterFace
             if (lblValidateEnd.Text.Contains("/") && !txtEnterDate.Text.Contains("_"))
             {
                 ParkingPrj.Class.PersianDate fDate = new ParkingPrj.Class.PersianDate();
-                int dDate = 0;
-                dDate = fDate.PersianDateDiff(lblValidateEnd.Text, txtEnterDate.Text);
+                int dDate = fDate.PersianDateDiff(lblValidateEnd.Text, txtEnterDate.Text);
                 // The settings are reloaded here, so this RecallExpire check sees any edits made
                 // since start-up.
                 dtSetting = refSetting.SelectAll();
