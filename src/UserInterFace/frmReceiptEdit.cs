@@ -185,10 +185,9 @@ namespace ParkingPrj.UserInterFace
 
             if (Operation == "New")
             {
-                DataTable dtUser = new DataTable();
                 // The main form's Tag holds the logged-in user's row. AEditReceipt decides whether
                 // the entry and exit times can be changed by hand.
-                dtUser = (DataTable)System.Windows.Forms.Application.OpenForms["frmMain"].Tag;
+                DataTable dtUser = (DataTable)System.Windows.Forms.Application.OpenForms["frmMain"].Tag;
                 txtEnterDate.Enabled = (bool)dtUser.Rows[0]["AEditReceipt"];//محل ويرايش تاريخ و ساعت و شماره پلاك در ورود
                 txtEnterTime.Enabled = (bool)dtUser.Rows[0]["AEditReceipt"];
                 txtExitDate.Enabled = (bool)dtUser.Rows[0]["AEditReceipt"];
@@ -198,11 +197,9 @@ namespace ParkingPrj.UserInterFace
 
                 PersianDate pd = new PersianDate();
                 txtEnterDate.Text = pd.GetPersianNow();
-                string nm = "";
-                nm = DateTime.Now.Hour.ToString();
+                string nm = DateTime.Now.Hour.ToString();
                 if (nm.Length == 1) nm = "0" + nm;
-                string tm = "";
-                tm = DateTime.Now.Minute.ToString();
+                string tm = DateTime.Now.Minute.ToString();
                 if (tm.Length == 1) tm = "0" + tm;
                 txtEnterTime.Text = nm + ":" + tm;
                 txtExitDate.Enabled = false;
@@ -222,8 +219,7 @@ namespace ParkingPrj.UserInterFace
             }
             if (Operation == "Exit")
             {
-                DataTable dtUser = new DataTable();
-                dtUser = (DataTable)System.Windows.Forms.Application.OpenForms["frmMain"].Tag;
+                DataTable dtUser = (DataTable)System.Windows.Forms.Application.OpenForms["frmMain"].Tag;
                 txtEnterDate.Enabled = (bool)dtUser.Rows[0]["AEditReceipt"];
                 txtEnterTime.Enabled = (bool)dtUser.Rows[0]["AEditReceipt"];
                 txtExitDate.Enabled = (bool)dtUser.Rows[0]["AEditReceipt"];
@@ -251,11 +247,9 @@ namespace ParkingPrj.UserInterFace
 
                 PersianDate pd = new PersianDate();
                 txtExitDate.Text = pd.GetPersianNow();
-                string nm = "";
-                nm = DateTime.Now.Hour.ToString();
+                string nm = DateTime.Now.Hour.ToString();
                 if (nm.Length == 1) nm = "0" + nm;
-                string tm = "";
-                tm = DateTime.Now.Minute.ToString();
+                string tm = DateTime.Now.Minute.ToString();
                 if (tm.Length == 1) tm = "0" + tm;
                 txtExitTime.Text = nm + ":" + tm;
                 txtCardNo.Enabled = false;
@@ -295,8 +289,7 @@ namespace ParkingPrj.UserInterFace
                     txtPricePayment.Enabled = false;
                     txtCardNo.Enabled = true;
                 }
-                DataTable dtUser = new DataTable();
-                dtUser = (DataTable)System.Windows.Forms.Application.OpenForms["frmMain"].Tag;
+                DataTable dtUser = (DataTable)System.Windows.Forms.Application.OpenForms["frmMain"].Tag;
                 txtEnterDate.Enabled = (bool)dtUser.Rows[0]["AEditReceipt"];
                 txtEnterTime.Enabled = (bool)dtUser.Rows[0]["AEditReceipt"];
                 txtExitDate.Enabled = (bool)dtUser.Rows[0]["AEditReceipt"];
@@ -652,8 +645,7 @@ namespace ParkingPrj.UserInterFace
 
                 }
                 PersianDate pd = new PersianDate();
-                int pdiff = 0;
-                pdiff = pd.PersianDateDiff(txtExitDate.Text, txtEnterDate.Text);
+                int pdiff = pd.PersianDateDiff(txtExitDate.Text, txtEnterDate.Text);
 
                 // PersianDateDiff counts calendar days between the two dates. When that differs
                 // from the counted full days, the price becomes one HourStayDay per calendar day,
@@ -1835,8 +1827,7 @@ namespace ParkingPrj.UserInterFace
             {
                 System.IO.Ports.SerialPort SegmentP = new System.IO.Ports.SerialPort("COM" + SegmentPrice, 2400, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
                 SegmentP.Open();
-                string Price="";
-                Price = txtPrice.TextValue.ToString();
+                string Price = txtPrice.TextValue.ToString();
                 if (Price.Length <= PriceDigitCount)
                 {
                     for (int i = Price.Length; i < PriceDigitCount; i++)
@@ -1941,10 +1932,9 @@ namespace ParkingPrj.UserInterFace
                 SegmentP.Open();
                 SegmentP.Write("ABBBBBBB");
                 System.Threading.Thread.Sleep(300);
-                string ValidMojodi = "";
                 // lblValidateEnd holds a credit balance here. This is reached only for credit
                 // ("اعتبار") drivers.
-                ValidMojodi = (Convert.ToInt32(lblValidateEnd.Text) - txtPrice.TextValue).ToString();
+                string ValidMojodi = (Convert.ToInt32(lblValidateEnd.Text) - txtPrice.TextValue).ToString();
                 if (ValidMojodi.Length <= 7)
                 {
                     for (int i = ValidMojodi.Length; i < 7; i++)
@@ -2186,8 +2176,7 @@ namespace ParkingPrj.UserInterFace
             if (lblValidateEnd.Text.Contains("/") && !txtEnterDate.Text.Contains("_"))
             {
                 PersianDate pd = new PersianDate();
-                int diff = 0;
-                diff = pd.PersianDateDiff(lblValidateEnd.Text, txtEnterDate.Text);
+                int diff = pd.PersianDateDiff(lblValidateEnd.Text, txtEnterDate.Text);
                 if (Convert.ToInt32(dtSetting.Rows[0]["RecallExpire"]) >= diff)
                 {
                     lblRemainValidate.Text = diff.ToString();

@@ -490,8 +490,7 @@ namespace ParkingPrj.UserInterFace
 			CSI.LoadSkin(this);
 			if(dgv.Rows.Count != 0)
 				dgv.CurrentCell = dgv["SerialReceipt",0];
-			DataTable dt = new DataTable();
-			dt = (DataTable)System.Windows.Forms.Application.OpenForms["frmMain"].Tag;
+			DataTable dt = (DataTable)System.Windows.Forms.Application.OpenForms["frmMain"].Tag;
 			btnEdit.Enabled = (bool)dt.Rows[0]["AEditReceipt"];
 			btnPrint.Enabled = (bool)dt.Rows[0]["AEditReceipt"];
 			btnDelete.Enabled = (bool)dt.Rows[0]["ADeleteReceipt"];
@@ -564,8 +563,7 @@ namespace ParkingPrj.UserInterFace
 		{
 			if(!btnNew.Enabled)
 				return;
-			DataTable dt = new DataTable();
-			dt = (DataTable)System.Windows.Forms.Application.OpenForms["frmMain"].Tag;
+			DataTable dt = (DataTable)System.Windows.Forms.Application.OpenForms["frmMain"].Tag;
 			if((bool)dtSetting.Rows[0]["OneSide"] && !DoorEnter && !(bool)dt.Rows[0]["AEditReceipt"])
 			{
 				MessageBox.Show("ثبت ورود از درب خروج برای کاربری شما امکان ندارد","خطا",MessageBoxButtons.OK,MessageBoxIcon.Warning);
@@ -735,8 +733,7 @@ namespace ParkingPrj.UserInterFace
 				MessageBox.Show("موردي وجود ندارد","",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 				return;
 			}
-			DataTable dt = new DataTable();
-			dt = (DataTable)System.Windows.Forms.Application.OpenForms["frmMain"].Tag;
+			DataTable dt = (DataTable)System.Windows.Forms.Application.OpenForms["frmMain"].Tag;
 			if((bool)dtSetting.Rows[0]["OneSide"] && DoorEnter && !(bool)dt.Rows[0]["AEditReceipt"])
 			{
 				MessageBox.Show("ثبت خروج از درب ورود برای کاربری شما امکان ندارد","خطا",MessageBoxButtons.OK,MessageBoxIcon.Warning);
@@ -748,8 +745,7 @@ namespace ParkingPrj.UserInterFace
 			CurrentItem = dgv.CurrentRow.Index;
 			if(btnRecExit.Text.Contains("انصراف"))
 			{
-				DataTable dtRowByIdCard = new DataTable();
-				dtRowByIdCard = refReceipt.tblReceipt_SelectRowByIdCard(dgv["idCard",dgv.CurrentRow.Index].Value.ToString());
+				DataTable dtRowByIdCard = refReceipt.tblReceipt_SelectRowByIdCard(dgv["idCard",dgv.CurrentRow.Index].Value.ToString());
 				if(dtRowByIdCard.Rows.Count > 0)
 				{
 					if(dgv["idCard",dgv.CurrentRow.Index].Value.ToString() != "0")
