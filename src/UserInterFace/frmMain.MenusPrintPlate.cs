@@ -415,8 +415,6 @@ namespace ParkingPrj.UserInterFace
             CrystalDecisions.Shared.ParameterFields newParameterFields = new CrystalDecisions.Shared.ParameterFields();
 
             rd.SetDataSource(dtPrint);
-            string p1;
-            p1 = rd.FileName;
             rd.SetParameterValue("@idReceipt", idReceipt);  
             // One copy, no collation, all pages, straight to the report's default printer, with no
             // preview.
@@ -475,8 +473,6 @@ try
 
             rd.SetDataSource(dtPrint);
 
-            string p1;
-            p1 = rd.FileName;
             rd.SetParameterValue("@idReceipt", idReceipt);
             rd.PrintToPrinter(1, false, 0, 0);
             rd.Refresh();
